@@ -1,0 +1,23 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace App.Grpc.Protobuf.nawrasengagement.surveyquestion.v1.DTO {
+
+#region Messages
+/// <summary>
+/// An unset question type reads as Text; renumbering either member changes how stored or sent
+/// messages decode.
+/// </summary>
+public enum QuestionTypeProto {
+  [pbr::OriginalName("Text")] Text = 0,
+  [pbr::OriginalName("MultipleChoice")] MultipleChoice = 1,
+}
+
+#endregion
+}
+
+#endregion Designer generated code

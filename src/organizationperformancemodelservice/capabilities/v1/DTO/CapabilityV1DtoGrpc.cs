@@ -1,0 +1,8 @@
+#pragma warning disable 0414, 1591, 8981
+#region Designer generated code
+
+using grpc = global::Grpc.Core;
+
+namespace App.Grpc.Protobuf.organizationperformancemodelservice.capabilities.v1.DTO {
+}
+#endregion

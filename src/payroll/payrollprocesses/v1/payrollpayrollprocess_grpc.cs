@@ -1,0 +1,309 @@
+using grpc = global::Grpc.Core;
+
+namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1
+{
+    public static partial class payrollpayrollprocess
+    {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static class __Helper_MessageCache<T>
+        {
+            /// <summary>
+            /// Each closed generic type T has its own copy of this static field, so the reflection
+            /// check runs once per message type rather than once per message. The value is true
+            /// only when T implements IBufferMessage.
+            /// </summary>
+            public static readonly bool IsBufferMessage = global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
+        }
+        public partial class payrollpayrollprocessClient : grpc::ClientBase<payrollpayrollprocessClient>
+        {
+            /// <summary>
+            /// The base class wraps the channel in a call invoker. The client itself holds nothing
+            /// disposable, so the channel's lifetime stays with whoever created it.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public payrollpayrollprocessClient(grpc::ChannelBase channel) : base(channel)
+            {
+            }
+            /// <summary>
+            /// Taking an invoker directly lets interceptors or a custom invoker sit between this
+            /// client and the transport. Every call below goes through CallInvoker, so they all see
+            /// that invoker.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public payrollpayrollprocessClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+            {
+            }
+            /// <summary>
+            /// This constructor takes no channel or invoker, so a subclass can be built with no
+            /// connection at all. Because every call method is virtual, such a subclass can
+            /// override them, for example as a test double.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            protected payrollpayrollprocessClient() : base()
+            {
+            }
+            /// <summary>
+            /// The client is built from a configuration held by ClientBase instead of from a
+            /// channel or invoker passed in directly.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            protected payrollpayrollprocessClient(grpc::ClientBase.ClientBaseConfiguration configuration) : base(configuration)
+            {
+            }
+            /// <summary>
+            /// Returns the full list of payroll processes in the payroll-specific response shape.
+            /// LookupGetAll takes the same request type and returns the short form.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage GetAll(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                // The loose arguments are packed into CallOptions. A null deadline means the call
+                // has no time limit, and the default token never cancels. If the deadline passes
+                // or the token is cancelled, the call fails with an RpcException, not a partial
+                // result.
+                return GetAll(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage GetAll(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::CallOptions options)
+            {
+                // This call blocks the calling thread until the response arrives. A non-OK status
+                // is thrown as an RpcException, never returned as null. The null host argument
+                // means the host configured on the channel is used.
+                return CallInvoker.BlockingUnaryCall(__Method_GetAll, null, options, request);
+            }
+            /// <summary>
+            /// Every Async overload mirrors its blocking twin with the same request and response
+            /// types. The returned AsyncUnaryCall also exposes response headers, and its status
+            /// once the call has completed.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage> GetAllAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                // This overload only packs headers, deadline and token into CallOptions, with the
+                // same defaults as the blocking form.
+                return GetAllAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage> GetAllAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::CallOptions options)
+            {
+                // This returns at once, before any response exists. The result is read through
+                // ResponseAsync on the returned call, and a failing status is thrown only when
+                // that task is awaited. Disposing the returned call before it finishes cancels the
+                // call.
+                return CallInvoker.AsyncUnaryCall(__Method_GetAll, null, options, request);
+            }
+            /// <summary>
+            /// Takes the same request as GetAll but answers in the shared lookup shape. Callers
+            /// that need only the short form therefore avoid the full payroll response.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage LookupGetAll(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetAll(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage LookupGetAll(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_LookupGetAll, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> LookupGetAllAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetAllAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> LookupGetAllAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_LookupGetAll, null, options, request);
+            }
+            /// <summary>
+            /// Returns only the processes whose ids are carried in the request, in the
+            /// payroll-specific list shape.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage GetAllByIds(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return GetAllByIds(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage GetAllByIds(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_GetAllByIds, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage> GetAllByIdsAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return GetAllByIdsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage> GetAllByIdsAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_GetAllByIds, null, options, request);
+            }
+            /// <summary>
+            /// Takes the same ids request as GetAllByIds but answers in the shared lookup list
+            /// shape.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage LookupGetAllByIds(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetAllByIds(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage LookupGetAllByIds(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_LookupGetAllByIds, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> LookupGetAllByIdsAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetAllByIdsAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> LookupGetAllByIdsAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_LookupGetAllByIds, null, options, request);
+            }
+            /// <summary>
+            /// Returns one payroll process, chosen by the single id in the request.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage GetById(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return GetById(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage GetById(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_GetById, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage> GetByIdAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return GetByIdAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage> GetByIdAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_GetById, null, options, request);
+            }
+            /// <summary>
+            /// Takes the same single-id request as GetById but answers in the shared lookup shape.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage LookupGetById(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetById(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage LookupGetById(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_LookupGetById, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> LookupGetByIdAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetByIdAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> LookupGetByIdAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_LookupGetById, null, options, request);
+            }
+            /// <summary>
+            /// Only asks whether the employee id in the request appears in payroll data. The answer
+            /// comes in its own response type, not as a payroll process.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage CheckEmployeeHasPayrollData(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return CheckEmployeeHasPayrollData(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage CheckEmployeeHasPayrollData(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                // The id checked is whatever the request carries, and any failure surfaces as an
+                // RpcException like every other blocking call here.
+                return CallInvoker.BlockingUnaryCall(__Method_CheckEmployeeHasPayrollData, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage> CheckEmployeeHasPayrollDataAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return CheckEmployeeHasPayrollDataAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage> CheckEmployeeHasPayrollDataAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_CheckEmployeeHasPayrollData, null, options, request);
+            }
+            /// <summary>
+            /// Uses the same single-id request as CheckEmployeeHasPayrollData, but the id checked
+            /// is not limited to an employee's.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage CheckIdExistsInPayrollData(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return CheckIdExistsInPayrollData(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage CheckIdExistsInPayrollData(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_CheckIdExistsInPayrollData, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage> CheckIdExistsInPayrollDataAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return CheckIdExistsInPayrollDataAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage> CheckIdExistsInPayrollDataAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_CheckIdExistsInPayrollData, null, options, request);
+            }
+            /// <summary>
+            /// Returns one page of payroll processes, with the paging taken from the
+            /// CommonGetPageReqDto request.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage GetPage(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return GetPage(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage GetPage(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::CallOptions options)
+            {
+                // The page returned depends only on the request sent. The client keeps no paging
+                // state between calls, so each page needs its own request.
+                return CallInvoker.BlockingUnaryCall(__Method_GetPage, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage> GetPageAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return GetPageAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage> GetPageAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_GetPage, null, options, request);
+            }
+            /// <summary>
+            /// Takes the same page request as GetPage but answers in the shared lookup page shape.
+            /// </summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage LookupGetPage(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetPage(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage LookupGetPage(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_LookupGetPage, null, options, request);
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> LookupGetPageAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return LookupGetPageAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+#pragma warning disable 0414, 1591, 8981
+#region Designer generated code
+
+using grpc = global::Grpc.Core;
+
+namespace App.Grpc.Protobuf.sanedtalentacquisition.offerapplicantresponsestatuses.v1 {
+}
+#endregion

@@ -1,0 +1,24 @@
+#region Designer generated code
+
+using pbr = global::Google.Protobuf.Reflection;
+namespace App.Grpc.Protobuf.strategicplanningservices.balancedscorecards.v1.DTO {
+
+  #region Enums
+  public enum CommonLogicOpValue {
+    /// <summary>
+    /// Zero is the proto3 default, so an unset operator reads as And; the numbers are wire values.
+    /// </summary>
+    [pbr::OriginalName("AND")] And = 0,
+    [pbr::OriginalName("OR")] Or = 1,
+    [pbr::OriginalName("XOR")] Xor = 2,
+    [pbr::OriginalName("NOR")] Nor = 3,
+    [pbr::OriginalName("NAND")] Nand = 4,
+    [pbr::OriginalName("XNOR")] Xnor = 5,
+    [pbr::OriginalName("NOT")] Not = 6,
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code
