@@ -15,10 +15,13 @@ public class DescriptorTests
             .Select(t => t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static))
             .Where(p => p != null && p.PropertyType == typeof(FileDescriptor))
             .ToList();
+        Assert.NotEmpty(holders);
+        var failed = new List<string>();
         foreach (var p in holders)
         {
-            var file = (FileDescriptor)p.GetValue(null);
-            Assert.False(string.IsNullOrEmpty(file.Name), p.DeclaringType.FullName);
+            try { if (p.GetValue(null) is not FileDescriptor) failed.Add(p.DeclaringType.FullName + ": null"); }
+            catch (TargetInvocationException e) { failed.Add(p.DeclaringType.FullName + ": " + e.GetBaseException().Message); }
         }
+        Assert.True(failed.Count == 0, string.Join("\n", failed));
     }
 }

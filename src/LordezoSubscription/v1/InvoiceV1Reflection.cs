@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1 {
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to this class, so a failure here surfaces as a type

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1 {
     /// that constructor runs first.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before first access to the class, so the descriptor is

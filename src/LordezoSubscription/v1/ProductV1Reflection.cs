@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1 {
     /// Set only by the static constructor and never reassigned afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first use of the class, so descriptor is built lazily and the dependency

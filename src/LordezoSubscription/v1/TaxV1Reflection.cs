@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1 {
     /// built from this file.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs a static constructor at most once per type, before first use, so building

@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Assigned only by the static constructor and never null after it has run.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to the type, so the descriptor is

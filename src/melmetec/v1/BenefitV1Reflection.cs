@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Set only by the static constructor and never reassigned afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per process on first access to the class, so the decoding and descriptor building

@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Set only by the static constructor and never reassigned afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs before first use, so every reader sees the fully built

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// reflection lookup for this schema goes through this single instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, so decoding and

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// descriptor after type initialization completes.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Static constructor runs once, before first use of the class; any exception here surfaces as

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// read it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to the class, so the descriptor is parsed a single time and then

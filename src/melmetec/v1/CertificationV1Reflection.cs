@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// the same instance is shared by every caller.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, before the first access to any static member, so the descriptor is built before

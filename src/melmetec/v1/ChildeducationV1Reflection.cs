@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     #region Descriptor
     /// <summary>File descriptor for api/melmetec/v1/childeducation-v1.proto</summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per process, so a bad descriptor throws a type initialization error on first

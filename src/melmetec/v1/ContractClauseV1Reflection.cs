@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1
     /// as a type initialization exception on first access to this class.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The three dependency descriptors are read here, so their static constructors run first; the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Set only by the static constructor, so it is never null once the class has initialized.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to any member of this class. If decoding or building the

@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// it is all nulls.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to any member of this class, and

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// of this class sees the same descriptor instance.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// A static constructor runs only once per application domain, on first use of the class, so

@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// the service schema through it.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, before the first use of the class; an exception here leaves the type unusable for

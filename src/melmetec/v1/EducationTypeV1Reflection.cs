@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// the one descriptor built at type initialization.
     /// </summary>
     private static gd::FileDescriptor descriptor;
+    public static gd::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per AppDomain before first use of the class, so descriptor construction is

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// AppDomain and every service lookup in this file reads it afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The dependency descriptors must be listed in the same order as the imports inside the

@@ -8,6 +8,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
   public static partial class EmployeeDetailV1Reflection {
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static EmployeeDetailV1Reflection() {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(

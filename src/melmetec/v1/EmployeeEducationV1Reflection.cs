@@ -21,6 +21,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1
   {
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, so the descriptor is built

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// the same built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs this constructor once, before the type is first used, so the descriptor is

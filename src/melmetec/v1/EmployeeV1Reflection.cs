@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// resolved dependencies.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, thread-safely, before the class is first

@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Assigned only by the static constructor and never changed afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to any member, so the descriptor

@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Assigned only by the static constructor and never changed afterwards.
     /// </summary>
     private static Google.Protobuf.Reflection.FileDescriptor descriptor;
+    public static Google.Protobuf.Reflection.FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// Runs once, before the first access to this class, so every caller reads the same fully built
     /// descriptor.

@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// descriptor for this schema file.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this once, before the first access to any static member, so the descriptor

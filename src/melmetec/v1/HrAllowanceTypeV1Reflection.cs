@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs before the first access to the class, so descriptor is never seen unset; an exception

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// the same instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first use of the class, per the runtime's type initialization rules. An

@@ -15,6 +15,9 @@ public static class JobtitleResponsibilityV1Reflection {
   /// and the service are reached through this object.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// The runtime runs this once, before the first use of the type, so every reader sees a fully

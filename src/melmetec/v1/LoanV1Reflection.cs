@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
   public static class LoanV1Reflection {
 
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// Runs once, before Descriptor is first read, so the descriptor is built exactly once per
     /// process and every reader sees the same instance.

@@ -16,6 +16,9 @@ public static class ModuleparameterV1Reflection {
   /// descriptor instance.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// The static constructor runs once, before first use of the class, so the descriptor parse cost

@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// the class can be read, and the runtime keeps that first run thread-safe.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     static PayTypeInfoV1Reflection() {
       // The base64 text is a serialized file descriptor and must stay byte-exact, because any
       // change makes parsing fail when the type is first touched. The dependency array has to list

@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Set only by the static constructor and never reassigned.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to the class, so the descriptor is built lazily and thread-safely

@@ -18,6 +18,9 @@ public static class SubdepartmentV1Reflection {
   /// Assigned only by the static constructor and never reassigned afterwards.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// Runs once, on first access to the class, so every caller sees a fully built descriptor; an

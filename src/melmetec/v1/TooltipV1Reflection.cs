@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.melmetec.v1 {
     /// Set only by the static constructor, so after initialization this is never null.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static TooltipV1Reflection() {
       // The base64 text is a serialized FileDescriptorProto. It is decoded only once, in the

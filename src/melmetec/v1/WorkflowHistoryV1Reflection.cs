@@ -13,6 +13,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// Assigned only by the static constructor and never changed afterwards.
     /// </summary>
     private static Google.Protobuf.Reflection.FileDescriptor descriptor;
+    public static Google.Protobuf.Reflection.FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     #region Descriptor
     /// <summary>

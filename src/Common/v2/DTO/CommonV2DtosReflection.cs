@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.Common.v2.DTO {
     /// match those classes exactly.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, under its own lock, before the first access

@@ -10,6 +10,9 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1.DTO {
   public static partial class TaxV1DtoReflection {
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static TaxV1DtoReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.CRM.LeadSource.v1 {
     /// Set only by the static constructor and never reassigned afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, before the descriptor is first used, so every caller sees the same built

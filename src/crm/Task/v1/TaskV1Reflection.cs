@@ -9,6 +9,9 @@ namespace App.Grpc.Protobuf.CRM.Task.v1
     public static class TaskV1Reflection
     {
         private static FileDescriptor descriptor;
+        public static FileDescriptor Descriptor {
+          get { return descriptor; }
+        }
 
         /// <summary>
         /// The runtime runs this initializer once and thread-safely, so callers need no locking; if

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.getorganized.competency.v1 {
     /// schema through this single instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first use of this class, so the descriptor is built

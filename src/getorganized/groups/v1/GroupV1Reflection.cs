@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.getorganized.groups.v1 {
     /// the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, before the first use of the class; any failure here surfaces as a

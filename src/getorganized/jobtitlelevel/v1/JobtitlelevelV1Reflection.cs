@@ -13,6 +13,9 @@ namespace App.Grpc.Protobuf.getorganized.jobtitlelevel.v1 {
     /// this schema shares this one descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     static JobtitlelevelV1Reflection() {
       // The Base64 text is the serialized schema description and has to decode to exactly those
       // bytes. Any change to it must come from regenerating it from the schema, not from hand

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.getorganized.learningintervention.v1 {
     /// descriptor after the type is first touched.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this before the first access to any static member, at most once per app

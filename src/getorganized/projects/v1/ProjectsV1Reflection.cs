@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.getorganized.projects.v1 {
     /// Assigned only in the static constructor and never reassigned afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to the class, so the descriptor is

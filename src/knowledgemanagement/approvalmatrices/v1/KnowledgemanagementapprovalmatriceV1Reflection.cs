@@ -18,6 +18,9 @@ public static class KnowledgemanagementapprovalmatriceV1Reflection {
   /// Set once, by the static constructor, before any member of this class can be used.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// The static constructor runs once per app domain, so the descriptor is built a single time and

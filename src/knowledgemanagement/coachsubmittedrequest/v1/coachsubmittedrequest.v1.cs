@@ -20,6 +20,9 @@ namespace App.Grpc.Protobuf.knowledgemanagement.coachsubmittedrequest.v1 {
     /// initialized.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access, so decoding and building the descriptor

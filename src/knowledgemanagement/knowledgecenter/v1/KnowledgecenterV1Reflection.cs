@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.knowledgemanagement.knowledgecenter.v1 {
     /// The descriptor is assigned only in the static constructor and never changes afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// The static constructor runs once, on first access to the class. If parsing or dependency
     /// resolution fails here, the exception surfaces as a TypeInitializationException, and every

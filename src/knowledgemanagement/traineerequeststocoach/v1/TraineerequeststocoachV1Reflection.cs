@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.knowledgemanagement.traineerequeststocoach.v1 {
     /// sees the same descriptor instance for the life of the process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first use of the type, so the descriptor is

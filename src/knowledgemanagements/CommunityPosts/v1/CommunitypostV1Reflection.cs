@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.knowledgemanagements.CommunityPosts.v1 {
     /// initialization succeeds every reader sees the same fully built descriptor.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to this class, so the descriptor is built lazily and exactly

@@ -13,6 +13,9 @@ namespace App.Grpc.Protobuf.knowledgemanagements.like.v1 {
     /// Assigned only by the static constructor and never reset afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// Runs once, on first access to the class, so the cost of decoding and building the descriptor
     /// is paid lazily and is shared by every later caller.

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// used.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime guarantees this constructor runs once, on first access to the class, and it is

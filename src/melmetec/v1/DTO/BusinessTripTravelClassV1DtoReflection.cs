@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// being built first.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per AppDomain before first use; any failure here surfaces as a

@@ -18,6 +18,9 @@ public static class DepartmentDetailV1DtoReflection {
   /// Assigned once by the static constructor and only read after that.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// Runs once per app domain, on first access. Each dependency's Descriptor property is read here,

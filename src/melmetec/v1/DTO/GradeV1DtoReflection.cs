@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// all share one consistent view of the schema.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Builds the file descriptor on first access to this class. Message types in this file call

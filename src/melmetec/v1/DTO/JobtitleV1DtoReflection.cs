@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// descriptor through it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs this static constructor at most once per application domain and blocks other

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// the type never sees the null.
     /// </summary>
     private static pbr::FileDescriptor descriptor = null!;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs this static constructor once, before any static member of the class is first

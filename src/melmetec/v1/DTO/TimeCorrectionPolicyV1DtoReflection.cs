@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// only read, so every message type in this namespace shares the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs the static constructor the first time this class is touched. Any generated

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasadmin.frontendsetupquestion.v1 {
     /// this file's schema shares the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once on first access to the class. Building the descriptor here means the imported

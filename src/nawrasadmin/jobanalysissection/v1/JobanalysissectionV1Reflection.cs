@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.nawrasadmin.jobanalysissection.v1 {
     /// This field is assigned only in the static constructor and is never replaced afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor builds the descriptor exactly once, before the class is first used,

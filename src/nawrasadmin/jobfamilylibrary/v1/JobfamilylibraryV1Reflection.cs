@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasadmin.jobfamilylibrary.v1 {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static JobfamilylibraryV1Reflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasadmin.systemmaintenances.v1 {
     /// after type initialization always see the same instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per application domain before any member is used; a malformed payload or

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.praises.v1 {
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once, before the first access to any member, so the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.socialresponsibilitys.v1 {
     /// nothing else assigns it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor before the class is first used, so the descriptor is built

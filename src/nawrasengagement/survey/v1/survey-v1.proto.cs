@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.survey.v1 {
     /// code that reads it relies on the static constructor having finished first.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to any member of this class. That

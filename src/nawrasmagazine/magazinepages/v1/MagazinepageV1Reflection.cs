@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasmagazine.magazinepages.v1 {
     /// descriptor after type initialization.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per AppDomain before first use of this class; if decoding or descriptor building

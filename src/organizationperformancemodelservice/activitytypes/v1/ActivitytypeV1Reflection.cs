@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.organizationperformancemodelservice.activitytypes.v1
     /// same descriptor instance for the life of the process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs before the first member of this class is touched, so the descriptor is built lazily on

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.organizationperformancemodelservice.rewardandrecogni
     /// initialized. Nothing in this class replaces it after that.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once per application domain, which makes the assignment to

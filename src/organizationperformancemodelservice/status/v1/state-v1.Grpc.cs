@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.organizationperformancemodelservice.status.v1 {
     /// Assigned only by the static constructor and not exposed here.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per AppDomain before the first access to this class, so the descriptor is built

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.payroll.approvalmatrices.v1 {
     /// clients or servers read service and method metadata from it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to the class, so a malformed descriptor surfaces as a

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.payroll.increments.v1 {
   public static class IncrementV1Reflection {
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static IncrementV1Reflection() {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.payroll.leaveencashments.v1 {
     /// and server code use to resolve the service methods.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to any member of this class, so

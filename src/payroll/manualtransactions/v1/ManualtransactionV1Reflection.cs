@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.payroll.manualtransactions.v1 {
     /// Code that describes or decodes remote calls reads this one shared instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to any member of this class. The runtime

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.payroll.overtimes.v1 {
   public static class OvertimeV1Reflection {
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static OvertimeV1Reflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1 {
     /// code shown. Reads should happen only after type initialization has finished.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// A static constructor runs at most once per application domain, before the first use of this

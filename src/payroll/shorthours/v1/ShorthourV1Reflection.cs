@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.payroll.shorthours.v1 {
     /// shares the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor before the first use of the class, so the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.roombookingservice.approvalmatrices.v1 {
     /// member of the class can be used.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per app domain on first access. A failure here surfaces as a

@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.sanedattendance.cutofdates.v1 {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static CutofdateV1Reflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

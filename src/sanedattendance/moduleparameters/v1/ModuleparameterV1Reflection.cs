@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.sanedattendance.moduleparameters.v1 {
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this before the first access to the type and only once, so the descriptor

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedcompliances.CPAs.v1 {
     /// field sees the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first use of the class, and is thread-safe under the CLR's type-initialization

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedcompliances.capcategorys.v1 {
     /// the same built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, before the first access to any member of this class. This file declares only a

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedcompliances.standards.v1 {
     /// shares the same descriptor instance.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs on first access to the class, so a malformed descriptor or a dependency that fails to

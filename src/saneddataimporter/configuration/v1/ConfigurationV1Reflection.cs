@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.saneddataimporter.configuration.v1 {
     /// in this class reads it back.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first use of the type. It builds

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skilllearningmapping.v1 {
     /// sees the same fully built descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to the type, so the descriptor is built lazily and exactly once

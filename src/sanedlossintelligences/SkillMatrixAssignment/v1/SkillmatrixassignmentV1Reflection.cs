@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedlossintelligences.SkillMatrixAssignment.v1 {
     /// completed.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// A static constructor runs once, on first access to the class, so the descriptor is parsed

@@ -22,6 +22,9 @@ public static class EligibilityV1Reflection {
   /// this class.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
   /// <summary>
   /// The static constructor runs once, on first access to the class, and the runtime guarantees
   /// that no thread sees the descriptor before it finishes, so no locking is needed around the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeetransferorterminat
     /// same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this once, before the first use of the class, which guarantees the

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.businesscardrequests.v1 {
     /// member is first used, so readers never see this field unset.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static BusinesscardrequestV1Reflection() {
       // Serialized descriptor of the proto file, kept as base64 text so it can live in source.

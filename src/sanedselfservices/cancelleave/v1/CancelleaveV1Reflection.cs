@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.cancelleave.v1 {
     /// Assigned only by the static constructor, so readers always see a fully built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to the class, and the runtime makes it thread-safe; any failure

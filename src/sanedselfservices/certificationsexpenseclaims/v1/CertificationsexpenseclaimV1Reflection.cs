@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.certificationsexpenseclaims.v1 {
     /// The descriptor is assigned only by the static constructor and is not reassigned afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to this type, so the descriptor is

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.childeducationrequests.v1 {
     /// shares one FileDescriptor for the whole process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first use of the class, before any member is read. If the decoded bytes do not

@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.cocattestations.v1 {
     /// The descriptor is assigned only in the static constructor and is read-only after that.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, so the descriptor is built

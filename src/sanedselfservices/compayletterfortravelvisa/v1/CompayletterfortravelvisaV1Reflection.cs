@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.compayletterfortravelvisa.v1 {
     /// descriptor instance for this proto file.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, so the descriptor is built

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.employees.v1 {
     /// read; nothing else writes it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>File descriptor for api/sanedselfservices/employees/v1/employee-v1.proto</summary>
     static EmployeeV1Reflection() {

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.generalrequest.v1 {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static GeneralrequestV1Reflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.halfdayleaves.v1 {
     /// descriptor after type initialization.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per AppDomain before the first access to this type; an exception thrown here

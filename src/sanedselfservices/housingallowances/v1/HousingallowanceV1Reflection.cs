@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.housingallowances.v1 {
     /// the same instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per application domain before first use; the runtime guarantees thread-safe single

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.internationalbusinesstriprequests.
     /// Every reader therefore sees the one instance built there.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, and the runtime guards it

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.leavereasons.v1 {
     /// class has been reached.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once per application domain on first use. The descriptor is

@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.leaverequests.v1 {
     /// sees the same instance for the life of the process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first access to the class, so the

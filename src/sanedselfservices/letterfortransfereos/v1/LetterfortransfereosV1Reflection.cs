@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.letterfortransfereos.v1 {
     /// file's reflection data shares the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the class is first used, so the

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.loanletter.v1 {
     /// type initialization.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// The static constructor runs once, on first access to the class, and the runtime guarantees
     /// that single run even across threads. If the encoded data is malformed, or a dependency does

@@ -14,6 +14,9 @@ public static class MedicalcashclaimV1Reflection {
   /// descriptor for the medical cash claim service contract.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
   /// <summary>
   /// The dependency array must list every file the serialized descriptor imports, in the order it
   /// imports them. Here that is the medical cash claim DTO file, the well-known wrappers, and the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.otherexpenseclaims.v1 {
     /// it never changes afterward.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs this constructor once, thread-safely, before the first use of the class, so the

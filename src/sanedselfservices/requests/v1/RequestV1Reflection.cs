@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.requests.v1 {
     /// one shared descriptor for the whole file.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before any member of the class is first used,

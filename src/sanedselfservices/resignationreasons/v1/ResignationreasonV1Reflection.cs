@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.resignationreasons.v1 {
     /// type can read it.
     /// </summary>
     private static pbf::FileDescriptor descriptor;
+    public static pbf::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, on the first use of the type, so the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.resignationrevocations.v1 {
     /// reader of this reflection holder sees the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per application domain, before the first access to any static member of this

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.servicecertificate.v1 {
     /// never changed afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per application domain, and the runtime makes it thread-safe. If decoding or

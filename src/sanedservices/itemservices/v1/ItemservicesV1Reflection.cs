@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedservices.itemservices.v1 {
     /// descriptor instance for the life of the process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, before first use of the class, so building the descriptor is thread-safe without

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedservices.servicemaintcostreports.v1 {
     /// instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per process, on first access to the class, so the descriptor is parsed a single

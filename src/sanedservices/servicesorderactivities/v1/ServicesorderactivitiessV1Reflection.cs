@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedservices.servicesorderactivities.v1 {
     /// this file's service and method definitions reads this single instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static ServicesorderactivitiessV1Reflection() {
       // The serialized descriptor cannot be turned into a FileDescriptor until its dependencies

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedservices.sopwisereferenceactivity.v1 {
     /// Assigned only by the static constructor and never changed afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once, on first access, so the descriptor is built lazily

@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicantworkflowtransactions
     /// the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first member access, so building

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.assessments.v1 {
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per application domain, before the first access to any static member, so the

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequeststatuses.v1 {
     /// the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to this class, so the descriptor is

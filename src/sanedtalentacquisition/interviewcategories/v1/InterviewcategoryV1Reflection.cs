@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.interviewcategories.v1 {
     /// descriptor instance for the lifetime of the process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once, before the first access to any static member of this

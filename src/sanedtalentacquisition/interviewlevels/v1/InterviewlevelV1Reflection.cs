@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.interviewlevels.v1 {
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first use of the class; any failure here becomes a TypeInitializationException

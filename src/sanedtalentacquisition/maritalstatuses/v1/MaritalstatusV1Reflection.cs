@@ -13,6 +13,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.maritalstatuses.v1 {
     /// This field is assigned only in the static constructor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, thread-safely, before the class is first

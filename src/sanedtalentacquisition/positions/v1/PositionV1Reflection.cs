@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.positions.v1 {
     /// FileDescriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, on first use of the class, so the descriptor

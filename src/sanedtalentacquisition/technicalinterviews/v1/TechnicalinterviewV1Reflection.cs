@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.technicalinterviews.v1 {
     /// shares the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access, under the runtime's type-initializer lock, so the descriptor is

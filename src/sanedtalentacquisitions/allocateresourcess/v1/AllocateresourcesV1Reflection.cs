@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisitions.allocateresourcess.v1 {
         /// FileDescriptor instance for this proto file.
         /// </summary>
         private static pbr::FileDescriptor descriptor;
+        public static pbr::FileDescriptor Descriptor {
+          get { return descriptor; }
+        }
 
         /// <summary>
         /// Static constructor runs once per AppDomain before Descriptor is first read, so the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisitions.inductionchecklistsetups.v1 
     /// descriptor instance for this file.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per app domain, before the first access to any member of this class, so building

@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.shareddata.engagementfacilitietypes.v1 {
     /// reassigned afterwards.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once per app domain, so the descriptor is parsed only once

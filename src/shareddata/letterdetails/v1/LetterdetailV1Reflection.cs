@@ -16,6 +16,9 @@ public static class LetterdetailV1Reflection {
   /// the same descriptor instance.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// Runs once, before the first access to any static member, so the descriptor is built lazily and

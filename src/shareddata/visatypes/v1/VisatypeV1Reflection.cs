@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.shareddata.visatypes.v1 {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access, so the descriptor is built lazily and the dependency descriptors

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.strategicplanningservices.businesssituations.v1 {
     /// instance after type initialization.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Static construction runs at most once per application domain and is thread-safe under the

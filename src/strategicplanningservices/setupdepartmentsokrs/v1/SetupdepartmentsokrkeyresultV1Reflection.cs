@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.strategicplanningservices.setupdepartmentsokrs.v1 {
     /// instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per app domain, before first use of the class, so the descriptor is built lazily

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.strategicplanningservices.setupdepartmentsokrs.v1 {
     /// the fully built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, before the first access to any static member, so the descriptor is built lazily

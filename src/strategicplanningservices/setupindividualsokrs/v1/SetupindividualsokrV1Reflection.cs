@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.strategicplanningservices.setupindividualsokrs.v1 {
     /// initialization sees the same file descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once on first access to the class; an exception here leaves the type unusable for the

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.successionmanagement.assessmentquestions.v1 {
     /// descriptor instance for the whole process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to a member of this class. If

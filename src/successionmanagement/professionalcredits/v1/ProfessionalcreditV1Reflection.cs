@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.successionmanagement.professionalcredits.v1 {
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to the class, so the parse and link cost is paid only then. An

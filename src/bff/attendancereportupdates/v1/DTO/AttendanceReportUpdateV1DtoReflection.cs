@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.bff.attendancereportupdates.v1.DTO {
     /// shared by the three message types listed below.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The base64 text is the serialized descriptor. Editing it by hand, rather than regenerating,

@@ -7,6 +7,9 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO
     public static partial class MailV1DtoReflection
     {
         private static pbr::FileDescriptor descriptor;
+        public static pbr::FileDescriptor Descriptor {
+          get { return descriptor; }
+        }
 
         static MailV1DtoReflection()
         {

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.CRM.Opportunity.v1.DTO {
     /// never reassigned, so every message type here shares the same instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once, before first use, and on one thread only. If it

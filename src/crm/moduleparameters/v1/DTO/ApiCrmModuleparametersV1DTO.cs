@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static ModuleparameterV1DtoReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.crm.sendemail.v1.DTO {
     /// access to this class throw.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Other generated messages reach their descriptors through this class, so any field or message

@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.getorganized.competency.v1.DTO {
     /// the runtime runs the static constructor before the first access to any member of the class.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor at most once per application domain, and it is

@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO {
     /// observe a partially built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// The static constructor runs once, on first access to this class, and the CLR guarantees it
     /// is thread safe, so the descriptor is built exactly once without explicit locking. Any

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.knowledgemanagement.coachsubmittedrequest.v1.DTO {
     /// initialised.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs a static constructor once per type, thread-safely, before the type is first

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.knowledgemanagement.contributions.v1.DTO {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static ContributionV1DtoReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.measurementzone.assessmentattempts.v1.DTO {
     /// this namespace reads its descriptor through this holder, so they all share one instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once, on first access to the class, and guards it against

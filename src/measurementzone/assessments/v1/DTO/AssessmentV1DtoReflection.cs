@@ -21,6 +21,9 @@ namespace App.Grpc.Protobuf.measurementzone.assessments.v1.DTO {
     /// the first access, so readers never see it half-built.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// A failure here, such as malformed descriptor bytes or a dependency that cannot be resolved,

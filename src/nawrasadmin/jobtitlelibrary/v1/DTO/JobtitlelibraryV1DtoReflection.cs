@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasadmin.jobtitlelibrary.v1.DTO {
     /// namespace reach this shared descriptor through reflection.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, the first time the type is touched, and the runtime makes

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
     /// every message type shares one immutable descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The type initializer runs once, before the first read of the descriptor, and the runtime

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.announcements.v1.DTO {
     /// type is initialized.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, so any failure here surfaces

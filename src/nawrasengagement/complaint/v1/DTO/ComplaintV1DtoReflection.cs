@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.complaint.v1.DTO {
     /// read it.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Static constructor runs once per application domain; if building the descriptor fails, the

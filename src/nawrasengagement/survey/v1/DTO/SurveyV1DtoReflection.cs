@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.survey.v1.DTO {
   public static class SurveyV1DtoReflection {
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static SurveyV1DtoReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

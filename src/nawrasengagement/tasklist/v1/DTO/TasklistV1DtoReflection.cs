@@ -22,6 +22,9 @@ public static class TasklistV1DtoReflection {
   /// can touch the class.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// The runtime runs this once, on first use of the class, and makes concurrent first callers wait

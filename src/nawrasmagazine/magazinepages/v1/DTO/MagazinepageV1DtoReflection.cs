@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasmagazine.magazinepages.v1.DTO {
     /// message parsers and reflection callers share the one descriptor instance.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first access to the class, and

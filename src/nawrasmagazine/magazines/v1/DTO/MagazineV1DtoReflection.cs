@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.nawrasmagazine.magazines.v1.DTO {
     /// reflection descriptors.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The descriptor is built once, inside the static constructor, so it is ready before any

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.organizationperformancemodelservice.communicationpla
     /// always see the fully built value.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first access to any member of the

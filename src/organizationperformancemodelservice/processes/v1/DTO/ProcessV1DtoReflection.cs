@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.organizationperformancemodelservice.processes.v1.DTO
     /// so readers always see the fully built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Building the descriptor here means the first touch of any message type from this file pays

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.organizationperformancemodelservice.projectcostexter
     /// in this file shares one descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first access to this class. Every

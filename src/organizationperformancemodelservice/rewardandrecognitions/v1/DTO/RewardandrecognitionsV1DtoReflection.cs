@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.organizationperformancemodelservice.rewardandrecogni
     /// afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the reflection class, and builds the

@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.payroll.attendanceprocesses.v1.DTO {
     /// inspected through reflection.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs a static constructor exactly once per AppDomain, before the first access to any

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
     /// from it shares one file descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static CashadvancereportV1DtoReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

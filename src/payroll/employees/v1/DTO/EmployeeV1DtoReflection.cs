@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.payroll.employees.v1.DTO {
     /// satisfy nullable analysis, and it holds a value once the constructor has finished.
     /// </summary>
     private static pbr::FileDescriptor? descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// The runtime runs this static constructor once, before any member of the class is first used.
     /// Every message type in this file reaches its descriptor through here. If parsing or linking

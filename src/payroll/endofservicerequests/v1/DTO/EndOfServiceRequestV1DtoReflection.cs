@@ -25,6 +25,9 @@ namespace App.Grpc.Protobuf.payroll.endofservicerequests.v1.DTO
         /// file descriptor shared by every message type listed in this file.
         /// </summary>
         private static pbr::FileDescriptor descriptor;
+        public static pbr::FileDescriptor Descriptor {
+          get { return descriptor; }
+        }
 
         /// <summary>
         /// The CLR runs this static constructor once, on first use of the class, and serializes it

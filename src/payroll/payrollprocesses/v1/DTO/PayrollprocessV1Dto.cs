@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO {
     /// namespace shares one instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first use of the class. If any

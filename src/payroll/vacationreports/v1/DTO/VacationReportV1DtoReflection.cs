@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.payroll.vacationreports.v1.DTO {
     /// afterwards. Every message type in this file reaches its own descriptor through this field.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to Descriptor. Type initialization

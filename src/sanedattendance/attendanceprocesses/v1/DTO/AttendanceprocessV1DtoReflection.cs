@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedattendance.attendanceprocesses.v1.DTO {
     /// and gRPC tooling rely on, so it must be assigned before any of those types is used.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once per AppDomain, on first access to any member of this class,

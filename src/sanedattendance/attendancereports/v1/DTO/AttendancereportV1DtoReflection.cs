@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.sanedattendance.attendancereports.v1.DTO {
     /// instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the type, and the runtime guarantees

@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.sanedattendance.employees.v1.DTO
     /// one descriptor instance for the life of the process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Static initialization runs once, the first time the class is used, and builds the descriptor

@@ -19,6 +19,9 @@ public static class LocationV1DtoReflection {
   /// member is read, so no caller ever sees it null.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   /// <summary>
   /// If anything in this constructor throws, the runtime wraps it in TypeInitializationException.

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedattendance.timesheets.v1.DTO {
     /// no locking is needed.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// This static constructor runs once, the first time any member of the class is used. Message

@@ -18,6 +18,9 @@ namespace App.Grpc.Protobuf.saneddataimporter.employeeorientedimport.v1.DTO
         /// afterwards sees a fully built descriptor and never a partial one.
         /// </summary>
         private static pbr::FileDescriptor descriptor;
+        public static pbr::FileDescriptor Descriptor {
+          get { return descriptor; }
+        }
 
         /// <summary>
         /// The CLR runs this constructor once, on first use of the type, and guarantees thread

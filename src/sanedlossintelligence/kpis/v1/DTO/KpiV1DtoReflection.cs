@@ -20,6 +20,9 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.kpis.v1.DTO {
     /// first access to any static member of this class, so readers never see this field unset.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs a static constructor at most once and blocks other threads until it

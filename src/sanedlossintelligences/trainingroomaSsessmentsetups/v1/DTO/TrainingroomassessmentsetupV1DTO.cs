@@ -20,6 +20,9 @@ namespace App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.
     /// first use, so readers never see a partially built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Builds the descriptor from the embedded schema bytes and links them to the CLR types in a

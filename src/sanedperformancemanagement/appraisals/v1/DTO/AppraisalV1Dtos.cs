@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedperformancemanagement.appraisals.v1.DTO {
     /// this namespace shares this one parsed file descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs a static constructor exactly once per type, before the first static member is

@@ -11,6 +11,9 @@ public static partial class BoxdistributionV1DtoReflection {
 
   #region Descriptor
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   static BoxdistributionV1DtoReflection() {
     byte[] descriptorData = global::System.Convert.FromBase64String(

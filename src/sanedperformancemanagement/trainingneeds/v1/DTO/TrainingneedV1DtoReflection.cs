@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedperformancemanagement.trainingneeds.v1.DTO {
     /// the list and page envelopes all resolve their message descriptors through it by index.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to Descriptor or to any message

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.manualadjustmentgmincrease
     /// descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, on first access to this class or to any message parser that needs the descriptor;

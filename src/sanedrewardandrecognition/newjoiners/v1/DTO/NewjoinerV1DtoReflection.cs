@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.newjoiners.v1.DTO {
     /// single shared descriptor for all messages in this file.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to this class. It does not run per

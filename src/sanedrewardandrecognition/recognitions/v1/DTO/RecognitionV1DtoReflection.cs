@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.recognitions.v1.DTO {
     /// from this field by index.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once per AppDomain, the first time Descriptor or any member is

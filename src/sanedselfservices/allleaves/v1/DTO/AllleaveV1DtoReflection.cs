@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.allleaves.v1.DTO {
     /// its MessageDescriptor through this field, so it must not be reassigned after startup.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once per AppDomain before the first access to the class, which makes descriptor

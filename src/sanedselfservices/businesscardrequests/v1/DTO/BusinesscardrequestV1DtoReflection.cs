@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.businesscardrequests.v1.DTO {
     /// running.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to Descriptor or to any message type that

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.businesstripcancellations.v1.DTO {
     /// initializer first, which guarantees the descriptor is complete before any message uses it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this initializer at most once per application domain. If FromGeneratedCode

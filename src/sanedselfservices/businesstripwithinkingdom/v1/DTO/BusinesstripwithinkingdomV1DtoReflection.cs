@@ -19,6 +19,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.businesstripwithinkingdom.v1.DTO {
     /// of them is used, which the static constructor guarantees.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, and the runtime guarantees

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.childeducationrequests.v1.DTO {
     /// in this namespace shares this single descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The type initializer runs the first time this class is touched. The four dependency

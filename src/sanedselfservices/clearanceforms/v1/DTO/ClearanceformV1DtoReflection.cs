@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.clearanceforms.v1.DTO {
     /// declared in this file, and each of them resolves its own MessageDescriptor from it by index.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, and the runtime guarantees

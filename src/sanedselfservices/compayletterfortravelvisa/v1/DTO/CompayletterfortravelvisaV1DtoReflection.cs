@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.compayletterfortravelvisa.v1.DTO {
     /// at run time.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, on first use of the type, and guards it

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.defintionletter.v1.DTO {
     /// class-initialization rules prevent for ordinary callers.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// The static constructor runs once per AppDomain, on the first access to this class. That
     /// makes descriptor construction lazy and thread-safe without explicit locking. If it throws,

@@ -23,6 +23,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.employees.v1.DTO
         /// from several gRPC calls still observes one fully built descriptor instance.
         /// </summary>
         private static pbr::FileDescriptor descriptor;
+        public static pbr::FileDescriptor Descriptor {
+          get { return descriptor; }
+        }
 
         /// <summary>
         /// Any exception thrown here, for example from bad descriptor bytes or a dependency that

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.excusehours.v1.DTO {
     /// listed below reads its descriptor through this field.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor once, on first use of the class, and guards it against

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.exitinterviews.v1.DTO {
     /// serves for the life of the process.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs this static constructor once, before the first use of the class, so every

@@ -24,6 +24,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.exitreentryvisa.v1.DTO {
     /// Descriptor reads from it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static ExitreentryvisaV1DtoReflection() {
       // The schema bytes are held as base64 text and decoded once when this class is first

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.halfdayleaves.v1.DTO {
     /// initialization sees the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// Runs once, the first time the class is touched, so the descriptor is built lazily and only

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.hotelreservations.v1.DTO {
     /// reflection over those types.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs before the first access to any member of this class, so

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.iqamaprofessionchanges.v1.DTO {
     /// the first access to the class, so readers never see it unset.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The steps run in a fixed order: decode the serialized descriptor, then resolve its imports,

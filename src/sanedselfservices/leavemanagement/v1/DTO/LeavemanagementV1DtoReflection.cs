@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.leavemanagement.v1.DTO {
     /// reads its descriptor through this holder, so they all share this one instance.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// The CLR runs this static constructor once, on first access to the holder, and blocks other
     /// threads until it finishes. If any step here throws, the runtime wraps it in a

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.letterfortransfereos.v1.DTO {
     /// through this single descriptor, so it must be built before any message descriptor is read.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs this static constructor at most once, on first use of the class, so the

@@ -11,6 +11,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.resignationrevocations.v1.DTO {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static ResignationrevocationV1DtoReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(

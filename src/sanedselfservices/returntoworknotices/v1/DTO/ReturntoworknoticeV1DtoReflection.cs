@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.returntoworknotices.v1.DTO {
     /// reflected on until the class has initialized.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, on first use of the class, and makes other

@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.servicecertificate.v1.DTO {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static ServicecertificateV1DtoReflection() {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(

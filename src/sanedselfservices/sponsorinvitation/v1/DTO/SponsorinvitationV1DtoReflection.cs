@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.sponsorinvitation.v1.DTO {
         /// and read by every message type listed below, so nothing else writes to it.
         /// </summary>
         private static pbr::FileDescriptor descriptor;
+        public static pbr::FileDescriptor Descriptor {
+          get { return descriptor; }
+        }
 
         /// <summary>
         /// The runtime runs this static constructor exactly once, before the first access to the

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.timecorrection.v1.DTO {
     /// by index, so it must be fully constructed before any of them is serialized or parsed.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first access to Descriptor or to any message

@@ -13,6 +13,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.vehicleallowance.v1.DTO {
     #region Descriptor
     /// <summary>File descriptor for api/sanedselfservices/vehicleallowance/v1/vehicleallowance-v1-dto.proto</summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once per process, before the first access to this class, and the

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.vehicleentry.v1.DTO {
     /// any of those types is serialized or parsed.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to the class, and the runtime guarantees

@@ -20,6 +20,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.workfromhomerequests.v1.DTO {
     /// lifetime.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, on first access to the type, and the CLR

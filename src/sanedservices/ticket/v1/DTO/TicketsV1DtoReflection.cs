@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedservices.ticket.v1.DTO {
     /// one FileDescriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, before the first use of Descriptor. Every message type in

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationaianalysises.v1.DT
     /// member of this class has been reached.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
     /// <summary>
     /// The static constructor runs once, before first use of Descriptor, so every message type that
     /// asks for its descriptor shares this one instance; a failure here surfaces as a type

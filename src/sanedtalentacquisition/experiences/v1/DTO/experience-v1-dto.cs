@@ -10,6 +10,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.experiences.v1.DTO {
   public static partial class ExperienceV1DtoReflection {
 
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static ExperienceV1DtoReflection() {
       // Serialized schema of the file, embedded as base64 so the descriptor can be rebuilt at

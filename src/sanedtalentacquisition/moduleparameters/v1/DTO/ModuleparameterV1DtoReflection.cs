@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.moduleparameters.v1.DTO {
     /// before any of those types are used.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The CLR runs this static constructor once, before the first access to any static member, and

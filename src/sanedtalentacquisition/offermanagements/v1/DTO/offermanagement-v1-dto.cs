@@ -16,6 +16,9 @@ public static class OffermanagementV1DtoReflection {
 
   #region Descriptor
   private static pbr::FileDescriptor descriptor;
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
 
   static OffermanagementV1DtoReflection() {
     byte[] descriptorData = global::System.Convert.FromBase64String(

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.onlineinterviews.v1.DTO {
     /// fully built before any of those types is parsed or inspected.
     /// </summary>
     static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor at most once, on first use of the class, and blocks

@@ -15,6 +15,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.stationaryboxs.v1.DTO {
     /// it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this constructor exactly once and serialises concurrent first access, so no

@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.tempemployees.v1.DTO {
     /// reflection, JSON formatting and field lookup by name or number.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once per AppDomain, before the first access to Descriptor. The

@@ -17,6 +17,9 @@ namespace App.Grpc.Protobuf.shareddata.localizations.v1.DTO {
     /// constructor has finished.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this static constructor once, before the first access to the class. That

@@ -14,6 +14,9 @@ namespace App.Grpc.Protobuf.shareddata.translations.v1.DTO {
     /// finishes it holds a single value that every caller shares.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor builds the descriptor once per AppDomain, the first time this type is

@@ -20,6 +20,9 @@ namespace App.Grpc.Protobuf.strategicplanningservices.dashboardonkeyinitiatives.
     /// namespace shares the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The runtime runs this at most once, before the first use of the class, so concurrent first

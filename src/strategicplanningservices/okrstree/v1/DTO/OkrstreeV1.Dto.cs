@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.strategicplanningservices.okrstree.v1.DTO {
 
     #region Descriptor
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     static OkrstreeV1DtoReflection() {
       // The descriptor bytes must match the field numbers, wire tags and message order used below;

@@ -12,6 +12,9 @@ namespace App.Grpc.Protobuf.melmetec.getorganized.groups.v1.DTO {
     /// constructor has finished.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The descriptor is built once, in the static constructor, so every message type in this file
