@@ -75,11 +75,11 @@ namespace App.Grpc.Protobuf.nawrasadmin.implementationlevelmodulefeature.v1 {
             "b25sZXZlbG1vZHVsZWZlYXR1cmUudjEuZHRvLkltcGxlbWVudGF0aW9uTGV2",
             "ZWxNb2R1bGVGZWF0dXJlUmVzRHRvTWVzc2FnZRJhCgZEZWxldGUSKS5hcGku",
             "Y29tbW9uLnYxLmR0by5Db21tb25BY3Rpb25CeUlkUmVxRHRvGiwuYXBpLmNv",
-            "bW1vbi52MS5kdG8uQ29tbW9uRW1wdHlSZXNEdG9NZXNzYWdlQpYBqgJBQXBw",
-            "LkdycGMuUHJvdG9idWYubmF3cmFzYWRtaW4uaW1wbGVtZW50YXRpb25sZXZl",
-            "bG1vZHVsZWZlYXR1cmUudjHKAiBBcHBcR3JwY1xQcm90b2J1ZlxuYXdyYXNh",
-            "ZG1pblx2MeICLEFwcFxHcnBjXFByb3RvYnVmXG5hd3Jhc2FkbWluXHYxXEdQ",
-            "Qk1ldGFkYXRhYgZwcm90bzM="));
+            "bW1vbi52MS5kdG8uQ29tbW9uZEVtcHR5UmVzRHRvTWVzc2FnZUKWAaoCQUFw",
+            "cC5HcnBjLlByb3RvYnVmLm5hd3Jhc2FkbWluLmltcGxlbWVudGF0aW9ubGV2",
+            "ZWxtb2R1bGVmZWF0dXJlLnYxygIgQXBwXEdycGNcUHJvdG9idWZcbmF3cmFz",
+            "YWRtaW5cdjHiAixBcHBcR3JwY1xQcm90b2J1ZlxuYXdyYXNhZG1pblx2MVxH",
+            "UEJNZXRhZGF0YWIGcHJvdG8z"));
       // The dependency descriptors must match the imports recorded in the serialized data, in the
       // same order. Reading each Descriptor runs that class's static constructor first, so those
       // files are built before this one. The type info has no message, enum or extension entries
