@@ -7,17 +7,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #region Messages
 namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
-  /// <summary>Holder for reflection information generated from payroll/timesheetcalculations.v1/timesheetcalculations.v1.Dto.proto</summary>
-  public static partial class TimesheetcalculationV1DtoReflection {
-
-  #region Descriptor
-  /// <summary>File descriptor for payroll/timesheetcalculations.v1/timesheetcalculations.v1.Dto.proto</summary>
-  public static pbr::FileDescriptor Descriptor {
-    get { return descriptor; }
-  }
-  private static pbr::FileDescriptor descriptor;
-  #endregion
-  }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class PostTimesheetCalculationResDto : pb::IMessage<PostTimesheetCalculationResDto>, pb::IMessage, global::System.IEquatable<PostTimesheetCalculationResDto>, pb::IDeepCloneable<PostTimesheetCalculationResDto>, pb::IBufferMessage {

@@ -16,6 +16,9 @@ namespace App.Grpc.Protobuf.payroll.vacationbalancedetailreport.v1.DTO {
     /// it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
 
     /// <summary>
     /// The static constructor runs once, on first access to this holder, so the descriptor is

@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.sanedselfservices.cancelleave.v1.DTO {
 
   /// <summary>Holder for reflection information generated from api/sanedselfservices/cancelleave/v1/cancelleave-v1-dto.proto</summary>
-  public static class CancelleaveV1DtoReflection {
+  public static partial class CancelleaveV1DtoReflection {
 
     #region Descriptor
     /// <summary>
