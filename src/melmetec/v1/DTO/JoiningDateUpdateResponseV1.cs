@@ -12,7 +12,7 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 [global::System.Runtime.CompilerServices.CompilerGenerated]
 public sealed partial class JoiningDateUpdateResponseV1 : pb::IMessage<JoiningDateUpdateResponseV1>
-    , pb::IEquatable<JoiningDateUpdateResponseV1>, pb::IDeepCloneable<JoiningDateUpdateResponseV1>, pb::IBufferMessage
+    , global::System.IEquatable<JoiningDateUpdateResponseV1>, pb::IDeepCloneable<JoiningDateUpdateResponseV1>, pb::IBufferMessage
 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

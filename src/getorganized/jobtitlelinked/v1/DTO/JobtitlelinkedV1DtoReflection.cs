@@ -105,11 +105,19 @@ namespace App.Grpc.Protobuf.getorganized.jobtitlelinked.v1.DTO {
           private pb::UnknownFieldSet _unknownFields;
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          public static pb::MessageParser<CreateJobTitleLinkedRequest> Parser { get { return _parser; } }
+
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public static pbr::MessageDescriptor Descriptor {
               // The index is this message's position in the file descriptor and must follow the
               // order of the type list built in the static constructor; index 0 is
               // CreateJobTitleLinkedRequest.
               get { return global::App.Grpc.Protobuf.getorganized.jobtitlelinked.v1.DTO.JobtitlelinkedV1DtoReflection.Descriptor.MessageTypes[0]; }
+          }
+
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          pbr::MessageDescriptor pb::IMessage.Descriptor {
+            get { return Descriptor; }
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -267,9 +275,17 @@ namespace App.Grpc.Protobuf.getorganized.jobtitlelinked.v1.DTO {
           private pb::UnknownFieldSet _unknownFields;
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          public static pb::MessageParser<JobTitleRequest> Parser { get { return _parser; } }
+
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
           public static pbr::MessageDescriptor Descriptor {
               // Index 1 pairs with the second entry in the type list, JobTitleRequest.
               get { return global::App.Grpc.Protobuf.getorganized.jobtitlelinked.v1.DTO.JobtitlelinkedV1DtoReflection.Descriptor.MessageTypes[1]; }
+          }
+
+          [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+          pbr::MessageDescriptor pb::IMessage.Descriptor {
+            get { return Descriptor; }
           }
 
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

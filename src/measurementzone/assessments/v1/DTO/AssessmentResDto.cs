@@ -31,11 +31,19 @@ namespace App.Grpc.Protobuf.measurementzone.assessments.v1.DTO {
     private static readonly pb::MessageParser<AssessmentResDto> _parser = new pb::MessageParser<AssessmentResDto>(() => new AssessmentResDto());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AssessmentResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index 10 is this message's position among the message types in the descriptor.
       // Reordering or inserting messages in the schema file shifts it, so it must be regenerated
       // with the schema and never edited by hand.
       get { return global::App.Grpc.Protobuf.measurementzone.assessments.v1.DTO.AssessmentV1DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     /// <summary>

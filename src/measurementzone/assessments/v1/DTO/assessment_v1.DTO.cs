@@ -16,10 +16,20 @@ namespace App.Grpc.Protobuf.measurementzone.assessments.v1.DTO {
     private pb::UnknownFieldSet _unknownFields;
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<UpdateAssessmentReqDto> Parser { get { return _parser; } }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Position 5 is this message's index among the message types declared in the assessment_v1
       // descriptor. Reordering messages in the schema shifts it.
       get { return global::App.Grpc.Protobuf.measurementzone.assessments.v1.DTO.AssessmentV1DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -19,6 +19,10 @@ namespace App.Grpc.Protobuf.measurementzone.assigns.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AssessmentResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index 10 is this message's position among the messages declared in the proto file. It
       // must change if messages are reordered there.

@@ -21,10 +21,18 @@ namespace App.Grpc.Protobuf.measurementzone.questions.v1.DTO {
     private static readonly pb::MessageParser<UpdateQuestionReqDto> _parser = new pb::MessageParser<UpdateQuestionReqDto>(() => new UpdateQuestionReqDto());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UpdateQuestionReqDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index 5 is the position in the file descriptor. It must be kept in sync if messages
       // are reordered in the schema.
       get { return global::App.Grpc.Protobuf.measurementzone.questions.v1.DTO.QuestionV1DtoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     private pb::UnknownFieldSet _unknownFields;
@@ -537,9 +545,17 @@ namespace App.Grpc.Protobuf.measurementzone.questions.v1.DTO {
     private static readonly pb::MessageParser<UpdateOptionReqDto> _parser = new pb::MessageParser<UpdateOptionReqDto>(() => new UpdateOptionReqDto());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UpdateOptionReqDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 6 in the same file descriptor. It shifts if earlier messages are added or removed.
       get { return global::App.Grpc.Protobuf.measurementzone.questions.v1.DTO.QuestionV1DtoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     private pb::UnknownFieldSet _unknownFields;

@@ -152,31 +152,7 @@ public static class TasklistV1DtoReflection {
 
 }
 
-/// <summary>
-/// Enum for the interval.
-/// </summary>
-public enum IntervalProto {
-  /// <summary>
-  /// Represents a daily interval.
-  /// </summary>
-  [pbr::OriginalNameAttribute("Daily", PreferredAlias = false)] Daily = 0,
-  /// <summary>
-  /// Represents a weekly interval.
-  /// </summary>
-  [pbr::OriginalNameAttribute("Weekly", PreferredAlias = false)] Weekly = 1,
-  /// <summary>
-  /// Represents a monthly interval.
-  /// </summary>
-  [pbr::OriginalNameAttribute("Monthly", PreferredAlias = false)] Monthly = 2,
-  /// <summary>
-  /// Represents a quarterly interval.
-  /// </summary>
-  [pbr::OriginalNameAttribute("Quarterly", PreferredAlias = false)] Quarterly = 3,
-  /// <summary>
-  /// Represents an annual interval.
-  /// </summary>
-  [pbr::OriginalNameAttribute("Annual", PreferredAlias = false)] Annual = 4,
-}
+// IntervalProto is declared once, in IntervalProto.cs.
 
 #endregion
 

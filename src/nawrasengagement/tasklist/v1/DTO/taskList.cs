@@ -10,7 +10,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.tasklist.v1.DTO {
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class CreateTaskListRequest : pb::IMessage<CreateTaskListRequest>
-      , pb::IEquatable<CreateTaskListRequest>, pb::IDeepCloneable<CreateTaskListRequest>, pb::IBufferMessage {
+      , global::System.IEquatable<CreateTaskListRequest>, pb::IDeepCloneable<CreateTaskListRequest>, pb::IBufferMessage {
     /// <summary>
     /// The parser builds a fresh instance for each parse, so parsed messages never share state.
     /// </summary>
@@ -18,10 +18,18 @@ namespace App.Grpc.Protobuf.nawrasengagement.tasklist.v1.DTO {
     private pb::UnknownFieldSet _unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateTaskListRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index matches this message's position in the file descriptor; UpdateTaskListRequest
       // uses index 1.
       get { return global::App.Grpc.Protobuf.nawrasengagement.tasklist.v1.DTO.TasklistV1DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -394,13 +402,21 @@ namespace App.Grpc.Protobuf.nawrasengagement.tasklist.v1.DTO {
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class UpdateTaskListRequest : pb::IMessage<UpdateTaskListRequest>
-      , pb::IEquatable<UpdateTaskListRequest>, pb::IDeepCloneable<UpdateTaskListRequest>, pb::IBufferMessage {
+      , global::System.IEquatable<UpdateTaskListRequest>, pb::IDeepCloneable<UpdateTaskListRequest>, pb::IBufferMessage {
     private static readonly pb::MessageParser<UpdateTaskListRequest> _parser = new pb::MessageParser<UpdateTaskListRequest>(() => new UpdateTaskListRequest());
     private pb::UnknownFieldSet _unknownFields;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UpdateTaskListRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::App.Grpc.Protobuf.nawrasengagement.tasklist.v1.DTO.TasklistV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
