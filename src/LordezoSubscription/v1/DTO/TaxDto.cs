@@ -125,20 +125,78 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1.DTO {
     public const int CountryCodeFieldNumber = 1;
     private string countryCode_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CountryCode {
+      get { return countryCode_; }
+      set {
+        countryCode_ = value;
+      }
+    }
+
     public const int TaxNameFieldNumber = 2;
     private string taxName_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string TaxName {
+      get { return taxName_; }
+      set {
+        taxName_ = value;
+      }
+    }
 
     public const int RateFieldNumber = 3;
     private double? rate_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double? Rate {
+      get { return rate_; }
+      set {
+        rate_ = value;
+      }
+    }
+
     public const int IsInclusiveFieldNumber = 4;
     private bool isInclusive_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool IsInclusive {
+      get { return isInclusive_; }
+      set {
+        isInclusive_ = value;
+      }
+    }
 
     public const int EffectiveFromFieldNumber = 5;
     private global::Google.Protobuf.WellKnownTypes.Timestamp effectiveFrom_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp EffectiveFrom {
+      get { return effectiveFrom_; }
+      set {
+        effectiveFrom_ = value;
+      }
+    }
+
     public const int EffectiveToFieldNumber = 6;
     private global::Google.Protobuf.WellKnownTypes.Timestamp effectiveTo_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp EffectiveTo {
+      get { return effectiveTo_; }
+      set {
+        effectiveTo_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateTaxRequestV1> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -147,6 +205,20 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1.DTO {
       // the static constructor must keep the same order.
       get { return global::App.Grpc.Protobuf.LordezoSubscription.v1.DTO.TaxV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateTaxRequestV1() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -161,6 +233,12 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1.DTO {
       effectiveTo_ = other.effectiveTo_ != null ? other.effectiveTo_.Clone() : null;
       // Unknown fields are cloned too, so the copy re-serializes to the same bytes as the source.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateTaxRequestV1 Clone() {
+      return new CreateTaxRequestV1(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -205,6 +283,12 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -24,10 +24,20 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
       private pb::UnknownFieldSet _unknownFields;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<BusinessTripTravelClassRegionValueV1> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public static pbr::MessageDescriptor Descriptor {
         // Index 0 ties this class to the first message in the file descriptor; it must change if
         // messages are reordered there.
         get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.BusinessTripTravelClassV1DtoReflection.Descriptor.MessageTypes[0]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
       }
 
       /// <summary>
@@ -41,8 +51,26 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
       /// </summary>
       private string regionId_ = "";
 
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public string RegionId {
+        get { return regionId_; }
+        set {
+          regionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
+
       public const int ClassValueFieldNumber = 2;
       private string classValue_ = "";
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public string ClassValue {
+        get { return classValue_; }
+        set {
+          classValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -57,6 +85,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
         regionId_ = other.regionId_;
         classValue_ = other.classValue_;
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public BusinessTripTravelClassRegionValueV1 Clone() {
+        return new BusinessTripTravelClassRegionValueV1(this);
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -96,6 +130,18 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
           hash ^= _unknownFields.GetHashCode();
         }
         return hash;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void WriteTo(pb::CodedOutputStream output) {
+        output.WriteRawMessage(this);
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -152,6 +198,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
           ClassValue = other.ClassValue;
         }
         _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        input.ReadRawMessage(this);
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -20,10 +20,20 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
+    public static pb::MessageParser<CreateSponsorRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
     public static pbr::MessageDescriptor Descriptor {
       // This message is entry 0 of the descriptor's types. Reordering messages in the schema
       // changes the index.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.SponsorV1DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -55,6 +65,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       FullDescription = other.FullDescription;
       PayTypeInfoId = other.PayTypeInfoId;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
+    public CreateSponsorRequest Clone() {
+      return new CreateSponsorRequest(this);
     }
 
     public const int CodeFieldNumber = 1;
@@ -353,6 +369,18 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       if (code_ != null) {
         _single_code_codec.WriteTagAndValue(ref output, Code);
@@ -547,6 +575,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       // Unknown fields from the source are appended, so data from newer schemas survives a merge
       // and is written back out.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "28.3")]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

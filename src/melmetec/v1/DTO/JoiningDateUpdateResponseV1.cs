@@ -16,11 +16,29 @@ public sealed partial class JoiningDateUpdateResponseV1 : pb::IMessage<JoiningDa
 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<JoiningDateUpdateResponseV1> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position among the top-level messages of its .proto file.
       // Reordering those messages changes it.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.JoiningDateUpdateV1DtoReflection.Descriptor.MessageTypes[3]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public JoiningDateUpdateResponseV1() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -40,6 +58,12 @@ public sealed partial class JoiningDateUpdateResponseV1 : pb::IMessage<JoiningDa
       lastModified_ = other.lastModified_ != null ? other.lastModified_.Clone() : null;
       // Unknown fields are cloned as well, so the copy writes the same bytes as the source.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public JoiningDateUpdateResponseV1 Clone() {
+      return new JoiningDateUpdateResponseV1(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -96,6 +120,18 @@ public sealed partial class JoiningDateUpdateResponseV1 : pb::IMessage<JoiningDa
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -271,6 +307,12 @@ public sealed partial class JoiningDateUpdateResponseV1 : pb::IMessage<JoiningDa
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       // A tag of 0 marks the end of this message's input, so the loop stops there.
@@ -381,35 +423,134 @@ public sealed partial class JoiningDateUpdateResponseV1 : pb::IMessage<JoiningDa
     public const int IdFieldNumber = 1;
     private string id_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
+
     public const int EmployeeIdFieldNumber = 2;
     private string employeeId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeId {
+      get { return employeeId_; }
+      set {
+        employeeId_ = value;
+      }
+    }
 
     public const int CurrentJoiningDateFieldNumber = 3;
     private wkt::Timestamp currentJoiningDate_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp CurrentJoiningDate {
+      get { return currentJoiningDate_; }
+      set {
+        currentJoiningDate_ = value;
+      }
+    }
+
     public const int NewJoiningDateFieldNumber = 4;
     private wkt::Timestamp newJoiningDate_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp NewJoiningDate {
+      get { return newJoiningDate_; }
+      set {
+        newJoiningDate_ = value;
+      }
+    }
 
     public const int JustificationFieldNumber = 5;
     private string justification_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Justification {
+      get { return justification_; }
+      set {
+        justification_ = value;
+      }
+    }
+
     public const int ApprovalInstanceIdFieldNumber = 6;
     private string approvalInstanceId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ApprovalInstanceId {
+      get { return approvalInstanceId_; }
+      set {
+        approvalInstanceId_ = value;
+      }
+    }
 
     public const int ApprovalStatusFieldNumber = 7;
     private string approvalStatus_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ApprovalStatus {
+      get { return approvalStatus_; }
+      set {
+        approvalStatus_ = value;
+      }
+    }
+
     public const int EmployeeFieldNumber = 8;
     private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.VBEmployeeResult employee_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.VBEmployeeResult Employee {
+      get { return employee_; }
+      set {
+        employee_ = value;
+      }
+    }
 
     public const int RequesterIdFieldNumber = 10;
     private string requesterId_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string RequesterId {
+      get { return requesterId_; }
+      set {
+        requesterId_ = value;
+      }
+    }
+
     public const int ApprovalRequestDateFieldNumber = 11;
     private wkt::Timestamp approvalRequestDate_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp ApprovalRequestDate {
+      get { return approvalRequestDate_; }
+      set {
+        approvalRequestDate_ = value;
+      }
+    }
+
     public const int LastModifiedFieldNumber = 12;
     private wkt::Timestamp lastModified_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp LastModified {
+      get { return lastModified_; }
+      set {
+        lastModified_ = value;
+      }
+    }
 
     private static readonly pb::MessageParser<JoiningDateUpdateResponseV1> _parser = new pb::MessageParser<JoiningDateUpdateResponseV1>(() => new JoiningDateUpdateResponseV1());
     /// <summary>

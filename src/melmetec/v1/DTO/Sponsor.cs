@@ -16,10 +16,20 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<SponsorResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index selects this message among the types declared in the descriptor file; it has to
       // change if messages are reordered in the schema.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.SponsorV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -53,6 +63,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       FullDescription = other.FullDescription;
       // Unknown fields are cloned so they keep their own state after the copy.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SponsorResponse Clone() {
+      return new SponsorResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -122,6 +138,18 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -367,6 +395,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       // Tags are (field number << 3) | wire type; every case here is wire type 2
       // (length-delimited). Example: 18 = (2 << 3) | 2, so Code is field 2, and 130 = (16 << 3) |
@@ -517,53 +551,179 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// Plain string fields default to "" and are never null.
     /// </summary>
     private string id_ = "";
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
     public const int IdFieldNumber = 1;
 
     private string description_ = "";
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Description {
+      get { return description_; }
+      set {
+        description_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
     public const int CodeFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_code_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     /// <summary>
     /// Null means the wrapper is absent on the wire; "" means it was present but empty.
     /// </summary>
     private string code_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Code {
+      get { return code_; }
+      set {
+        code_ = value;
+      }
+    }
     public const int DescriptionFieldNumber = 3;
 
     public const int SecondLangDescriptionFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_secondLangDescription_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string secondLangDescription_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SecondLangDescription {
+      get { return secondLangDescription_; }
+      set {
+        secondLangDescription_ = value;
+      }
+    }
     public const int SponsorIDFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_sponsorID_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string sponsorID_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SponsorID {
+      get { return sponsorID_; }
+      set {
+        sponsorID_ = value;
+      }
+    }
     public const int SponsorTypeIdFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_sponsorTypeId_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string sponsorTypeId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SponsorTypeId {
+      get { return sponsorTypeId_; }
+      set {
+        sponsorTypeId_ = value;
+      }
+    }
     public const int SignerFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _single_signer_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string signer_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Signer {
+      get { return signer_; }
+      set {
+        signer_ = value;
+      }
+    }
     public const int LogoFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_logo_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string logo_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Logo {
+      get { return logo_; }
+      set {
+        logo_ = value;
+      }
+    }
     public const int StampFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_stamp_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string stamp_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Stamp {
+      get { return stamp_; }
+      set {
+        stamp_ = value;
+      }
+    }
     public const int FooterFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_footer_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string footer_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Footer {
+      get { return footer_; }
+      set {
+        footer_ = value;
+      }
+    }
     public const int SignatureFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_signature_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string signature_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Signature {
+      get { return signature_; }
+      set {
+        signature_ = value;
+      }
+    }
     public const int CompanyGOSIFieldNumber = 12;
     private static readonly pb::FieldCodec<string> _single_companyGOSI_codec = pb::FieldCodec.ForClassWrapper<string>(98);
     private string companyGOSI_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CompanyGOSI {
+      get { return companyGOSI_; }
+      set {
+        companyGOSI_ = value;
+      }
+    }
     public const int MuddadNumberFieldNumber = 13;
     private static readonly pb::FieldCodec<string> _single_muddadNumber_codec = pb::FieldCodec.ForClassWrapper<string>(106);
     private string muddadNumber_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string MuddadNumber {
+      get { return muddadNumber_; }
+      set {
+        muddadNumber_ = value;
+      }
+    }
     /// <summary>
     /// Field number 14 is not used by this message.
     /// </summary>
     public const int UpdateWorkflowStatusFieldNumber = 15;
     private static readonly pb::FieldCodec<string> _single_updateWorkflowStatus_codec = pb::FieldCodec.ForClassWrapper<string>(122);
     private string updateWorkflowStatus_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string UpdateWorkflowStatus {
+      get { return updateWorkflowStatus_; }
+      set {
+        updateWorkflowStatus_ = value;
+      }
+    }
     public const int CustomFieldsFieldNumber = 16;
     /// <summary>
     /// Map entries use key tag 10 and value tag 18 inside each entry, and 130 as the outer field-16
@@ -573,17 +733,50 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 130);
     private readonly pbc::MapField<string, string> customFields_ = new pbc::MapField<string, string>();
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::MapField<string, string> CustomFields {
+      get { return customFields_; }
+    }
+
     public const int SponsorTypeFieldNumber = 17;
     /// <summary>
     /// Null until the first assignment, merge or parse reaches field 17.
     /// </summary>
     private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.SponsorTypeResponseV1 sponsorType_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.SponsorTypeResponseV1 SponsorType {
+      get { return sponsorType_; }
+      set {
+        sponsorType_ = value;
+      }
+    }
     public const int PayTypeInfoIdFieldNumber = 18;
     private static readonly pb::FieldCodec<string> _single_payTypeInfoId_codec = pb::FieldCodec.ForClassWrapper<string>(146);
     private string payTypeInfoId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string PayTypeInfoId {
+      get { return payTypeInfoId_; }
+      set {
+        payTypeInfoId_ = value;
+      }
+    }
     public const int FullDescriptionFieldNumber = 19;
     private static readonly pb::FieldCodec<string> _single_fullDescription_codec = pb::FieldCodec.ForClassWrapper<string>(154);
     private string fullDescription_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string FullDescription {
+      get { return fullDescription_; }
+      set {
+        fullDescription_ = value;
+      }
+    }
   }
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -595,10 +788,28 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CurrentEmployeeSponserImagesResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 3 in the same descriptor file; it has to follow any reordering of the schema.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.SponsorV1DtoReflection.Descriptor.MessageTypes[3]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CurrentEmployeeSponserImagesResponse() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -609,6 +820,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       Footer = other.Footer;
       Signature = other.Signature;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CurrentEmployeeSponserImagesResponse Clone() {
+      return new CurrentEmployeeSponserImagesResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -645,6 +862,18 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -722,6 +951,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -776,15 +1011,51 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_logo_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string logo_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Logo {
+      get { return logo_; }
+      set {
+        logo_ = value;
+      }
+    }
     public const int StampFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_stamp_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string stamp_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Stamp {
+      get { return stamp_; }
+      set {
+        stamp_ = value;
+      }
+    }
     public const int FooterFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _single_footer_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string footer_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Footer {
+      get { return footer_; }
+      set {
+        footer_ = value;
+      }
+    }
     public const int SignatureFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_signature_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string signature_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Signature {
+      get { return signature_; }
+      set {
+        signature_ = value;
+      }
+    }
   }
 
 }

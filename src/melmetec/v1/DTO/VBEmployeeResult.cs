@@ -18,11 +18,29 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<VBEmployeeResult> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pr::MessageDescriptor Descriptor {
       // The descriptor is the first message type in JoiningDateUpdateV1DtoReflection. If message
       // types are reordered in that file, this index has to follow.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.JoiningDateUpdateV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public VBEmployeeResult() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -52,6 +70,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public VBEmployeeResult Clone() {
+      return new VBEmployeeResult(this);
+    }
+
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     /// <summary>
@@ -62,9 +86,27 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
+
     /// <summary>Field number for the "employeeNumber" field.</summary>
     public const int EmployeeNumberFieldNumber = 2;
     private int employeeNumber_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int EmployeeNumber {
+      get { return employeeNumber_; }
+      set {
+        employeeNumber_ = value;
+      }
+    }
 
     /// <summary>Field number for the "englishName" field.</summary>
     public const int EnglishNameFieldNumber = 3;
@@ -74,64 +116,181 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_englishName_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string englishName_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EnglishName {
+      get { return englishName_; }
+      set {
+        englishName_ = value;
+      }
+    }
+
     /// <summary>Field number for the "joiningDate" field.</summary>
     public const int JoiningDateFieldNumber = 4;
     private global::Google.Protobuf.WellKnownTypes.Timestamp joiningDate_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp JoiningDate {
+      get { return joiningDate_; }
+      set {
+        joiningDate_ = value;
+      }
+    }
 
     /// <summary>Field number for the "gradeId" field.</summary>
     public const int GradeIdFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_gradeId_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string gradeId_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string GradeId {
+      get { return gradeId_; }
+      set {
+        gradeId_ = value;
+      }
+    }
+
     /// <summary>Field number for the "jobTitleId" field.</summary>
     public const int JobTitleIdFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_jobTitleId_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string jobTitleId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string JobTitleId {
+      get { return jobTitleId_; }
+      set {
+        jobTitleId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "departmentId" field.</summary>
     public const int DepartmentIdFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _single_departmentId_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string departmentId_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string DepartmentId {
+      get { return departmentId_; }
+      set {
+        departmentId_ = value;
+      }
+    }
+
     /// <summary>Field number for the "subDepartmentId" field.</summary>
     public const int SubDepartmentIdFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_subDepartmentId_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string subDepartmentId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SubDepartmentId {
+      get { return subDepartmentId_; }
+      set {
+        subDepartmentId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "sponsorId" field.</summary>
     public const int SponsorIdFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_sponsorId_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string sponsorId_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SponsorId {
+      get { return sponsorId_; }
+      set {
+        sponsorId_ = value;
+      }
+    }
+
     /// <summary>Field number for the "userId" field.</summary>
     public const int UserIdFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_userId_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string userId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string UserId {
+      get { return userId_; }
+      set {
+        userId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "companyId" field.</summary>
     public const int CompanyIdFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_companyId_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string companyId_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CompanyId {
+      get { return companyId_; }
+      set {
+        companyId_ = value;
+      }
+    }
+
     /// <summary>Field number for the "gradeName" field.</summary>
     public const int GradeNameFieldNumber = 12;
     private static readonly pb::FieldCodec<string> _single_gradeName_codec = pb::FieldCodec.ForClassWrapper<string>(98);
     private string gradeName_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string GradeName {
+      get { return gradeName_; }
+      set {
+        gradeName_ = value;
+      }
+    }
 
     /// <summary>Field number for the "jobTitleName" field.</summary>
     public const int JobTitleNameFieldNumber = 13;
     private static readonly pb::FieldCodec<string> _single_jobTitleName_codec = pb::FieldCodec.ForClassWrapper<string>(106);
     private string jobTitleName_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string JobTitleName {
+      get { return jobTitleName_; }
+      set {
+        jobTitleName_ = value;
+      }
+    }
+
     /// <summary>Field number for the "departmentName" field.</summary>
     public const int DepartmentNameFieldNumber = 14;
     private static readonly pb::FieldCodec<string> _single_departmentName_codec = pb::FieldCodec.ForClassWrapper<string>(114);
     private string departmentName_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string DepartmentName {
+      get { return departmentName_; }
+      set {
+        departmentName_ = value;
+      }
+    }
+
     /// <summary>Field number for the "subDepartmentName" field.</summary>
     public const int SubDepartmentNameFieldNumber = 15;
     private static readonly pb::FieldCodec<string> _single_subDepartmentName_codec = pb::FieldCodec.ForClassWrapper<string>(122);
     private string subDepartmentName_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SubDepartmentName {
+      get { return subDepartmentName_; }
+      set {
+        subDepartmentName_ = value;
+      }
+    }
 
     /// <summary>Field number for the "companyName" field.</summary>
     public const int CompanyNameFieldNumber = 16;
@@ -142,6 +301,15 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_companyName_codec = pb::FieldCodec.ForClassWrapper<string>(130);
     private string companyName_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CompanyName {
+      get { return companyName_; }
+      set {
+        companyName_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -208,6 +376,18 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -435,6 +615,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       }
       // Unknown fields from both messages are combined, not replaced.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

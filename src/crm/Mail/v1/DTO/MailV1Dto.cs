@@ -135,14 +135,54 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO
         public const int ToUserIdFieldNumber = 4;
         public const int IsAcceptedFieldNumber = 5;
         private bool isAccepted_;
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool IsAccepted {
+          get { return isAccepted_; }
+          set {
+            isAccepted_ = value;
+          }
+        }
         public const int AcceptedByFieldNumber = 6;
         public const int AcceptDateFieldNumber = 7;
         private pbwkt::Timestamp acceptDate_;
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public global::Google.Protobuf.WellKnownTypes.Timestamp AcceptDate {
+          get { return acceptDate_; }
+          set {
+            acceptDate_ = value;
+          }
+        }
         public const int IsFinishedFieldNumber = 8;
         private bool isFinished_;
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool IsFinished {
+          get { return isFinished_; }
+          set {
+            isFinished_ = value;
+          }
+        }
         public const int FinishedByFieldNumber = 9;
         public const int FinishDateFieldNumber = 10;
         private pbwkt::Timestamp finishDate_;
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public global::Google.Protobuf.WellKnownTypes.Timestamp FinishDate {
+          get { return finishDate_; }
+          set {
+            finishDate_ = value;
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<CreateMailRequest> Parser { get { return _parser; } }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -153,16 +193,76 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO
             get { return MailV1DtoReflection.Descriptor.MessageTypes[0]; }
         }
 
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
         /// <summary>
         /// Strings start empty rather than null, so the Length checks in writing, sizing, hashing
         /// and merging never see null.
         /// </summary>
         private string taskId_ = "";
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string TaskId {
+          get { return taskId_; }
+          set {
+            taskId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
         private string subject_ = "";
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Subject {
+          get { return subject_; }
+          set {
+            subject_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
         private string fromUserId_ = "";
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string FromUserId {
+          get { return fromUserId_; }
+          set {
+            fromUserId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
         private string toUserId_ = "";
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string ToUserId {
+          get { return toUserId_; }
+          set {
+            toUserId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
         private string acceptedBy_ = "";
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string AcceptedBy {
+          get { return acceptedBy_; }
+          set {
+            acceptedBy_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
         private string finishedBy_ = "";
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string FinishedBy {
+          get { return finishedBy_; }
+          set {
+            finishedBy_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -190,6 +290,12 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO
             // Unknown fields are cloned too, so the copy writes back the same unrecognised bytes
             // as the source.
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public CreateMailRequest Clone() {
+          return new CreateMailRequest(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -243,6 +349,18 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO
             if (finishDate_ != null) hash ^= FinishDate.GetHashCode();
             if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
             return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          output.WriteRawMessage(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -371,6 +489,12 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO
             // Unknown fields from both messages are combined, so neither side's unrecognised data
             // is lost.
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          input.ReadRawMessage(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

@@ -23,11 +23,29 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<MailResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position in its .proto file, so reordering message
       // declarations there changes which descriptor this returns.
       get { return global::App.Grpc.Protobuf.CRM.Mail.v1.DTO.MailV1DtoReflection.Descriptor.MessageTypes[2]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MailResponse() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -50,6 +68,12 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public MailResponse Clone() {
+      return new MailResponse(this);
+    }
+
     /// <summary>Field number for the "Id" field.</summary>
     public const int IdFieldNumber = 1;
     /// <summary>
@@ -60,25 +84,70 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
+
     /// <summary>Field number for the "TaskId" field.</summary>
     public const int TaskIdFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_taskId_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string taskId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string TaskId {
+      get { return taskId_; }
+      set {
+        taskId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "Subject" field.</summary>
     public const int SubjectFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _single_subject_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string subject_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Subject {
+      get { return subject_; }
+      set {
+        subject_ = value;
+      }
+    }
+
     /// <summary>Field number for the "FromUserId" field.</summary>
     public const int FromUserIdFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_fromUserId_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string fromUserId_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string FromUserId {
+      get { return fromUserId_; }
+      set {
+        fromUserId_ = value;
+      }
+    }
+
     /// <summary>Field number for the "ToUserId" field.</summary>
     public const int ToUserIdFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_toUserId_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string toUserId_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ToUserId {
+      get { return toUserId_; }
+      set {
+        toUserId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "IsAccepted" field.</summary>
     public const int IsAcceptedFieldNumber = 6;
@@ -88,36 +157,108 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
     /// </summary>
     private bool isAccepted_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool IsAccepted {
+      get { return isAccepted_; }
+      set {
+        isAccepted_ = value;
+      }
+    }
+
     /// <summary>Field number for the "AcceptedBy" field.</summary>
     public const int AcceptedByFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _single_acceptedBy_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string acceptedBy_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string AcceptedBy {
+      get { return acceptedBy_; }
+      set {
+        acceptedBy_ = value;
+      }
+    }
+
     /// <summary>Field number for the "AcceptDate" field.</summary>
     public const int AcceptDateFieldNumber = 8;
     private global::Google.Protobuf.WellKnownTypes.Timestamp acceptDate_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp AcceptDate {
+      get { return acceptDate_; }
+      set {
+        acceptDate_ = value;
+      }
+    }
+
     /// <summary>Field number for the "IsFinished" field.</summary>
     public const int IsFinishedFieldNumber = 9;
     private bool isFinished_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool IsFinished {
+      get { return isFinished_; }
+      set {
+        isFinished_ = value;
+      }
+    }
 
     /// <summary>Field number for the "FinishedBy" field.</summary>
     public const int FinishedByFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_finishedBy_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string finishedBy_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string FinishedBy {
+      get { return finishedBy_; }
+      set {
+        finishedBy_ = value;
+      }
+    }
+
     /// <summary>Field number for the "FinishDate" field.</summary>
     public const int FinishDateFieldNumber = 11;
     private global::Google.Protobuf.WellKnownTypes.Timestamp finishDate_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp FinishDate {
+      get { return finishDate_; }
+      set {
+        finishDate_ = value;
+      }
+    }
+
     /// <summary>Field number for the "Task" field.</summary>
     public const int TaskFieldNumber = 12;
-    private global::App.Grpc.Protobuf.CRM.Common.v1.DTO.Taskrespnes task_;
+    private global::App.Grpc.Protobuf.CRM.Mail.v1.DTO.Taskrespnes task_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.CRM.Mail.v1.DTO.Taskrespnes Task {
+      get { return task_; }
+      set {
+        task_ = value;
+      }
+    }
 
     /// <summary>Field number for the "Priority" field.</summary>
     public const int PriorityFieldNumber = 13;
     private static readonly pb::FieldCodec<string> _single_priority_codec = pb::FieldCodec.ForClassWrapper<string>(106);
     private string priority_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Priority {
+      get { return priority_; }
+      set {
+        priority_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -179,6 +320,18 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -364,7 +517,7 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
       }
       if (other.task_ != null) {
         if (task_ == null) {
-          Task = new global::App.Grpc.Protobuf.CRM.Common.v1.DTO.Taskrespnes();
+          Task = new global::App.Grpc.Protobuf.CRM.Mail.v1.DTO.Taskrespnes();
         }
         Task.MergeFrom(other.Task);
       }
@@ -375,6 +528,12 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
       }
       // Unknown fields from both sides are combined, not replaced.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -471,7 +630,7 @@ namespace App.Grpc.Protobuf.CRM.Mail.v1.DTO {
           }
           case 98: {
             if (task_ == null) {
-              Task = new global::App.Grpc.Protobuf.CRM.Common.v1.DTO.Taskrespnes();
+              Task = new global::App.Grpc.Protobuf.CRM.Mail.v1.DTO.Taskrespnes();
             }
             input.ReadMessage(Task);
             break;

@@ -112,22 +112,69 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string name_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = value;
+      }
+    }
+
     public const int ValueFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_value_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string value_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Value {
+      get { return value_; }
+      set {
+        value_ = value;
+      }
+    }
 
     public const int DescriptionFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _single_description_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string description_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Description {
+      get { return description_; }
+      set {
+        description_ = value;
+      }
+    }
+
     public const int ValueTypeFieldNumber = 4;
     private global::App.Grpc.Protobuf.crm.moduleparameters.v1.DTO.ValueTypeProto valueType_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.crm.moduleparameters.v1.DTO.ValueTypeProto ValueType {
+      get { return valueType_; }
+      set {
+        valueType_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateModuleParameterReqDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 0 is valid only while this message stays first in the schema.
       get { return global::App.Grpc.Protobuf.crm.moduleparameters.v1.DTO.ModuleparameterV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateModuleParameterReqDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CreateModuleParameterReqDto(CreateModuleParameterReqDto other) : this() {
@@ -138,6 +185,11 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
       // Unknown fields are cloned so the copy does not share a mutable set with the original.
       // Strings are immutable, so assigning them is enough.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateModuleParameterReqDto Clone() {
+      return new CreateModuleParameterReqDto(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -177,6 +229,16 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
       // GetHashCode mixes in only fields that are set, so messages that are equal under Equals
       // also produce equal hash codes.
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -261,6 +323,11 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -327,26 +394,81 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
+
     public const int NameFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string name_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = value;
+      }
+    }
 
     public const int ValueFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _single_value_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string value_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Value {
+      get { return value_; }
+      set {
+        value_ = value;
+      }
+    }
+
     public const int DescriptionFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_description_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string description_;
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Description {
+      get { return description_; }
+      set {
+        description_ = value;
+      }
+    }
+
     public const int ValueTypeFieldNumber = 5;
     private global::App.Grpc.Protobuf.crm.moduleparameters.v1.DTO.ValueTypeProto valueType_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.crm.moduleparameters.v1.DTO.ValueTypeProto ValueType {
+      get { return valueType_; }
+      set {
+        valueType_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UpdateModuleParameterReqDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 1 is valid only while this message stays second in the schema.
       get { return global::App.Grpc.Protobuf.crm.moduleparameters.v1.DTO.ModuleparameterV1DtoReflection.Descriptor.MessageTypes[1]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateModuleParameterReqDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UpdateModuleParameterReqDto(UpdateModuleParameterReqDto other) : this() {
@@ -356,6 +478,11 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
       Description = other.Description;
       valueType_ = other.valueType_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateModuleParameterReqDto Clone() {
+      return new UpdateModuleParameterReqDto(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -390,6 +517,16 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -483,6 +620,11 @@ namespace App.Grpc.Protobuf.crm.moduleparameters.v1.DTO {
       }
       // Unknown fields from both messages are combined rather than replaced.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -130,9 +130,9 @@ namespace App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO {
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 7;
     /// <summary>
-    /// A status left at Unspecified is not written and does not affect the hash.
+    /// A status left at Pending is not written and does not affect the hash.
     /// </summary>
-    private global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus status_ = global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Unspecified;
+    private global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus status_ = global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Pending;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus Status {
       get { return status_; }
@@ -235,7 +235,7 @@ namespace App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO {
       if (jobFamilyId_ != null) hash ^= JobFamilyId.GetHashCode();
       if (CompetencyName.Length != 0) hash ^= CompetencyName.GetHashCode();
       if (Definition.Length != 0) hash ^= Definition.GetHashCode();
-      if (Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Unspecified) hash ^= Status.GetHashCode();
+      if (Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Pending) hash ^= Status.GetHashCode();
       hash ^= level1_.GetHashCode();
       hash ^= level2_.GetHashCode();
       hash ^= level3_.GetHashCode();
@@ -281,8 +281,8 @@ namespace App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO {
         output.WriteRawTag(50);
         output.WriteString(Definition);
       }
-      // Unspecified is the default and is skipped, so it reads back the same as an omitted status.
-      if (Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Unspecified) {
+      // Pending is the default and is skipped, so it reads back the same as an omitted status.
+      if (Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Pending) {
         // 56 is field 7 with wire type 0, a varint holding the enum's integer value.
         output.WriteRawTag(56);
         output.WriteEnum((int) Status);
@@ -317,7 +317,7 @@ namespace App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO {
       if (Definition.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Definition);
       }
-      if (Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Unspecified) {
+      if (Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Pending) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       size += level1_.CalculateSize(_repeated_level1_codec);
@@ -362,7 +362,7 @@ namespace App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO {
       if (other.Definition.Length != 0) {
         Definition = other.Definition;
       }
-      if (other.Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Unspecified) {
+      if (other.Status != global::App.Grpc.Protobuf.getorganized.competencysuggestion.v1.DTO.RequestStatus.Pending) {
         Status = other.Status;
       }
       // Repeated fields are appended rather than replaced. Merging a message with two level1

@@ -85,10 +85,10 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
     /// <summary>Field number for the "actionable_type" field.</summary>
     public const int ActionableTypeFieldNumber = 2;
     /// <summary>
-    /// Incident is the implicit default. A fresh instance and one parsed from bytes without field 2
-    /// both report Incident.
+    /// Survey is the implicit default. A fresh instance and one parsed from bytes without field 2
+    /// both report Survey.
     /// </summary>
-    private global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto actionableType_ = global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Incident;
+    private global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto actionableType_ = global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Survey;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto ActionableType {
@@ -172,7 +172,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
 
     /// <summary>Field number for the "cost" field.</summary>
     public const int CostFieldNumber = 9;
-    private global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto cost_ = global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa;
+    private global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto cost_ = global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto Cost {
@@ -184,7 +184,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
 
     /// <summary>Field number for the "impact" field.</summary>
     public const int ImpactFieldNumber = 10;
-    private global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto impact_ = global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa;
+    private global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto impact_ = global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto Impact {
@@ -288,7 +288,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
       // Equal messages therefore always hash the same.
       int hash = 1;
       if (Id != null) hash ^= Id.GetHashCode();
-      if (ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Incident) hash ^= ActionableType.GetHashCode();
+      if (ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Survey) hash ^= ActionableType.GetHashCode();
       if (ActionableId != null) hash ^= ActionableId.GetHashCode();
       if (TheAction != null) hash ^= TheAction.GetHashCode();
       if (Who != null) hash ^= Who.GetHashCode();
@@ -296,8 +296,8 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
       if (Notes != null) hash ^= Notes.GetHashCode();
       // The check reads the backing field, so an absent timestamp adds nothing to the hash.
       if (dueDate_ != null) hash ^= DueDate.GetHashCode();
-      if (Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) hash ^= Cost.GetHashCode();
-      if (Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) hash ^= Impact.GetHashCode();
+      if (Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) hash ^= Cost.GetHashCode();
+      if (Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) hash ^= Impact.GetHashCode();
       if (Progress != null) hash ^= Progress.GetHashCode();
       if (Status != null) hash ^= Status.GetHashCode();
       if (createdAt_ != null) hash ^= CreatedAt.GetHashCode();
@@ -331,9 +331,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
       if (id_ != null) {
         _single_id_codec.WriteTagAndValue(ref output, Id);
       }
-      // Tag 16 is (2 << 3) | 0, a varint. Incident is the default and is never written, so a
+      // Tag 16 is (2 << 3) | 0, a varint. Survey is the default and is never written, so a
       // parser cannot tell it apart from an unset field.
-      if (ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Incident) {
+      if (ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Survey) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ActionableType);
       }
@@ -358,13 +358,13 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
         output.WriteRawTag(66);
         output.WriteMessage(DueDate);
       }
-      if (Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) {
-        // Tags 72 and 80 are fields 9 and 10 as varints. ImpactAndCostValNa is the default, so it
+      if (Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) {
+        // Tags 72 and 80 are fields 9 and 10 as varints. High is the default, so it
         // is skipped on the wire.
         output.WriteRawTag(72);
         output.WriteEnum((int) Cost);
       }
-      if (Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) {
+      if (Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) {
         output.WriteRawTag(80);
         output.WriteEnum((int) Impact);
       }
@@ -395,7 +395,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
       if (id_ != null) {
         size += _single_id_codec.CalculateSizeWithTag(Id);
       }
-      if (ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Incident) {
+      if (ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Survey) {
         // The leading 1 is the tag byte. Every field number here is at most 14, so each tag fits
         // in one varint byte (tag values below 128).
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ActionableType);
@@ -418,10 +418,10 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
       if (dueDate_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(DueDate);
       }
-      if (Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) {
+      if (Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Cost);
       }
-      if (Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) {
+      if (Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Impact);
       }
       if (progress_ != null) {
@@ -455,9 +455,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
           Id = other.Id;
         }
       }
-      // An enum equal to its default (Incident, or ImpactAndCostValNa) is treated as unset.
+      // An enum equal to its default (Survey, or High) is treated as unset.
       // Merging can therefore never reset a field back to that value.
-      if (other.ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Incident) {
+      if (other.ActionableType != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ActionableTypeProto.Survey) {
         ActionableType = other.ActionableType;
       }
       if (other.actionableId_ != null) {
@@ -493,10 +493,10 @@ namespace App.Grpc.Protobuf.nawrasengagement.action.v1.DTO {
         }
         DueDate.MergeFrom(other.DueDate);
       }
-      if (other.Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) {
+      if (other.Cost != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) {
         Cost = other.Cost;
       }
-      if (other.Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.ImpactAndCostValNa) {
+      if (other.Impact != global::App.Grpc.Protobuf.nawrasengagement.action.v1.DTO.ImpactAndCostProto.High) {
         Impact = other.Impact;
       }
       if (other.Progress != null) {

@@ -727,13 +727,13 @@ namespace App.Grpc.Protobuf.nawrasmagazine.stories.v1.DTO {
         // Abort on any end group tag.
         return;
       } else {
-      // Tags are dispatched by range, first split at 72 and then at 40 or 114, so each branch
+      // Tags are dispatched by range, first split at 72 and then at 42 or 114, so each branch
       // tests only a few values. Each tag is the field number shifted left three bits plus the
       // wire type. For example, field 9 as a varint gives 9*8+0 = 72, and field 5 as a
       // length-delimited value gives 5*8+2 = 42. Renumbering a field means moving its case into
       // the matching range.
       if (tag <= 72) {
-        if (tag <= 40) {
+        if (tag <= 42) {
           if (tag == 10) {
             string stringValue = _single_id_codec.Read(ref input);
             // A wrapped string read as empty does not replace a value that is already set. An
