@@ -35,9 +35,95 @@ public sealed partial class MoqeemIssueIqamaRequest : IMessage<MoqeemIssueIqamaR
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
+    public static MessageParser<MoqeemIssueIqamaRequest> Parser
+    {
+        get { return _parser; }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string BorderNumber
+    {
+        get { return borderNumber_; }
+        set { borderNumber_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string IqamaDuration
+    {
+        get { return iqamaDuration_; }
+        set { iqamaDuration_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string MaritalStatus
+    {
+        get { return maritalStatus_; }
+        set { maritalStatus_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string PassportIssueCity
+    {
+        get { return passportIssueCity_; }
+        set { passportIssueCity_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string LkBirthCountry
+    {
+        get { return lkBirthCountry_; }
+        set { lkBirthCountry_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string TrFirstName
+    {
+        get { return trFirstName_; }
+        set { trFirstName_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string TrFatherName
+    {
+        get { return trFatherName_; }
+        set { trFatherName_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string TrGrandFatherName
+    {
+        get { return trGrandFatherName_; }
+        set { trGrandFatherName_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public string TrFamilyName
+    {
+        get { return trFamilyName_; }
+        set { trFamilyName_ = ProtoPreconditions.CheckNotNull(value, "value"); }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
     public static MessageDescriptor Descriptor
     {
         get { return MoqeemIntegrationV1DtoReflection.Descriptor.MessageTypes[30]; }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    MessageDescriptor IMessage.Descriptor
+    {
+        get { return Descriptor; }
     }
 
     [DebuggerNonUserCode]
@@ -60,6 +146,13 @@ public sealed partial class MoqeemIssueIqamaRequest : IMessage<MoqeemIssueIqamaR
         trGrandFatherName_ = other.trGrandFatherName_;
         trFamilyName_ = other.trFamilyName_;
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public MoqeemIssueIqamaRequest Clone()
+    {
+        return new MoqeemIssueIqamaRequest(this);
     }
 
     [DebuggerNonUserCode]
@@ -112,6 +205,20 @@ public sealed partial class MoqeemIssueIqamaRequest : IMessage<MoqeemIssueIqamaR
             hash ^= _unknownFields.GetHashCode();
         }
         return hash;
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public override string ToString()
+    {
+        return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output)
+    {
+        output.WriteRawMessage(this);
     }
 
     [DebuggerNonUserCode]
@@ -208,6 +315,13 @@ public sealed partial class MoqeemIssueIqamaRequest : IMessage<MoqeemIssueIqamaR
         if (other.TrGrandFatherName.Length != 0) TrGrandFatherName = other.TrGrandFatherName;
         if (other.TrFamilyName.Length != 0) TrFamilyName = other.TrFamilyName;
         _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input)
+    {
+        input.ReadRawMessage(this);
     }
 
     [DebuggerNonUserCode]
