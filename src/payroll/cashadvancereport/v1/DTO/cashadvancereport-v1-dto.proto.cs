@@ -75,36 +75,115 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
       , pb::IBufferMessage
   {
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CashAdvanceReportResDto> Parser { get { return _parser; } }
     public const int IdFieldNumber = 1;
     private string id_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
     public const int EmployeeNumberFieldNumber = 2;
     /// <summary>
     /// A nullable wrapper field: null means absent on the wire, which is distinct from a present
     /// value of 0.
     /// </summary>
     private int? employeeNumber_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int? EmployeeNumber {
+      get { return employeeNumber_; }
+      set {
+        employeeNumber_ = value;
+      }
+    }
     public const int EmployeeNameFieldNumber = 3;
     private string employeeName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeName {
+      get { return employeeName_; }
+      set {
+        employeeName_ = value;
+      }
+    }
     public const int DepartmentFieldNumber = 4;
     private string department_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Department {
+      get { return department_; }
+      set {
+        department_ = value;
+      }
+    }
     public const int DateOfSubmitFieldNumber = 5;
     private global::Google.Protobuf.WellKnownTypes.Timestamp dateOfSubmit_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp DateOfSubmit {
+      get { return dateOfSubmit_; }
+      set {
+        dateOfSubmit_ = value;
+      }
+    }
     public const int StartDeductionMonthFieldNumber = 6;
     private string startDeductionMonth_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string StartDeductionMonth {
+      get { return startDeductionMonth_; }
+      set {
+        startDeductionMonth_ = value;
+      }
+    }
     public const int AmountFieldNumber = 7;
     /// <summary>
     /// A plain double, not a wrapper, so an amount of 0 cannot be told apart from an amount that
     /// was never set.
     /// </summary>
     private double amount_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double Amount {
+      get { return amount_; }
+      set {
+        amount_ = value;
+      }
+    }
     public const int NumberOfInstallmentFieldNumber = 8;
     private int? numberOfInstallment_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int? NumberOfInstallment {
+      get { return numberOfInstallment_; }
+      set {
+        numberOfInstallment_ = value;
+      }
+    }
     public const int RemainingBalanceAmountFieldNumber = 9;
     private double remainingBalanceAmount_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public double RemainingBalanceAmount {
+      get { return remainingBalanceAmount_; }
+      set {
+        remainingBalanceAmount_ = value;
+      }
+    }
     public const int ApprovalInstanceIdFieldNumber = 10;
     private string approvalInstanceId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ApprovalInstanceId {
+      get { return approvalInstanceId_; }
+      set {
+        approvalInstanceId_ = value;
+      }
+    }
     public const int EmployeeIdFieldNumber = 11;
     private string employeeId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeId {
+      get { return employeeId_; }
+      set {
+        employeeId_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
@@ -112,6 +191,18 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
       // Reordering that list without updating this index gives the wrong descriptor.
       get { return global::App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO.CashadvancereportV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CashAdvanceReportResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CashAdvanceReportResDto(CashAdvanceReportResDto other) : this() {
@@ -129,6 +220,11 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
       ApprovalInstanceId = other.ApprovalInstanceId;
       EmployeeId = other.EmployeeId;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CashAdvanceReportResDto Clone() {
+      return new CashAdvanceReportResDto(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -182,6 +278,58 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (id_ != null) {
+        _single_id_codec.WriteTagAndValue(output, Id);
+      }
+      if (employeeNumber_ != null) {
+        _single_employeeNumber_codec.WriteTagAndValue(output, EmployeeNumber);
+      }
+      if (employeeName_ != null) {
+        _single_employeeName_codec.WriteTagAndValue(output, EmployeeName);
+      }
+      if (department_ != null) {
+        _single_department_codec.WriteTagAndValue(output, Department);
+      }
+      if (dateOfSubmit_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(DateOfSubmit);
+      }
+      if (startDeductionMonth_ != null) {
+        _single_startDeductionMonth_codec.WriteTagAndValue(output, StartDeductionMonth);
+      }
+      if (Amount != 0D) {
+        output.WriteRawTag(57);
+        output.WriteDouble(Amount);
+      }
+      if (numberOfInstallment_ != null) {
+        _single_numberOfInstallment_codec.WriteTagAndValue(output, NumberOfInstallment);
+      }
+      if (RemainingBalanceAmount != 0D) {
+        output.WriteRawTag(73);
+        output.WriteDouble(RemainingBalanceAmount);
+      }
+      if (approvalInstanceId_ != null) {
+        _single_approvalInstanceId_codec.WriteTagAndValue(output, ApprovalInstanceId);
+      }
+      if (employeeId_ != null) {
+        _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     /// <summary>
@@ -351,6 +499,97 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            string value = _single_id_codec.Read(input);
+            if (id_ == null || value != "") {
+              Id = value;
+            }
+            break;
+          }
+          case 18: {
+            int? value = _single_employeeNumber_codec.Read(input);
+            if (employeeNumber_ == null || value != 0) {
+              EmployeeNumber = value;
+            }
+            break;
+          }
+          case 26: {
+            string value = _single_employeeName_codec.Read(input);
+            if (employeeName_ == null || value != "") {
+              EmployeeName = value;
+            }
+            break;
+          }
+          case 34: {
+            string value = _single_department_codec.Read(input);
+            if (department_ == null || value != "") {
+              Department = value;
+            }
+            break;
+          }
+          case 42: {
+            if (dateOfSubmit_ == null) {
+              DateOfSubmit = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+            }
+            input.ReadMessage(DateOfSubmit);
+            break;
+          }
+          case 50: {
+            string value = _single_startDeductionMonth_codec.Read(input);
+            if (startDeductionMonth_ == null || value != "") {
+              StartDeductionMonth = value;
+            }
+            break;
+          }
+          case 57: {
+            Amount = input.ReadDouble();
+            break;
+          }
+          case 66: {
+            int? value = _single_numberOfInstallment_codec.Read(input);
+            if (numberOfInstallment_ == null || value != 0) {
+              NumberOfInstallment = value;
+            }
+            break;
+          }
+          case 73: {
+            RemainingBalanceAmount = input.ReadDouble();
+            break;
+          }
+          case 82: {
+            string value = _single_approvalInstanceId_codec.Read(input);
+            if (approvalInstanceId_ == null || value != "") {
+              ApprovalInstanceId = value;
+            }
+            break;
+          }
+          case 90: {
+            string value = _single_employeeId_codec.Read(input);
+            if (employeeId_ == null || value != "") {
+              EmployeeId = value;
+            }
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -465,9 +704,18 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
       , pb::IBufferMessage
   {
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CashAdvanceReportPageResDto> Parser { get { return _parser; } }
     public const int ItemsFieldNumber = 1;
     public const int PageInfoFieldNumber = 2;
     private global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto pageInfo_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo {
+      get { return pageInfo_; }
+      set {
+        pageInfo_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
@@ -475,10 +723,19 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
       get { return global::App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO.CashadvancereportV1DtoReflection.Descriptor.MessageTypes[1]; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
     /// <summary>
     /// Readonly and created eagerly, so Items is never null. An empty page simply has zero entries.
     /// </summary>
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO.CashAdvanceReportResDto> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO.CashAdvanceReportResDto>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO.CashAdvanceReportResDto> Items {
+      get { return items_; }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CashAdvanceReportPageResDto() {
@@ -490,6 +747,11 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
       items_ = other.items_.Clone();
       pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CashAdvanceReportPageResDto Clone() {
+      return new CashAdvanceReportPageResDto(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -522,6 +784,27 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      items_.WriteTo(output, _repeated_items_codec);
+      if (pageInfo_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(PageInfo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -568,6 +851,37 @@ namespace App.Grpc.Protobuf.payroll.cashadvancereport.v1.DTO {
         PageInfo.MergeFrom(other.PageInfo);
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            items_.AddEntriesFrom(input, _repeated_items_codec);
+            break;
+          }
+          case 18: {
+            if (pageInfo_ == null) {
+              PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+            }
+            input.ReadMessage(PageInfo);
+            break;
+          }
+        }
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

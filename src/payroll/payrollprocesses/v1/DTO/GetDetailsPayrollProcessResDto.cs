@@ -17,12 +17,19 @@ public sealed partial class GetDetailsPayrollProcessResDto : pb::IMessage<GetDet
 {
   private static readonly pb::MessageParser<GetDetailsPayrollProcessResDto> _parser = new pb::MessageParser<GetDetailsPayrollProcessResDto>(() => new GetDetailsPayrollProcessResDto());
   private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<GetDetailsPayrollProcessResDto> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // This index is the message's position in the file descriptor's message list and has to stay
     // in step with the .proto declaration order.
     get { return global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollprocessV1DtoReflection.Descriptor.MessageTypes[17]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
   }
 
   /// <summary>Field number for the "id" field.</summary>
@@ -33,34 +40,67 @@ public sealed partial class GetDetailsPayrollProcessResDto : pb::IMessage<GetDet
   /// </summary>
   private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
   private string id_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Id {
+    get { return id_; }
+    set {
+      id_ = value;
+    }
+  }
 
   /// <summary>Field number for the "sponsorId" field.</summary>
   public const int SponsorIdFieldNumber = 2;
   private static readonly pb::FieldCodec<string> _single_sponsorId_codec = pb::FieldCodec.ForClassWrapper<string>(18);
   private string sponsorId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string SponsorId {
+    get { return sponsorId_; }
+    set {
+      sponsorId_ = value;
+    }
+  }
 
   /// <summary>Field number for the "employeeId" field.</summary>
   public const int EmployeeIdFieldNumber = 3;
   private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
   private string employeeId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string EmployeeId {
+    get { return employeeId_; }
+    set {
+      employeeId_ = value;
+    }
+  }
 
   /// <summary>Field number for the "earnings" field.</summary>
   public const int EarningsFieldNumber = 4;
   private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> _repeated_earnings_codec
       = pb::FieldCodec.ForMessage(34, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto.Parser);
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> earnings_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> Earnings {
+    get { return earnings_; }
+  }
 
   /// <summary>Field number for the "deductions" field.</summary>
   public const int DeductionsFieldNumber = 5;
   private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> _repeated_deductions_codec
       = pb::FieldCodec.ForMessage(42, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto.Parser);
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> deductions_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> Deductions {
+    get { return deductions_; }
+  }
 
   /// <summary>Field number for the "accruals" field.</summary>
   public const int AccrualsFieldNumber = 6;
   private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> _repeated_accruals_codec
       = pb::FieldCodec.ForMessage(50, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto.Parser);
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> accruals_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsBenefitResDto> Accruals {
+    get { return accruals_; }
+  }
 
   /// <summary>Field number for the "netPay" field.</summary>
   public const int NetPayFieldNumber = 7;
@@ -70,20 +110,48 @@ public sealed partial class GetDetailsPayrollProcessResDto : pb::IMessage<GetDet
   /// </summary>
   private static readonly pb::FieldCodec<float?> _single_netPay_codec = pb::FieldCodec.ForStructWrapper<float>(58);
   private float? netPay_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public float? NetPay {
+    get { return netPay_; }
+    set {
+      netPay_ = value;
+    }
+  }
 
   /// <summary>Field number for the "year" field.</summary>
   public const int YearFieldNumber = 8;
   private static readonly pb::FieldCodec<int?> _single_year_codec = pb::FieldCodec.ForStructWrapper<int>(66);
   private int? year_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int? Year {
+    get { return year_; }
+    set {
+      year_ = value;
+    }
+  }
 
   /// <summary>Field number for the "period" field.</summary>
   public const int PeriodFieldNumber = 9;
   private static readonly pb::FieldCodec<int?> _single_period_codec = pb::FieldCodec.ForStructWrapper<int>(74);
   private int? period_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int? Period {
+    get { return period_; }
+    set {
+      period_ = value;
+    }
+  }
 
   /// <summary>Field number for the "annualLeaveBalance" field.</summary>
   public const int AnnualLeaveBalanceFieldNumber = 10;
   private double annualLeaveBalance_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double AnnualLeaveBalance {
+    get { return annualLeaveBalance_; }
+    set {
+      annualLeaveBalance_ = value;
+    }
+  }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public GetDetailsPayrollProcessResDto() {
@@ -106,6 +174,11 @@ public sealed partial class GetDetailsPayrollProcessResDto : pb::IMessage<GetDet
     // Unknown fields are copied too, so a copied message re-serialises byte-for-byte the same as
     // the source.
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public GetDetailsPayrollProcessResDto Clone() {
+    return new GetDetailsPayrollProcessResDto(this);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -162,6 +235,47 @@ public sealed partial class GetDetailsPayrollProcessResDto : pb::IMessage<GetDet
       hash ^= _unknownFields.GetHashCode();
     }
     return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (sponsorId_ != null) {
+      _single_sponsorId_codec.WriteTagAndValue(output, SponsorId);
+    }
+    if (employeeId_ != null) {
+      _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
+    }
+    earnings_.WriteTo(output, _repeated_earnings_codec);
+    deductions_.WriteTo(output, _repeated_deductions_codec);
+    accruals_.WriteTo(output, _repeated_accruals_codec);
+    if (netPay_ != null) {
+      _single_netPay_codec.WriteTagAndValue(output, NetPay);
+    }
+    if (year_ != null) {
+      _single_year_codec.WriteTagAndValue(output, Year);
+    }
+    if (period_ != null) {
+      _single_period_codec.WriteTagAndValue(output, Period);
+    }
+    if (AnnualLeaveBalance != 0D) {
+      output.WriteRawTag(81);
+      output.WriteDouble(AnnualLeaveBalance);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -286,6 +400,84 @@ public sealed partial class GetDetailsPayrollProcessResDto : pb::IMessage<GetDet
       AnnualLeaveBalance = other.AnnualLeaveBalance;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_sponsorId_codec.Read(input);
+          if (sponsorId_ == null || value != "") {
+            SponsorId = value;
+          }
+          break;
+        }
+        case 26: {
+          string value = _single_employeeId_codec.Read(input);
+          if (employeeId_ == null || value != "") {
+            EmployeeId = value;
+          }
+          break;
+        }
+        case 34: {
+          earnings_.AddEntriesFrom(input, _repeated_earnings_codec);
+          break;
+        }
+        case 42: {
+          deductions_.AddEntriesFrom(input, _repeated_deductions_codec);
+          break;
+        }
+        case 50: {
+          accruals_.AddEntriesFrom(input, _repeated_accruals_codec);
+          break;
+        }
+        case 58: {
+          float? value = _single_netPay_codec.Read(input);
+          if (netPay_ == null || value != 0F) {
+            NetPay = value;
+          }
+          break;
+        }
+        case 66: {
+          int? value = _single_year_codec.Read(input);
+          if (year_ == null || value != 0) {
+            Year = value;
+          }
+          break;
+        }
+        case 74: {
+          int? value = _single_period_codec.Read(input);
+          if (period_ == null || value != 0) {
+            Period = value;
+          }
+          break;
+        }
+        case 81: {
+          AnnualLeaveBalance = input.ReadDouble();
+          break;
+        }
+      }
+    }
+  #endif
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

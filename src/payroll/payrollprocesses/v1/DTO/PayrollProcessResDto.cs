@@ -17,24 +17,51 @@ public sealed partial class PayrollProcessResDto : pb::IMessage<PayrollProcessRe
   /// </summary>
   private static readonly pb::MessageParser<PayrollProcessResDto> _parser = new pb::MessageParser<PayrollProcessResDto>(() => new PayrollProcessResDto());
   private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<PayrollProcessResDto> Parser { get { return _parser; } }
 
   /// <summary>
   /// Field number for the "Id" field.
   /// </summary>
   public const int IdFieldNumber = 1;
   private string id_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Id {
+    get { return id_; }
+    set {
+      id_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "SponsorId".
   /// </summary>
   public const int SponsorIdFieldNumber = 2;
   private string sponsorId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string SponsorId {
+    get { return sponsorId_; }
+    set {
+      sponsorId_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "EmployeeId".
   /// </summary>
   public const int EmployeeIdFieldNumber = 3;
   private string employeeId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string EmployeeId {
+    get { return employeeId_; }
+    set {
+      employeeId_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for field "Vacation".
@@ -45,42 +72,98 @@ public sealed partial class PayrollProcessResDto : pb::IMessage<PayrollProcessRe
   /// means absent, which is distinct from a present 0, false or empty string.
   /// </summary>
   private float? vacation_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public float? Vacation {
+    get { return vacation_; }
+    set {
+      vacation_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for field "EOS".
   /// </summary>
   public const int EOSFieldNumber = 5;
   private float? eOS_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public float? EOS {
+    get { return eOS_; }
+    set {
+      eOS_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for field "GOSI".
   /// </summary>
   public const int GOSIFieldNumber = 6;
   private float? gOSI_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public float? GOSI {
+    get { return gOSI_; }
+    set {
+      gOSI_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for field "IsClosed".
   /// </summary>
   public const int IsClosedFieldNumber = 7;
   private bool? isClosed_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool? IsClosed {
+    get { return isClosed_; }
+    set {
+      isClosed_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for field "IsPosted".
   /// </summary>
   public const int IsPostedFieldNumber = 8;
   private bool? isPosted_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool? IsPosted {
+    get { return isPosted_; }
+    set {
+      isPosted_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for field "Year".
   /// </summary>
   public const int YearFieldNumber = 9;
   private int? year_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int? Year {
+    get { return year_; }
+    set {
+      year_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for field "Period".
   /// </summary>
   public const int PeriodFieldNumber = 10;
   private int? period_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int? Period {
+    get { return period_; }
+    set {
+      period_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "Date".
@@ -91,48 +174,118 @@ public sealed partial class PayrollProcessResDto : pb::IMessage<PayrollProcessRe
   /// so two messages never share one Timestamp.
   /// </summary>
   private global::Google.Protobuf.WellKnownTypes.Timestamp date_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::Google.Protobuf.WellKnownTypes.Timestamp Date {
+    get { return date_; }
+    set {
+      date_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "GradeId".
   /// </summary>
   public const int GradeIdFieldNumber = 12;
   private string gradeId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string GradeId {
+    get { return gradeId_; }
+    set {
+      gradeId_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "JobTitleId".
   /// </summary>
   public const int JobTitleIdFieldNumber = 13;
   private string jobTitleId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string JobTitleId {
+    get { return jobTitleId_; }
+    set {
+      jobTitleId_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "DepartmentId".
   /// </summary>
   public const int DepartmentIdFieldNumber = 14;
   private string departmentId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string DepartmentId {
+    get { return departmentId_; }
+    set {
+      departmentId_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "SubDepartmentId".
   /// </summary>
   public const int SubDepartmentIdFieldNumber = 15;
   private string subDepartmentId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string SubDepartmentId {
+    get { return subDepartmentId_; }
+    set {
+      subDepartmentId_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "ContractTypeId".
   /// </summary>
   public const int ContractTypeIdFieldNumber = 16;
   private string contractTypeId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string ContractTypeId {
+    get { return contractTypeId_; }
+    set {
+      contractTypeId_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for wrapper field "InsuranceClassId".
   /// </summary>
   public const int InsuranceClassIdFieldNumber = 17;
   private string insuranceClassId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string InsuranceClassId {
+    get { return insuranceClassId_; }
+    set {
+      insuranceClassId_ = value;
+    }
+  }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     get { return global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollprocessV1DtoReflection.Descriptor.MessageTypes[5]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PayrollProcessResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -159,6 +312,12 @@ public sealed partial class PayrollProcessResDto : pb::IMessage<PayrollProcessRe
     // Unknown fields are cloned as well so a copy keeps data from newer schema versions and writes
     // it back out unchanged.
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PayrollProcessResDto Clone() {
+    return new PayrollProcessResDto(this);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -230,6 +389,76 @@ public sealed partial class PayrollProcessResDto : pb::IMessage<PayrollProcessRe
       hash ^= _unknownFields.GetHashCode();
     }
     return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (sponsorId_ != null) {
+      _single_sponsorId_codec.WriteTagAndValue(output, SponsorId);
+    }
+    if (employeeId_ != null) {
+      _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
+    }
+    if (vacation_ != null) {
+      _single_vacation_codec.WriteTagAndValue(output, Vacation);
+    }
+    if (eOS_ != null) {
+      _single_eOS_codec.WriteTagAndValue(output, EOS);
+    }
+    if (gOSI_ != null) {
+      _single_gOSI_codec.WriteTagAndValue(output, GOSI);
+    }
+    if (isClosed_ != null) {
+      _single_isClosed_codec.WriteTagAndValue(output, IsClosed);
+    }
+    if (isPosted_ != null) {
+      _single_isPosted_codec.WriteTagAndValue(output, IsPosted);
+    }
+    if (year_ != null) {
+      _single_year_codec.WriteTagAndValue(output, Year);
+    }
+    if (period_ != null) {
+      _single_period_codec.WriteTagAndValue(output, Period);
+    }
+    if (date_ != null) {
+      output.WriteRawTag(90);
+      output.WriteMessage(Date);
+    }
+    if (gradeId_ != null) {
+      _single_gradeId_codec.WriteTagAndValue(output, GradeId);
+    }
+    if (jobTitleId_ != null) {
+      _single_jobTitleId_codec.WriteTagAndValue(output, JobTitleId);
+    }
+    if (departmentId_ != null) {
+      _single_departmentId_codec.WriteTagAndValue(output, DepartmentId);
+    }
+    if (subDepartmentId_ != null) {
+      _single_subDepartmentId_codec.WriteTagAndValue(output, SubDepartmentId);
+    }
+    if (contractTypeId_ != null) {
+      _single_contractTypeId_codec.WriteTagAndValue(output, ContractTypeId);
+    }
+    if (insuranceClassId_ != null) {
+      _single_insuranceClassId_codec.WriteTagAndValue(output, InsuranceClassId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -466,6 +695,146 @@ public sealed partial class PayrollProcessResDto : pb::IMessage<PayrollProcessRe
     }
     // Unknown fields from both messages are combined, not replaced.
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_sponsorId_codec.Read(input);
+          if (sponsorId_ == null || value != "") {
+            SponsorId = value;
+          }
+          break;
+        }
+        case 26: {
+          string value = _single_employeeId_codec.Read(input);
+          if (employeeId_ == null || value != "") {
+            EmployeeId = value;
+          }
+          break;
+        }
+        case 34: {
+          float? value = _single_vacation_codec.Read(input);
+          if (vacation_ == null || value != 0F) {
+            Vacation = value;
+          }
+          break;
+        }
+        case 42: {
+          float? value = _single_eOS_codec.Read(input);
+          if (eOS_ == null || value != 0F) {
+            EOS = value;
+          }
+          break;
+        }
+        case 50: {
+          float? value = _single_gOSI_codec.Read(input);
+          if (gOSI_ == null || value != 0F) {
+            GOSI = value;
+          }
+          break;
+        }
+        case 58: {
+          bool? value = _single_isClosed_codec.Read(input);
+          if (isClosed_ == null || value != false) {
+            IsClosed = value;
+          }
+          break;
+        }
+        case 66: {
+          bool? value = _single_isPosted_codec.Read(input);
+          if (isPosted_ == null || value != false) {
+            IsPosted = value;
+          }
+          break;
+        }
+        case 74: {
+          int? value = _single_year_codec.Read(input);
+          if (year_ == null || value != 0) {
+            Year = value;
+          }
+          break;
+        }
+        case 82: {
+          int? value = _single_period_codec.Read(input);
+          if (period_ == null || value != 0) {
+            Period = value;
+          }
+          break;
+        }
+        case 90: {
+          if (date_ == null) {
+            Date = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+          }
+          input.ReadMessage(Date);
+          break;
+        }
+        case 98: {
+          string value = _single_gradeId_codec.Read(input);
+          if (gradeId_ == null || value != "") {
+            GradeId = value;
+          }
+          break;
+        }
+        case 106: {
+          string value = _single_jobTitleId_codec.Read(input);
+          if (jobTitleId_ == null || value != "") {
+            JobTitleId = value;
+          }
+          break;
+        }
+        case 114: {
+          string value = _single_departmentId_codec.Read(input);
+          if (departmentId_ == null || value != "") {
+            DepartmentId = value;
+          }
+          break;
+        }
+        case 122: {
+          string value = _single_subDepartmentId_codec.Read(input);
+          if (subDepartmentId_ == null || value != "") {
+            SubDepartmentId = value;
+          }
+          break;
+        }
+        case 130: {
+          string value = _single_contractTypeId_codec.Read(input);
+          if (contractTypeId_ == null || value != "") {
+            ContractTypeId = value;
+          }
+          break;
+        }
+        case 138: {
+          string value = _single_insuranceClassId_codec.Read(input);
+          if (insuranceClassId_ == null || value != "") {
+            InsuranceClassId = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

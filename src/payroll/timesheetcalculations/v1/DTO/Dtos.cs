@@ -29,6 +29,9 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
     /// This stays null until an unknown field is read or merged. Every use checks for null first.
     /// </summary>
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<PostTimesheetCalculationResDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -37,6 +40,20 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
       // must change if message types are reordered in the schema.
       get { return global::App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO.TimesheetcalculationV1DtoReflection.Descriptor.MessageTypes[7]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PostTimesheetCalculationResDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -56,6 +73,12 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PostTimesheetCalculationResDto Clone() {
+      return new PostTimesheetCalculationResDto(this);
+    }
+
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     /// <summary>
@@ -65,11 +88,27 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
 
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string employeeId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeId {
+      get { return employeeId_; }
+      set {
+        employeeId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "absentDays" field.</summary>
     public const int AbsentDaysFieldNumber = 3;
@@ -79,36 +118,92 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<float?> _single_absentDays_codec = pb::FieldCodec.ForStructWrapper<float>(26);
     private float? absentDays_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? AbsentDays {
+      get { return absentDays_; }
+      set {
+        absentDays_ = value;
+      }
+    }
 
     /// <summary>Field number for the "shortHours" field.</summary>
     public const int ShortHoursFieldNumber = 4;
     private static readonly pb::FieldCodec<float?> _single_shortHours_codec = pb::FieldCodec.ForStructWrapper<float>(34);
     private float? shortHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? ShortHours {
+      get { return shortHours_; }
+      set {
+        shortHours_ = value;
+      }
+    }
 
     /// <summary>Field number for the "weekdayOvertimeHours" field.</summary>
     public const int WeekdayOvertimeHoursFieldNumber = 5;
     private static readonly pb::FieldCodec<float?> _single_weekdayOvertimeHours_codec = pb::FieldCodec.ForStructWrapper<float>(42);
     private float? weekdayOvertimeHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? WeekdayOvertimeHours {
+      get { return weekdayOvertimeHours_; }
+      set {
+        weekdayOvertimeHours_ = value;
+      }
+    }
 
     /// <summary>Field number for the "weekendOvertimeHours" field.</summary>
     public const int WeekendOvertimeHoursFieldNumber = 6;
     private static readonly pb::FieldCodec<float?> _single_weekendOvertimeHours_codec = pb::FieldCodec.ForStructWrapper<float>(50);
     private float? weekendOvertimeHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? WeekendOvertimeHours {
+      get { return weekendOvertimeHours_; }
+      set {
+        weekendOvertimeHours_ = value;
+      }
+    }
 
     /// <summary>Field number for the "holidayOvertimeHours" field.</summary>
     public const int HolidayOvertimeHoursFieldNumber = 7;
     private static readonly pb::FieldCodec<float?> _single_holidayOvertimeHours_codec = pb::FieldCodec.ForStructWrapper<float>(58);
     private float? holidayOvertimeHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? HolidayOvertimeHours {
+      get { return holidayOvertimeHours_; }
+      set {
+        holidayOvertimeHours_ = value;
+      }
+    }
 
     /// <summary>Field number for the "year" field.</summary>
     public const int YearFieldNumber = 8;
     private static readonly pb::FieldCodec<int?> _single_year_codec = pb::FieldCodec.ForStructWrapper<int>(66);
     private int? year_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int? Year {
+      get { return year_; }
+      set {
+        year_ = value;
+      }
+    }
 
     /// <summary>Field number for the "period" field.</summary>
     public const int PeriodFieldNumber = 9;
     private static readonly pb::FieldCodec<int?> _single_period_codec = pb::FieldCodec.ForStructWrapper<int>(74);
     private int? period_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int? Period {
+      get { return period_; }
+      set {
+        period_ = value;
+      }
+    }
 
     /// <summary>Field number for the "isPosted" field.</summary>
     public const int IsPostedFieldNumber = 10;
@@ -117,6 +212,14 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<bool?> _single_isPosted_codec = pb::FieldCodec.ForStructWrapper<bool>(82);
     private bool? isPosted_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool? IsPosted {
+      get { return isPosted_; }
+      set {
+        isPosted_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -178,6 +281,54 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (id_ != null) {
+        _single_id_codec.WriteTagAndValue(output, Id);
+      }
+      if (employeeId_ != null) {
+        _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
+      }
+      if (absentDays_ != null) {
+        _single_absentDays_codec.WriteTagAndValue(output, AbsentDays);
+      }
+      if (shortHours_ != null) {
+        _single_shortHours_codec.WriteTagAndValue(output, ShortHours);
+      }
+      if (weekdayOvertimeHours_ != null) {
+        _single_weekdayOvertimeHours_codec.WriteTagAndValue(output, WeekdayOvertimeHours);
+      }
+      if (weekendOvertimeHours_ != null) {
+        _single_weekendOvertimeHours_codec.WriteTagAndValue(output, WeekendOvertimeHours);
+      }
+      if (holidayOvertimeHours_ != null) {
+        _single_holidayOvertimeHours_codec.WriteTagAndValue(output, HolidayOvertimeHours);
+      }
+      if (year_ != null) {
+        _single_year_codec.WriteTagAndValue(output, Year);
+      }
+      if (period_ != null) {
+        _single_period_codec.WriteTagAndValue(output, Period);
+      }
+      if (isPosted_ != null) {
+        _single_isPosted_codec.WriteTagAndValue(output, IsPosted);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -329,6 +480,97 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
       }
       // Unknown fields from other are appended to this message's own set, not substituted for it.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            string value = _single_id_codec.Read(input);
+            if (id_ == null || value != "") {
+              Id = value;
+            }
+            break;
+          }
+          case 18: {
+            string value = _single_employeeId_codec.Read(input);
+            if (employeeId_ == null || value != "") {
+              EmployeeId = value;
+            }
+            break;
+          }
+          case 26: {
+            float? value = _single_absentDays_codec.Read(input);
+            if (absentDays_ == null || value != 0F) {
+              AbsentDays = value;
+            }
+            break;
+          }
+          case 34: {
+            float? value = _single_shortHours_codec.Read(input);
+            if (shortHours_ == null || value != 0F) {
+              ShortHours = value;
+            }
+            break;
+          }
+          case 42: {
+            float? value = _single_weekdayOvertimeHours_codec.Read(input);
+            if (weekdayOvertimeHours_ == null || value != 0F) {
+              WeekdayOvertimeHours = value;
+            }
+            break;
+          }
+          case 50: {
+            float? value = _single_weekendOvertimeHours_codec.Read(input);
+            if (weekendOvertimeHours_ == null || value != 0F) {
+              WeekendOvertimeHours = value;
+            }
+            break;
+          }
+          case 58: {
+            float? value = _single_holidayOvertimeHours_codec.Read(input);
+            if (holidayOvertimeHours_ == null || value != 0F) {
+              HolidayOvertimeHours = value;
+            }
+            break;
+          }
+          case 66: {
+            int? value = _single_year_codec.Read(input);
+            if (year_ == null || value != 0) {
+              Year = value;
+            }
+            break;
+          }
+          case 74: {
+            int? value = _single_period_codec.Read(input);
+            if (period_ == null || value != 0) {
+              Period = value;
+            }
+            break;
+          }
+          case 82: {
+            bool? value = _single_isPosted_codec.Read(input);
+            if (isPosted_ == null || value != false) {
+              IsPosted = value;
+            }
+            break;
+          }
+        }
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -17,12 +17,19 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
     /// </summary>
     private static readonly pb::MessageParser<UpdateTimesheetCalculationReqDto> _parser = new pb::MessageParser<UpdateTimesheetCalculationReqDto>(() => new UpdateTimesheetCalculationReqDto());
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UpdateTimesheetCalculationReqDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 is this message's position in the file descriptor. Reordering messages in the
       // schema changes it.
       get { return global::App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO.TimesheetcalculationV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -43,15 +50,34 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public UpdateTimesheetCalculationReqDto Clone() {
+      return new UpdateTimesheetCalculationReqDto(this);
+    }
+
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
 
     private string id_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>Field number for the "employee_id" field.</summary>
     public const int EmployeeIdFieldNumber = 2;
 
     private string employeeId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeId {
+      get { return employeeId_; }
+      set {
+        employeeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>Field number for the "absent_days" field.</summary>
     public const int AbsentDaysFieldNumber = 3;
@@ -67,30 +93,65 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
     /// writing, sizing and hashing test the backing field rather than the value.
     /// </summary>
     private float? absentDays_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? AbsentDays {
+      get { return absentDays_; }
+      set {
+        absentDays_ = value;
+      }
+    }
 
     /// <summary>Field number for the "short_hours" field.</summary>
     public const int ShortHoursFieldNumber = 4;
 
     private static readonly pb::FieldCodec<float?> _single_shortHours_codec = pb::FieldCodec.ForStructWrapper<float>(34);
     private float? shortHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? ShortHours {
+      get { return shortHours_; }
+      set {
+        shortHours_ = value;
+      }
+    }
 
     /// <summary>Field number for the "weekday_overtime_hours" field.</summary>
     public const int WeekdayOvertimeHoursFieldNumber = 5;
 
     private static readonly pb::FieldCodec<float?> _single_weekdayOvertimeHours_codec = pb::FieldCodec.ForStructWrapper<float>(42);
     private float? weekdayOvertimeHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? WeekdayOvertimeHours {
+      get { return weekdayOvertimeHours_; }
+      set {
+        weekdayOvertimeHours_ = value;
+      }
+    }
 
     /// <summary>Field number for the "weekend_overtime_hours" field.</summary>
     public const int WeekendOvertimeHoursFieldNumber = 6;
 
     private static readonly pb::FieldCodec<float?> _single_weekendOvertimeHours_codec = pb::FieldCodec.ForStructWrapper<float>(50);
     private float? weekendOvertimeHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? WeekendOvertimeHours {
+      get { return weekendOvertimeHours_; }
+      set {
+        weekendOvertimeHours_ = value;
+      }
+    }
 
     /// <summary>Field number for the "holiday_overtime_hours" field.</summary>
     public const int HolidayOvertimeHoursFieldNumber = 7;
 
     private static readonly pb::FieldCodec<float?> _single_holidayOvertimeHours_codec = pb::FieldCodec.ForStructWrapper<float>(58);
     private float? holidayOvertimeHours_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? HolidayOvertimeHours {
+      get { return holidayOvertimeHours_; }
+      set {
+        holidayOvertimeHours_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -136,6 +197,45 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (Id.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Id);
+      }
+      if (EmployeeId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(EmployeeId);
+      }
+      if (absentDays_ != null) {
+        _single_absentDays_codec.WriteTagAndValue(output, AbsentDays);
+      }
+      if (shortHours_ != null) {
+        _single_shortHours_codec.WriteTagAndValue(output, ShortHours);
+      }
+      if (weekdayOvertimeHours_ != null) {
+        _single_weekdayOvertimeHours_codec.WriteTagAndValue(output, WeekdayOvertimeHours);
+      }
+      if (weekendOvertimeHours_ != null) {
+        _single_weekendOvertimeHours_codec.WriteTagAndValue(output, WeekendOvertimeHours);
+      }
+      if (holidayOvertimeHours_ != null) {
+        _single_holidayOvertimeHours_codec.WriteTagAndValue(output, HolidayOvertimeHours);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -247,6 +347,69 @@ namespace App.Grpc.Protobuf.payroll.timesheetcalculations.v1.DTO {
         }
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Id = input.ReadString();
+            break;
+          }
+          case 18: {
+            EmployeeId = input.ReadString();
+            break;
+          }
+          case 26: {
+            float? value = _single_absentDays_codec.Read(input);
+            if (absentDays_ == null || value != 0F) {
+              AbsentDays = value;
+            }
+            break;
+          }
+          case 34: {
+            float? value = _single_shortHours_codec.Read(input);
+            if (shortHours_ == null || value != 0F) {
+              ShortHours = value;
+            }
+            break;
+          }
+          case 42: {
+            float? value = _single_weekdayOvertimeHours_codec.Read(input);
+            if (weekdayOvertimeHours_ == null || value != 0F) {
+              WeekdayOvertimeHours = value;
+            }
+            break;
+          }
+          case 50: {
+            float? value = _single_weekendOvertimeHours_codec.Read(input);
+            if (weekendOvertimeHours_ == null || value != 0F) {
+              WeekendOvertimeHours = value;
+            }
+            break;
+          }
+          case 58: {
+            float? value = _single_holidayOvertimeHours_codec.Read(input);
+            if (holidayOvertimeHours_ == null || value != 0F) {
+              HolidayOvertimeHours = value;
+            }
+            break;
+          }
+        }
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -18,6 +18,9 @@ public sealed partial class UpdateBookRoomReqDto : pb::IMessage<UpdateBookRoomRe
     /// </summary>
     private static readonly pb::MessageParser<UpdateBookRoomReqDto> _parser = new pb::MessageParser<UpdateBookRoomReqDto>(() => new UpdateBookRoomReqDto());
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public static pb::MessageParser<UpdateBookRoomReqDto> Parser { get { return _parser; } }
 
     /// <summary>
     /// The codec tags encode (field number &lt;&lt; 3) | 2, the length-delimited wire type used for
@@ -74,6 +77,12 @@ public sealed partial class UpdateBookRoomReqDto : pb::IMessage<UpdateBookRoomRe
     // schema moves it.
     get { return global::App.Grpc.Protobuf.roombookingservice.bookrooms.v1.DTO.BookroomV1DtoReflection.Descriptor.MessageTypes[3]; }
   }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]

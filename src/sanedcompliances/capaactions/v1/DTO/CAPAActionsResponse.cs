@@ -27,7 +27,21 @@ namespace App.Grpc.Protobuf.sanedcompliances.capaactions.v1.DTO {
       get { return CapaactionV1DtoReflection.Descriptor.MessageTypes[2]; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CAPAActionsResponse() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CAPAActionsResponse> Parser { get { return _parser; } }
 
     /// <summary>Field number for the "Id" field.</summary>
     public const int IdFieldNumber = 1;
@@ -38,70 +52,168 @@ namespace App.Grpc.Protobuf.sanedcompliances.capaactions.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
 
     /// <summary>Field number for the "CAPAId" field.</summary>
     public const int CAPAIdFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_cAPAId_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string cAPAId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CAPAId {
+      get { return cAPAId_; }
+      set {
+        cAPAId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "CAPAActionTitle" field.</summary>
     public const int CAPAActionTitleFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _single_cAPAActionTitle_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string cAPAActionTitle_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CAPAActionTitle {
+      get { return cAPAActionTitle_; }
+      set {
+        cAPAActionTitle_ = value;
+      }
+    }
 
     /// <summary>Field number for the "WhoId" field.</summary>
     public const int WhoIdFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_whoId_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string whoId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string WhoId {
+      get { return whoId_; }
+      set {
+        whoId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "Impact" field.</summary>
     public const int ImpactFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_impact_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string impact_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Impact {
+      get { return impact_; }
+      set {
+        impact_ = value;
+      }
+    }
 
     /// <summary>Field number for the "Cost" field.</summary>
     public const int CostFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_cost_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string cost_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Cost {
+      get { return cost_; }
+      set {
+        cost_ = value;
+      }
+    }
 
     /// <summary>Field number for the "Notes" field.</summary>
     public const int NotesFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _single_notes_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string notes_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Notes {
+      get { return notes_; }
+      set {
+        notes_ = value;
+      }
+    }
 
     /// <summary>Field number for the "CAPAName" field.</summary>
     public const int CAPANameFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_cAPAName_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string cAPAName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CAPAName {
+      get { return cAPAName_; }
+      set {
+        cAPAName_ = value;
+      }
+    }
 
     /// <summary>Field number for the "Duedate" field.</summary>
     public const int DuedateFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_duedate_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string duedate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Duedate {
+      get { return duedate_; }
+      set {
+        duedate_ = value;
+      }
+    }
 
     /// <summary>Field number for the "CAPA" field.</summary>
     public const int CAPAFieldNumber = 10;
     private CAPAsResponse cAPA_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.sanedcompliances.capaactions.v1.DTO.CAPAsResponse CAPA {
+      get { return cAPA_; }
+      set {
+        cAPA_ = value;
+      }
+    }
 
     /// <summary>Field number for the "CreatedAt" field.</summary>
     public const int CreatedAtFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_createdAt_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string createdAt_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CreatedAt {
+      get { return createdAt_; }
+      set {
+        createdAt_ = value;
+      }
+    }
 
     /// <summary>Field number for the "CreatedBy" field.</summary>
     public const int CreatedByFieldNumber = 12;
     private static readonly pb::FieldCodec<string> _single_createdBy_codec = pb::FieldCodec.ForClassWrapper<string>(98);
     private string createdBy_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CreatedBy {
+      get { return createdBy_; }
+      set {
+        createdBy_ = value;
+      }
+    }
 
     /// <summary>Field number for the "LastModified" field.</summary>
     public const int LastModifiedFieldNumber = 13;
     private static readonly pb::FieldCodec<string> _single_lastModified_codec = pb::FieldCodec.ForClassWrapper<string>(106);
     private string lastModified_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string LastModified {
+      get { return lastModified_; }
+      set {
+        lastModified_ = value;
+      }
+    }
 
     /// <summary>Field number for the "LastModifiedBy" field.</summary>
     public const int LastModifiedByFieldNumber = 14;
     private static readonly pb::FieldCodec<string> _single_lastModifiedBy_codec = pb::FieldCodec.ForClassWrapper<string>(114);
     private string lastModifiedBy_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string LastModifiedBy {
+      get { return lastModifiedBy_; }
+      set {
+        lastModifiedBy_ = value;
+      }
+    }
 
     /// <summary>
     /// Copy constructor. The result equals the source under Equals, including unknown fields.
@@ -125,6 +237,11 @@ namespace App.Grpc.Protobuf.sanedcompliances.capaactions.v1.DTO {
       LastModified = other.LastModified;
       LastModifiedBy = other.LastModifiedBy;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CAPAActionsResponse Clone() {
+      return new CAPAActionsResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -185,6 +302,11 @@ namespace App.Grpc.Protobuf.sanedcompliances.capaactions.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

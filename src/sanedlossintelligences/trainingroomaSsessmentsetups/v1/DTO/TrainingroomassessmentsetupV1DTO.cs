@@ -187,6 +187,7 @@ namespace App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.
 public sealed partial class CreateTrainingroomaSsessmentsetupsRequest : pb::IMessage<CreateTrainingroomaSsessmentsetupsRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<CreateTrainingroomaSsessmentsetupsRequest> _parser = new pb::MessageParser<CreateTrainingroomaSsessmentsetupsRequest>(() => new CreateTrainingroomaSsessmentsetupsRequest());
   /// <summary>
   /// Keeps fields this build does not recognise, so a message can be parsed and written back
   /// without losing them. It stays null until an unknown field is actually read.
@@ -205,6 +206,288 @@ public sealed partial class CreateTrainingroomaSsessmentsetupsRequest : pb::IMes
     // above without updating this index would attach the wrong schema.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[0]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateTrainingroomaSsessmentsetupsRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateTrainingroomaSsessmentsetupsRequest(CreateTrainingroomaSsessmentsetupsRequest other) : this() {
+    trainingroomaSsessmentsetupName_ = other.trainingroomaSsessmentsetupName_;
+    level1_ = other.level1_.Clone();
+    level2_ = other.level2_.Clone();
+    level3_ = other.level3_.Clone();
+    level4_ = other.level4_.Clone();
+    level5_ = other.level5_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateTrainingroomaSsessmentsetupsRequest Clone() {
+    return new CreateTrainingroomaSsessmentsetupsRequest(this);
+  }
+
+  public const int TrainingroomaSsessmentsetupNameFieldNumber = 1;
+  private string trainingroomaSsessmentsetupName_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string TrainingroomaSsessmentsetupName {
+    get { return trainingroomaSsessmentsetupName_; }
+    set {
+      trainingroomaSsessmentsetupName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  public const int Level1FieldNumber = 4;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level1_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 34);
+  private readonly pbc::MapField<string, bool> level1_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level1 {
+    get { return level1_; }
+  }
+
+  public const int Level2FieldNumber = 5;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level2_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 42);
+  private readonly pbc::MapField<string, bool> level2_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level2 {
+    get { return level2_; }
+  }
+
+  public const int Level3FieldNumber = 6;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level3_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 50);
+  private readonly pbc::MapField<string, bool> level3_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level3 {
+    get { return level3_; }
+  }
+
+  public const int Level4FieldNumber = 7;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level4_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 58);
+  private readonly pbc::MapField<string, bool> level4_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level4 {
+    get { return level4_; }
+  }
+
+  public const int Level5FieldNumber = 8;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level5_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 66);
+  private readonly pbc::MapField<string, bool> level5_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level5 {
+    get { return level5_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CreateTrainingroomaSsessmentsetupsRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CreateTrainingroomaSsessmentsetupsRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (TrainingroomaSsessmentsetupName != other.TrainingroomaSsessmentsetupName) return false;
+    if (!Level1.Equals(other.Level1)) return false;
+    if (!Level2.Equals(other.Level2)) return false;
+    if (!Level3.Equals(other.Level3)) return false;
+    if (!Level4.Equals(other.Level4)) return false;
+    if (!Level5.Equals(other.Level5)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (TrainingroomaSsessmentsetupName.Length != 0) hash ^= TrainingroomaSsessmentsetupName.GetHashCode();
+    hash ^= Level1.GetHashCode();
+    hash ^= Level2.GetHashCode();
+    hash ^= Level3.GetHashCode();
+    hash ^= Level4.GetHashCode();
+    hash ^= Level5.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(TrainingroomaSsessmentsetupName);
+    }
+    level1_.WriteTo(output, _map_level1_codec);
+    level2_.WriteTo(output, _map_level2_codec);
+    level3_.WriteTo(output, _map_level3_codec);
+    level4_.WriteTo(output, _map_level4_codec);
+    level5_.WriteTo(output, _map_level5_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(TrainingroomaSsessmentsetupName);
+    }
+    level1_.WriteTo(ref output, _map_level1_codec);
+    level2_.WriteTo(ref output, _map_level2_codec);
+    level3_.WriteTo(ref output, _map_level3_codec);
+    level4_.WriteTo(ref output, _map_level4_codec);
+    level5_.WriteTo(ref output, _map_level5_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(TrainingroomaSsessmentsetupName);
+    }
+    size += level1_.CalculateSize(_map_level1_codec);
+    size += level2_.CalculateSize(_map_level2_codec);
+    size += level3_.CalculateSize(_map_level3_codec);
+    size += level4_.CalculateSize(_map_level4_codec);
+    size += level5_.CalculateSize(_map_level5_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CreateTrainingroomaSsessmentsetupsRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.TrainingroomaSsessmentsetupName.Length != 0) {
+      TrainingroomaSsessmentsetupName = other.TrainingroomaSsessmentsetupName;
+    }
+    level1_.MergeFrom(other.level1_);
+    level2_.MergeFrom(other.level2_);
+    level3_.MergeFrom(other.level3_);
+    level4_.MergeFrom(other.level4_);
+    level5_.MergeFrom(other.level5_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          TrainingroomaSsessmentsetupName = input.ReadString();
+          break;
+        }
+        case 34: {
+          level1_.AddEntriesFrom(input, _map_level1_codec);
+          break;
+        }
+        case 42: {
+          level2_.AddEntriesFrom(input, _map_level2_codec);
+          break;
+        }
+        case 50: {
+          level3_.AddEntriesFrom(input, _map_level3_codec);
+          break;
+        }
+        case 58: {
+          level4_.AddEntriesFrom(input, _map_level4_codec);
+          break;
+        }
+        case 66: {
+          level5_.AddEntriesFrom(input, _map_level5_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          TrainingroomaSsessmentsetupName = input.ReadString();
+          break;
+        }
+        case 34: {
+          level1_.AddEntriesFrom(ref input, _map_level1_codec);
+          break;
+        }
+        case 42: {
+          level2_.AddEntriesFrom(ref input, _map_level2_codec);
+          break;
+        }
+        case 50: {
+          level3_.AddEntriesFrom(ref input, _map_level3_codec);
+          break;
+        }
+        case 58: {
+          level4_.AddEntriesFrom(ref input, _map_level4_codec);
+          break;
+        }
+        case 66: {
+          level5_.AddEntriesFrom(ref input, _map_level5_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -213,6 +496,7 @@ public sealed partial class CreateTrainingroomaSsessmentsetupsRequest : pb::IMes
 public sealed partial class ImportExcelRequest : pb::IMessage<ImportExcelRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<ImportExcelRequest> _parser = new pb::MessageParser<ImportExcelRequest>(() => new ImportExcelRequest());
   /// <summary>
   /// Keeps unrecognised fields for round-tripping. It stays null when there are none.
   /// </summary>
@@ -230,6 +514,168 @@ public sealed partial class ImportExcelRequest : pb::IMessage<ImportExcelRequest
     // Index 1 must match the position of ImportExcelRequest in the type table.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[1]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ImportExcelRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ImportExcelRequest(ImportExcelRequest other) : this() {
+    skillFile_ = other.skillFile_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ImportExcelRequest Clone() {
+    return new ImportExcelRequest(this);
+  }
+
+  public const int SkillFileFieldNumber = 1;
+  private string skillFile_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string SkillFile {
+    get { return skillFile_; }
+    set {
+      skillFile_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as ImportExcelRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(ImportExcelRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (SkillFile != other.SkillFile) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (SkillFile.Length != 0) hash ^= SkillFile.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (SkillFile.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(SkillFile);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (SkillFile.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(SkillFile);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (SkillFile.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(SkillFile);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(ImportExcelRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.SkillFile.Length != 0) {
+      SkillFile = other.SkillFile;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          SkillFile = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          SkillFile = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -238,6 +684,7 @@ public sealed partial class ImportExcelRequest : pb::IMessage<ImportExcelRequest
 public sealed partial class UpdateTrainingroomaSsessmentsetupsRequest : pb::IMessage<UpdateTrainingroomaSsessmentsetupsRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<UpdateTrainingroomaSsessmentsetupsRequest> _parser = new pb::MessageParser<UpdateTrainingroomaSsessmentsetupsRequest>(() => new UpdateTrainingroomaSsessmentsetupsRequest());
   /// <summary>
   /// Keeps unrecognised fields so that update payloads sent by newer clients survive
   /// re-serialization.
@@ -257,6 +704,323 @@ public sealed partial class UpdateTrainingroomaSsessmentsetupsRequest : pb::IMes
     // Index 2 must match the position of the single-item update request in the type table.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[2]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateTrainingroomaSsessmentsetupsRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateTrainingroomaSsessmentsetupsRequest(UpdateTrainingroomaSsessmentsetupsRequest other) : this() {
+    id_ = other.id_;
+    trainingroomaSsessmentsetupName_ = other.trainingroomaSsessmentsetupName_;
+    level1_ = other.level1_.Clone();
+    level2_ = other.level2_.Clone();
+    level3_ = other.level3_.Clone();
+    level4_ = other.level4_.Clone();
+    level5_ = other.level5_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateTrainingroomaSsessmentsetupsRequest Clone() {
+    return new UpdateTrainingroomaSsessmentsetupsRequest(this);
+  }
+
+  public const int IdFieldNumber = 9;
+  private string id_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Id {
+    get { return id_; }
+    set {
+      id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  public const int TrainingroomaSsessmentsetupNameFieldNumber = 1;
+  private string trainingroomaSsessmentsetupName_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string TrainingroomaSsessmentsetupName {
+    get { return trainingroomaSsessmentsetupName_; }
+    set {
+      trainingroomaSsessmentsetupName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  public const int Level1FieldNumber = 4;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level1_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 34);
+  private readonly pbc::MapField<string, bool> level1_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level1 {
+    get { return level1_; }
+  }
+
+  public const int Level2FieldNumber = 5;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level2_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 42);
+  private readonly pbc::MapField<string, bool> level2_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level2 {
+    get { return level2_; }
+  }
+
+  public const int Level3FieldNumber = 6;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level3_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 50);
+  private readonly pbc::MapField<string, bool> level3_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level3 {
+    get { return level3_; }
+  }
+
+  public const int Level4FieldNumber = 7;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level4_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 58);
+  private readonly pbc::MapField<string, bool> level4_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level4 {
+    get { return level4_; }
+  }
+
+  public const int Level5FieldNumber = 8;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level5_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 66);
+  private readonly pbc::MapField<string, bool> level5_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level5 {
+    get { return level5_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as UpdateTrainingroomaSsessmentsetupsRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(UpdateTrainingroomaSsessmentsetupsRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (TrainingroomaSsessmentsetupName != other.TrainingroomaSsessmentsetupName) return false;
+    if (!Level1.Equals(other.Level1)) return false;
+    if (!Level2.Equals(other.Level2)) return false;
+    if (!Level3.Equals(other.Level3)) return false;
+    if (!Level4.Equals(other.Level4)) return false;
+    if (!Level5.Equals(other.Level5)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (TrainingroomaSsessmentsetupName.Length != 0) hash ^= TrainingroomaSsessmentsetupName.GetHashCode();
+    hash ^= Level1.GetHashCode();
+    hash ^= Level2.GetHashCode();
+    hash ^= Level3.GetHashCode();
+    hash ^= Level4.GetHashCode();
+    hash ^= Level5.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(TrainingroomaSsessmentsetupName);
+    }
+    level1_.WriteTo(output, _map_level1_codec);
+    level2_.WriteTo(output, _map_level2_codec);
+    level3_.WriteTo(output, _map_level3_codec);
+    level4_.WriteTo(output, _map_level4_codec);
+    level5_.WriteTo(output, _map_level5_codec);
+    if (Id.Length != 0) {
+      output.WriteRawTag(74);
+      output.WriteString(Id);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(TrainingroomaSsessmentsetupName);
+    }
+    level1_.WriteTo(ref output, _map_level1_codec);
+    level2_.WriteTo(ref output, _map_level2_codec);
+    level3_.WriteTo(ref output, _map_level3_codec);
+    level4_.WriteTo(ref output, _map_level4_codec);
+    level5_.WriteTo(ref output, _map_level5_codec);
+    if (Id.Length != 0) {
+      output.WriteRawTag(74);
+      output.WriteString(Id);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(TrainingroomaSsessmentsetupName);
+    }
+    size += level1_.CalculateSize(_map_level1_codec);
+    size += level2_.CalculateSize(_map_level2_codec);
+    size += level3_.CalculateSize(_map_level3_codec);
+    size += level4_.CalculateSize(_map_level4_codec);
+    size += level5_.CalculateSize(_map_level5_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(UpdateTrainingroomaSsessmentsetupsRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.TrainingroomaSsessmentsetupName.Length != 0) {
+      TrainingroomaSsessmentsetupName = other.TrainingroomaSsessmentsetupName;
+    }
+    level1_.MergeFrom(other.level1_);
+    level2_.MergeFrom(other.level2_);
+    level3_.MergeFrom(other.level3_);
+    level4_.MergeFrom(other.level4_);
+    level5_.MergeFrom(other.level5_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          TrainingroomaSsessmentsetupName = input.ReadString();
+          break;
+        }
+        case 34: {
+          level1_.AddEntriesFrom(input, _map_level1_codec);
+          break;
+        }
+        case 42: {
+          level2_.AddEntriesFrom(input, _map_level2_codec);
+          break;
+        }
+        case 50: {
+          level3_.AddEntriesFrom(input, _map_level3_codec);
+          break;
+        }
+        case 58: {
+          level4_.AddEntriesFrom(input, _map_level4_codec);
+          break;
+        }
+        case 66: {
+          level5_.AddEntriesFrom(input, _map_level5_codec);
+          break;
+        }
+        case 74: {
+          Id = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          TrainingroomaSsessmentsetupName = input.ReadString();
+          break;
+        }
+        case 34: {
+          level1_.AddEntriesFrom(ref input, _map_level1_codec);
+          break;
+        }
+        case 42: {
+          level2_.AddEntriesFrom(ref input, _map_level2_codec);
+          break;
+        }
+        case 50: {
+          level3_.AddEntriesFrom(ref input, _map_level3_codec);
+          break;
+        }
+        case 58: {
+          level4_.AddEntriesFrom(ref input, _map_level4_codec);
+          break;
+        }
+        case 66: {
+          level5_.AddEntriesFrom(ref input, _map_level5_codec);
+          break;
+        }
+        case 74: {
+          Id = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -265,6 +1029,7 @@ public sealed partial class UpdateTrainingroomaSsessmentsetupsRequest : pb::IMes
 public sealed partial class UpdateTrainingroomaSsessmentsetupsMultieRequest : pb::IMessage<UpdateTrainingroomaSsessmentsetupsMultieRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<UpdateTrainingroomaSsessmentsetupsMultieRequest> _parser = new pb::MessageParser<UpdateTrainingroomaSsessmentsetupsMultieRequest>(() => new UpdateTrainingroomaSsessmentsetupsMultieRequest());
   /// <summary>
   /// Keeps unrecognised fields. It stays null when none were read.
   /// </summary>
@@ -282,6 +1047,157 @@ public sealed partial class UpdateTrainingroomaSsessmentsetupsMultieRequest : pb
     // Index 3 must match the position of the bulk update request in the type table.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[3]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateTrainingroomaSsessmentsetupsMultieRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateTrainingroomaSsessmentsetupsMultieRequest(UpdateTrainingroomaSsessmentsetupsMultieRequest other) : this() {
+    items_ = other.items_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateTrainingroomaSsessmentsetupsMultieRequest Clone() {
+    return new UpdateTrainingroomaSsessmentsetupsMultieRequest(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+  private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.UpdateTrainingroomaSsessmentsetupsRequest> _repeated_items_codec
+      = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.UpdateTrainingroomaSsessmentsetupsRequest.Parser);
+  private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.UpdateTrainingroomaSsessmentsetupsRequest> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.UpdateTrainingroomaSsessmentsetupsRequest>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.UpdateTrainingroomaSsessmentsetupsRequest> Items {
+    get { return items_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as UpdateTrainingroomaSsessmentsetupsMultieRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(UpdateTrainingroomaSsessmentsetupsMultieRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(UpdateTrainingroomaSsessmentsetupsMultieRequest other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -290,6 +1206,7 @@ public sealed partial class UpdateTrainingroomaSsessmentsetupsMultieRequest : pb
 public sealed partial class TrainingroomaSsessmentsetupsResponse : pb::IMessage<TrainingroomaSsessmentsetupsResponse>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<TrainingroomaSsessmentsetupsResponse> _parser = new pb::MessageParser<TrainingroomaSsessmentsetupsResponse>(() => new TrainingroomaSsessmentsetupsResponse());
   /// <summary>
   /// Keeps unrecognised fields for round-tripping.
   /// </summary>
@@ -308,6 +1225,323 @@ public sealed partial class TrainingroomaSsessmentsetupsResponse : pb::IMessage<
     // and list wrappers embed this type, so a wrong index here affects every reply.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[4]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsResponse() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsResponse(TrainingroomaSsessmentsetupsResponse other) : this() {
+    id_ = other.id_;
+    trainingroomaSsessmentsetupName_ = other.trainingroomaSsessmentsetupName_;
+    level1_ = other.level1_.Clone();
+    level2_ = other.level2_.Clone();
+    level3_ = other.level3_.Clone();
+    level4_ = other.level4_.Clone();
+    level5_ = other.level5_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsResponse Clone() {
+    return new TrainingroomaSsessmentsetupsResponse(this);
+  }
+
+  public const int IdFieldNumber = 9;
+  private string id_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Id {
+    get { return id_; }
+    set {
+      id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  public const int TrainingroomaSsessmentsetupNameFieldNumber = 1;
+  private string trainingroomaSsessmentsetupName_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string TrainingroomaSsessmentsetupName {
+    get { return trainingroomaSsessmentsetupName_; }
+    set {
+      trainingroomaSsessmentsetupName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  public const int Level1FieldNumber = 4;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level1_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 34);
+  private readonly pbc::MapField<string, bool> level1_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level1 {
+    get { return level1_; }
+  }
+
+  public const int Level2FieldNumber = 5;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level2_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 42);
+  private readonly pbc::MapField<string, bool> level2_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level2 {
+    get { return level2_; }
+  }
+
+  public const int Level3FieldNumber = 6;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level3_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 50);
+  private readonly pbc::MapField<string, bool> level3_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level3 {
+    get { return level3_; }
+  }
+
+  public const int Level4FieldNumber = 7;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level4_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 58);
+  private readonly pbc::MapField<string, bool> level4_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level4 {
+    get { return level4_; }
+  }
+
+  public const int Level5FieldNumber = 8;
+  private static readonly pbc::MapField<string, bool>.Codec _map_level5_codec
+      = new pbc::MapField<string, bool>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForBool(16, false), 66);
+  private readonly pbc::MapField<string, bool> level5_ = new pbc::MapField<string, bool>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, bool> Level5 {
+    get { return level5_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as TrainingroomaSsessmentsetupsResponse);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(TrainingroomaSsessmentsetupsResponse other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (TrainingroomaSsessmentsetupName != other.TrainingroomaSsessmentsetupName) return false;
+    if (!Level1.Equals(other.Level1)) return false;
+    if (!Level2.Equals(other.Level2)) return false;
+    if (!Level3.Equals(other.Level3)) return false;
+    if (!Level4.Equals(other.Level4)) return false;
+    if (!Level5.Equals(other.Level5)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (TrainingroomaSsessmentsetupName.Length != 0) hash ^= TrainingroomaSsessmentsetupName.GetHashCode();
+    hash ^= Level1.GetHashCode();
+    hash ^= Level2.GetHashCode();
+    hash ^= Level3.GetHashCode();
+    hash ^= Level4.GetHashCode();
+    hash ^= Level5.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(TrainingroomaSsessmentsetupName);
+    }
+    level1_.WriteTo(output, _map_level1_codec);
+    level2_.WriteTo(output, _map_level2_codec);
+    level3_.WriteTo(output, _map_level3_codec);
+    level4_.WriteTo(output, _map_level4_codec);
+    level5_.WriteTo(output, _map_level5_codec);
+    if (Id.Length != 0) {
+      output.WriteRawTag(74);
+      output.WriteString(Id);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(TrainingroomaSsessmentsetupName);
+    }
+    level1_.WriteTo(ref output, _map_level1_codec);
+    level2_.WriteTo(ref output, _map_level2_codec);
+    level3_.WriteTo(ref output, _map_level3_codec);
+    level4_.WriteTo(ref output, _map_level4_codec);
+    level5_.WriteTo(ref output, _map_level5_codec);
+    if (Id.Length != 0) {
+      output.WriteRawTag(74);
+      output.WriteString(Id);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (TrainingroomaSsessmentsetupName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(TrainingroomaSsessmentsetupName);
+    }
+    size += level1_.CalculateSize(_map_level1_codec);
+    size += level2_.CalculateSize(_map_level2_codec);
+    size += level3_.CalculateSize(_map_level3_codec);
+    size += level4_.CalculateSize(_map_level4_codec);
+    size += level5_.CalculateSize(_map_level5_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(TrainingroomaSsessmentsetupsResponse other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.TrainingroomaSsessmentsetupName.Length != 0) {
+      TrainingroomaSsessmentsetupName = other.TrainingroomaSsessmentsetupName;
+    }
+    level1_.MergeFrom(other.level1_);
+    level2_.MergeFrom(other.level2_);
+    level3_.MergeFrom(other.level3_);
+    level4_.MergeFrom(other.level4_);
+    level5_.MergeFrom(other.level5_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          TrainingroomaSsessmentsetupName = input.ReadString();
+          break;
+        }
+        case 34: {
+          level1_.AddEntriesFrom(input, _map_level1_codec);
+          break;
+        }
+        case 42: {
+          level2_.AddEntriesFrom(input, _map_level2_codec);
+          break;
+        }
+        case 50: {
+          level3_.AddEntriesFrom(input, _map_level3_codec);
+          break;
+        }
+        case 58: {
+          level4_.AddEntriesFrom(input, _map_level4_codec);
+          break;
+        }
+        case 66: {
+          level5_.AddEntriesFrom(input, _map_level5_codec);
+          break;
+        }
+        case 74: {
+          Id = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          TrainingroomaSsessmentsetupName = input.ReadString();
+          break;
+        }
+        case 34: {
+          level1_.AddEntriesFrom(ref input, _map_level1_codec);
+          break;
+        }
+        case 42: {
+          level2_.AddEntriesFrom(ref input, _map_level2_codec);
+          break;
+        }
+        case 50: {
+          level3_.AddEntriesFrom(ref input, _map_level3_codec);
+          break;
+        }
+        case 58: {
+          level4_.AddEntriesFrom(ref input, _map_level4_codec);
+          break;
+        }
+        case 66: {
+          level5_.AddEntriesFrom(ref input, _map_level5_codec);
+          break;
+        }
+        case 74: {
+          Id = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -316,6 +1550,7 @@ public sealed partial class TrainingroomaSsessmentsetupsResponse : pb::IMessage<
 public sealed partial class TrainingroomaSsessmentsetupsResDtoMessage : pb::IMessage<TrainingroomaSsessmentsetupsResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<TrainingroomaSsessmentsetupsResDtoMessage> _parser = new pb::MessageParser<TrainingroomaSsessmentsetupsResDtoMessage>(() => new TrainingroomaSsessmentsetupsResDtoMessage());
   /// <summary>
   /// Keeps unrecognised fields for round-tripping.
   /// </summary>
@@ -333,6 +1568,278 @@ public sealed partial class TrainingroomaSsessmentsetupsResDtoMessage : pb::IMes
     // Index 5 must match the position of the unary reply in the type table.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[5]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsResDtoMessage(TrainingroomaSsessmentsetupsResDtoMessage other) : this() {
+    status_ = other.status_;
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    errors_ = other.errors_.Clone();
+    Title = other.Title;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsResDtoMessage Clone() {
+    return new TrainingroomaSsessmentsetupsResDtoMessage(this);
+  }
+
+  public const int StatusFieldNumber = 1;
+  private int status_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int Status {
+    get { return status_; }
+    set {
+      status_ = value;
+    }
+  }
+
+  public const int DataFieldNumber = 2;
+  private global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse data_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse Data {
+    get { return data_; }
+    set {
+      data_ = value;
+    }
+  }
+
+  public const int ErrorsFieldNumber = 3;
+  private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
+      = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
+  private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, string> Errors {
+    get { return errors_; }
+  }
+
+  public const int TitleFieldNumber = 4;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(34);
+  private string title_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Title {
+    get { return title_; }
+    set {
+      title_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as TrainingroomaSsessmentsetupsResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(TrainingroomaSsessmentsetupsResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (Title != other.Title) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (data_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Data);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (data_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Data);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(TrainingroomaSsessmentsetupsResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -341,6 +1848,7 @@ public sealed partial class TrainingroomaSsessmentsetupsResDtoMessage : pb::IMes
 public sealed partial class TrainingroomaSsessmentsetupsPageResDto : pb::IMessage<TrainingroomaSsessmentsetupsPageResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<TrainingroomaSsessmentsetupsPageResDto> _parser = new pb::MessageParser<TrainingroomaSsessmentsetupsPageResDto>(() => new TrainingroomaSsessmentsetupsPageResDto());
   /// <summary>
   /// Keeps unrecognised fields for round-tripping.
   /// </summary>
@@ -358,6 +1866,201 @@ public sealed partial class TrainingroomaSsessmentsetupsPageResDto : pb::IMessag
     // Index 6 must match the position of the page model in the type table.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[6]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsPageResDto(TrainingroomaSsessmentsetupsPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsPageResDto Clone() {
+    return new TrainingroomaSsessmentsetupsPageResDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+  private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse> _repeated_items_codec
+      = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse.Parser);
+  private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse> Items {
+    get { return items_; }
+  }
+
+  public const int PageInfoFieldNumber = 2;
+  private global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto pageInfo_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo {
+    get { return pageInfo_; }
+    set {
+      pageInfo_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as TrainingroomaSsessmentsetupsPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(TrainingroomaSsessmentsetupsPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(TrainingroomaSsessmentsetupsPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -366,6 +2069,7 @@ public sealed partial class TrainingroomaSsessmentsetupsPageResDto : pb::IMessag
 public sealed partial class TrainingroomaSsessmentsetupsPageResDtoMessage : pb::IMessage<TrainingroomaSsessmentsetupsPageResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<TrainingroomaSsessmentsetupsPageResDtoMessage> _parser = new pb::MessageParser<TrainingroomaSsessmentsetupsPageResDtoMessage>(() => new TrainingroomaSsessmentsetupsPageResDtoMessage());
   /// <summary>
   /// Keeps unrecognised fields for round-tripping.
   /// </summary>
@@ -383,6 +2087,278 @@ public sealed partial class TrainingroomaSsessmentsetupsPageResDtoMessage : pb::
     // Index 7 must match the position of the paged reply in the type table.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[7]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsPageResDtoMessage(TrainingroomaSsessmentsetupsPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsPageResDtoMessage Clone() {
+    return new TrainingroomaSsessmentsetupsPageResDtoMessage(this);
+  }
+
+  public const int StatusFieldNumber = 1;
+  private int status_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int Status {
+    get { return status_; }
+    set {
+      status_ = value;
+    }
+  }
+
+  public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+  private string title_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Title {
+    get { return title_; }
+    set {
+      title_ = value;
+    }
+  }
+
+  public const int ErrorsFieldNumber = 3;
+  private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
+      = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
+  private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, string> Errors {
+    get { return errors_; }
+  }
+
+  public const int DataFieldNumber = 4;
+  private global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsPageResDto data_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsPageResDto Data {
+    get { return data_; }
+    set {
+      data_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as TrainingroomaSsessmentsetupsPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(TrainingroomaSsessmentsetupsPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(TrainingroomaSsessmentsetupsPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -391,6 +2367,7 @@ public sealed partial class TrainingroomaSsessmentsetupsPageResDtoMessage : pb::
 public sealed partial class TrainingroomaSsessmentsetupsListResDto : pb::IMessage<TrainingroomaSsessmentsetupsListResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<TrainingroomaSsessmentsetupsListResDto> _parser = new pb::MessageParser<TrainingroomaSsessmentsetupsListResDto>(() => new TrainingroomaSsessmentsetupsListResDto());
   /// <summary>
   /// Keeps unrecognised fields for round-tripping.
   /// </summary>
@@ -407,6 +2384,157 @@ public sealed partial class TrainingroomaSsessmentsetupsListResDto : pb::IMessag
     // Index 8 must match the position of the list model in the type table.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[8]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsListResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsListResDto(TrainingroomaSsessmentsetupsListResDto other) : this() {
+    items_ = other.items_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsListResDto Clone() {
+    return new TrainingroomaSsessmentsetupsListResDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+  private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse> _repeated_items_codec
+      = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse.Parser);
+  private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsResponse> Items {
+    get { return items_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as TrainingroomaSsessmentsetupsListResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(TrainingroomaSsessmentsetupsListResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(TrainingroomaSsessmentsetupsListResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 /// <summary>
@@ -415,6 +2543,7 @@ public sealed partial class TrainingroomaSsessmentsetupsListResDto : pb::IMessag
 public sealed partial class TrainingroomaSsessmentsetupsListResDtoMessage : pb::IMessage<TrainingroomaSsessmentsetupsListResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<TrainingroomaSsessmentsetupsListResDtoMessage> _parser = new pb::MessageParser<TrainingroomaSsessmentsetupsListResDtoMessage>(() => new TrainingroomaSsessmentsetupsListResDtoMessage());
   /// <summary>
   /// Keeps unrecognised fields for round-tripping.
   /// </summary>
@@ -433,6 +2562,278 @@ public sealed partial class TrainingroomaSsessmentsetupsListResDtoMessage : pb::
     // entry, and every index after the insertion point has to shift.
     get { return global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomassessmentsetupV1DtoReflection.Descriptor.MessageTypes[9]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsListResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsListResDtoMessage(TrainingroomaSsessmentsetupsListResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TrainingroomaSsessmentsetupsListResDtoMessage Clone() {
+    return new TrainingroomaSsessmentsetupsListResDtoMessage(this);
+  }
+
+  public const int StatusFieldNumber = 1;
+  private int status_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int Status {
+    get { return status_; }
+    set {
+      status_ = value;
+    }
+  }
+
+  public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+  private string title_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Title {
+    get { return title_; }
+    set {
+      title_ = value;
+    }
+  }
+
+  public const int ErrorsFieldNumber = 3;
+  private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
+      = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
+  private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::MapField<string, string> Errors {
+    get { return errors_; }
+  }
+
+  public const int DataFieldNumber = 4;
+  private global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsListResDto data_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsListResDto Data {
+    get { return data_; }
+    set {
+      data_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as TrainingroomaSsessmentsetupsListResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(TrainingroomaSsessmentsetupsListResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(TrainingroomaSsessmentsetupsListResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsListResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsListResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedlossintelligences.trainingroomaSsessmentsetups.v1.DTO.TrainingroomaSsessmentsetupsListResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 #endregion

@@ -144,6 +144,9 @@ public sealed partial class SetBoxDistributionRequest : pb::IMessage<SetBoxDistr
 {
   private static readonly pb::MessageParser<SetBoxDistributionRequest> _parser = new pb::MessageParser<SetBoxDistributionRequest>(() => new SetBoxDistributionRequest());
   private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetBoxDistributionRequest> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -152,6 +155,12 @@ public sealed partial class SetBoxDistributionRequest : pb::IMessage<SetBoxDistr
     // message definitions shifts these indexes, so the descriptor bytes and these lookups have to
     // be regenerated together.
     get { return global::App.Grpc.Protobuf.sanedperformancemanagement.boxdistributions.v1.DTO.BoxdistributionV1DtoReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -167,6 +176,12 @@ public sealed partial class SetBoxDistributionRequest : pb::IMessage<SetBoxDistr
     distributionItems_ = other.distributionItems_.Clone();
     // Unknown fields are cloned too, so a copy serializes to the same bytes as its source.
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetBoxDistributionRequest Clone() {
+    return new SetBoxDistributionRequest(this);
   }
 
 
@@ -187,6 +202,11 @@ public sealed partial class SetBoxDistributionRequest : pb::IMessage<SetBoxDistr
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedperformancemanagement.boxdistributions.v1.DTO.DistributionReqDto> distributionItems_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedperformancemanagement.boxdistributions.v1.DTO.DistributionReqDto>();
 
   #endregion
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedperformancemanagement.boxdistributions.v1.DTO.DistributionReqDto> DistributionItems {
+    get { return distributionItems_; }
+  }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -221,6 +241,12 @@ public sealed partial class SetBoxDistributionRequest : pb::IMessage<SetBoxDistr
       hash ^= _unknownFields.GetHashCode();
     }
     return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

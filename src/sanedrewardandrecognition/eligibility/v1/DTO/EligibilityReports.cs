@@ -12,11 +12,24 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     /// fields, so a message passes through unchanged even if the sender knows more fields.
     /// </summary>
     private UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static MessageParser<EligibilityListItmesReportRequest> Parser { get { return _parser; } }
     public const int FilterEligibilityListItmesFieldNumber = 1;
     /// <summary>
     /// Null means the filter is absent; it is then neither written nor counted in the size or hash.
     /// </summary>
     private FilterEligibilityListItmes filterEligibilityListItmes_;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.FilterEligibilityListItmes FilterEligibilityListItmes {
+      get { return filterEligibilityListItmes_; }
+      set {
+        filterEligibilityListItmes_ = value;
+      }
+    }
 
     public const int EligibilityRequestsFieldNumber = 2;
 
@@ -30,11 +43,24 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       get { return global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    global::Google.Protobuf.Reflection.MessageDescriptor IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
     /// <summary>
     /// Readonly and never null: an empty list is the empty state, so no null checks are needed for
     /// it anywhere below.
     /// </summary>
     private readonly global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityRequests> eligibilityRequests_ = new global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityRequests>();
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityRequests> EligibilityRequests {
+      get { return eligibilityRequests_; }
+    }
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -52,6 +78,13 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       // list.
       eligibilityRequests_ = other.eligibilityRequests_.Clone();
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EligibilityListItmesReportRequest Clone() {
+      return new EligibilityListItmesReportRequest(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -94,6 +127,31 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (filterEligibilityListItmes_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(FilterEligibilityListItmes);
+      }
+      eligibilityRequests_.WriteTo(output, _repeated_eligibilityRequests_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -155,6 +213,39 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (filterEligibilityListItmes_ == null) {
+              FilterEligibilityListItmes = new global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.FilterEligibilityListItmes();
+            }
+            input.ReadMessage(FilterEligibilityListItmes);
+            break;
+          }
+          case 18: {
+            eligibilityRequests_.AddEntriesFrom(input, _repeated_eligibilityRequests_codec);
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -206,12 +297,25 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     /// trip.
     /// </summary>
     private UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static MessageParser<EligibilityForManagersListItmesReportRequest> Parser { get { return _parser; } }
     public const int FilterEligibilityListItmesFieldNumber = 1;
     /// <summary>
     /// The manager filter has its own message type, but it still sits at field 1 with tag 10 like
     /// the general request's filter.
     /// </summary>
     private FilterEligibilityForManagersListItmes filterEligibilityListItmes_;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.FilterEligibilityForManagersListItmes FilterEligibilityListItmes {
+      get { return filterEligibilityListItmes_; }
+      set {
+        filterEligibilityListItmes_ = value;
+      }
+    }
 
     public const int EligibilityRequestsFieldNumber = 2;
 
@@ -225,7 +329,20 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       get { return global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityV1DtoReflection.Descriptor.MessageTypes[1]; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    global::Google.Protobuf.Reflection.MessageDescriptor IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
     private readonly global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityRequests> eligibilityRequests_ = new global::Google.Protobuf.Collections.RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityRequests>();
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityRequests> EligibilityRequests {
+      get { return eligibilityRequests_; }
+    }
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -240,6 +357,13 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       filterEligibilityListItmes_ = other.filterEligibilityListItmes_ != null ? other.filterEligibilityListItmes_.Clone() : null;
       eligibilityRequests_ = other.eligibilityRequests_.Clone();
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public EligibilityForManagersListItmesReportRequest Clone() {
+      return new EligibilityForManagersListItmesReportRequest(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -278,6 +402,31 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (filterEligibilityListItmes_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(FilterEligibilityListItmes);
+      }
+      eligibilityRequests_.WriteTo(output, _repeated_eligibilityRequests_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -329,6 +478,39 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       // The requests are appended and never replaced or deduplicated.
       eligibilityRequests_.Add(other.eligibilityRequests_);
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (filterEligibilityListItmes_ == null) {
+              FilterEligibilityListItmes = new global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.FilterEligibilityForManagersListItmes();
+            }
+            input.ReadMessage(FilterEligibilityListItmes);
+            break;
+          }
+          case 18: {
+            eligibilityRequests_.AddEntriesFrom(input, _repeated_eligibilityRequests_codec);
+            break;
+          }
+        }
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -13,6 +13,10 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     /// survives a pass through this type.
     /// </summary>
     private UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static MessageParser<FilterEligibilityListItmes> Parser { get { return _parser; } }
     public const int YearFieldNumber = 1;
 
     /// <summary>
@@ -21,12 +25,39 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     /// </summary>
     private static readonly global::Google.Protobuf.FieldCodec<string> _single_year_codec = global::Google.Protobuf.FieldCodec.ForClassWrapper<string>(10);
     private string year_;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Year {
+      get { return year_; }
+      set {
+        year_ = value;
+      }
+    }
     public const int DepartmentIdFieldNumber = 2;
 
     public const int IsExcludedFromEligibilityFieldNumber = 3;
     private bool isExcludedFromEligibility_;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool IsExcludedFromEligibility {
+      get { return isExcludedFromEligibility_; }
+      set {
+        isExcludedFromEligibility_ = value;
+      }
+    }
     public const int ShouldExportToExcelFieldNumber = 4;
     private bool shouldExportToExcel_;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool ShouldExportToExcel {
+      get { return shouldExportToExcel_; }
+      set {
+        shouldExportToExcel_ = value;
+      }
+    }
     public const int IsIncrementAppliedFieldNumber = 5;
 
     /// <summary>
@@ -35,6 +66,15 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     /// </summary>
     private static readonly global::Google.Protobuf.FieldCodec<int?> _single_isIncrementApplied_codec = global::Google.Protobuf.FieldCodec.ForStructWrapper<int>(42);
     private int? isIncrementApplied_;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int? IsIncrementApplied {
+      get { return isIncrementApplied_; }
+      set {
+        isIncrementApplied_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
@@ -44,11 +84,27 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       get { return global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityV1DtoReflection.Descriptor.MessageTypes[2]; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    global::Google.Protobuf.Reflection.MessageDescriptor IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
     /// <summary>
     /// A plain proto3 string: it is never null, and "" means unset, so an empty department id is
     /// never written.
     /// </summary>
     private string departmentId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string DepartmentId {
+      get { return departmentId_; }
+      set {
+        departmentId_ = ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -67,6 +123,13 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       shouldExportToExcel_ = other.shouldExportToExcel_;
       IsIncrementApplied = other.IsIncrementApplied;
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public FilterEligibilityListItmes Clone() {
+      return new FilterEligibilityListItmes(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -114,6 +177,44 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (year_ != null) {
+        _single_year_codec.WriteTagAndValue(output, Year);
+      }
+      if (DepartmentId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(DepartmentId);
+      }
+      if (IsExcludedFromEligibility != false) {
+        output.WriteRawTag(24);
+        output.WriteBool(IsExcludedFromEligibility);
+      }
+      if (ShouldExportToExcel != false) {
+        output.WriteRawTag(32);
+        output.WriteBool(ShouldExportToExcel);
+      }
+      if (isIncrementApplied_ != null) {
+        _single_isIncrementApplied_codec.WriteTagAndValue(output, IsIncrementApplied);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -218,6 +319,54 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            string value = _single_year_codec.Read(input);
+            if (year_ == null || value != "") {
+              Year = value;
+            }
+            break;
+          }
+          case 18: {
+            DepartmentId = input.ReadString();
+            break;
+          }
+          case 24: {
+            IsExcludedFromEligibility = input.ReadBool();
+            break;
+          }
+          case 32: {
+            ShouldExportToExcel = input.ReadBool();
+            break;
+          }
+          case 42: {
+            int? value = _single_isIncrementApplied_codec.Read(input);
+            if (isIncrementApplied_ == null || value != 0) {
+              IsIncrementApplied = value;
+            }
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -275,6 +424,10 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
     /// Preserves unrecognised fields for re-serialisation after the known ones.
     /// </summary>
     private UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static MessageParser<FilterEligibilityForManagersListItmes> Parser { get { return _parser; } }
     /// <summary>
     /// The field numbers here differ from FilterEligibilityListItmes: the department id is field 1
     /// and the exclusion flag is field 2, so the two filters are not interchangeable on the wire.
@@ -283,6 +436,15 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
 
     public const int IsExcludedFromEligibilityFieldNumber = 2;
     private bool isExcludedFromEligibility_;
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool IsExcludedFromEligibility {
+      get { return isExcludedFromEligibility_; }
+      set {
+        isExcludedFromEligibility_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
@@ -293,10 +455,26 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       get { return global::App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO.EligibilityV1DtoReflection.Descriptor.MessageTypes[3]; }
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    global::Google.Protobuf.Reflection.MessageDescriptor IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
     /// <summary>
     /// Never null; "" is the unset state and is not written.
     /// </summary>
     private string departmentId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string DepartmentId {
+      get { return departmentId_; }
+      set {
+        departmentId_ = ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -310,6 +488,13 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
       departmentId_ = other.departmentId_;
       isExcludedFromEligibility_ = other.isExcludedFromEligibility_;
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public FilterEligibilityForManagersListItmes Clone() {
+      return new FilterEligibilityForManagersListItmes(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -346,6 +531,34 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (DepartmentId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(DepartmentId);
+      }
+      if (IsExcludedFromEligibility != false) {
+        output.WriteRawTag(16);
+        output.WriteBool(IsExcludedFromEligibility);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -402,6 +615,36 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.eligibility.v1.DTO {
         IsExcludedFromEligibility = other.IsExcludedFromEligibility;
       }
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc version")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            DepartmentId = input.ReadString();
+            break;
+          }
+          case 16: {
+            IsExcludedFromEligibility = input.ReadBool();
+            break;
+          }
+        }
+      }
+    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
