@@ -16,11 +16,29 @@ namespace App.Grpc.Protobuf.sanedattendance.attendanceprocesses.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<PostAttendanceProcessReqDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 ties this type to the third message declared in the reflection descriptor;
       // reordering messages there would pair this class with the wrong descriptor.
       get { return global::App.Grpc.Protobuf.sanedattendance.attendanceprocesses.v1.DTO.AttendanceprocessV1DtoReflection.Descriptor.MessageTypes[2]; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PostAttendanceProcessReqDto() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -39,9 +57,24 @@ namespace App.Grpc.Protobuf.sanedattendance.attendanceprocesses.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PostAttendanceProcessReqDto Clone() {
+      return new PostAttendanceProcessReqDto(this);
+    }
+
     /// <summary>Field number for the "companyId" field.</summary>
     public const int CompanyIdFieldNumber = 1;
     private string companyId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CompanyId {
+      get { return companyId_; }
+      set {
+        companyId_ = value;
+      }
+    }
+
     /// <summary>
     /// Tag 10 is field 1 with length-delimited wire type (1 &lt;&lt; 3 | 2); the wrapper codec
     /// writes the string inside a nested message so null and empty stay distinct.
@@ -52,40 +85,101 @@ namespace App.Grpc.Protobuf.sanedattendance.attendanceprocesses.v1.DTO {
     /// <summary>Field number for the "divisionId" field.</summary>
     public const int DivisionIdFieldNumber = 2;
     private string divisionId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string DivisionId {
+      get { return divisionId_; }
+      set {
+        divisionId_ = value;
+      }
+    }
+
     private static readonly pb::FieldCodec<string> _single_divisionId_codec
         = pb::FieldCodec.ForClassWrapper<string>(18);
 
     /// <summary>Field number for the "departmentId" field.</summary>
     public const int DepartmentIdFieldNumber = 3;
     private string departmentId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string DepartmentId {
+      get { return departmentId_; }
+      set {
+        departmentId_ = value;
+      }
+    }
+
     private static readonly pb::FieldCodec<string> _single_departmentId_codec
         = pb::FieldCodec.ForClassWrapper<string>(26);
 
     /// <summary>Field number for the "subDepartmentId" field.</summary>
     public const int SubDepartmentIdFieldNumber = 4;
     private string subDepartmentId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SubDepartmentId {
+      get { return subDepartmentId_; }
+      set {
+        subDepartmentId_ = value;
+      }
+    }
+
     private static readonly pb::FieldCodec<string> _single_subDepartmentId_codec
         = pb::FieldCodec.ForClassWrapper<string>(34);
 
     /// <summary>Field number for the "lineManagerId" field.</summary>
     public const int LineManagerIdFieldNumber = 5;
     private string lineManagerId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string LineManagerId {
+      get { return lineManagerId_; }
+      set {
+        lineManagerId_ = value;
+      }
+    }
+
     private static readonly pb::FieldCodec<string> _single_lineManagerId_codec
         = pb::FieldCodec.ForClassWrapper<string>(42);
 
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 6;
     private string employeeId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeId {
+      get { return employeeId_; }
+      set {
+        employeeId_ = value;
+      }
+    }
+
     private static readonly pb::FieldCodec<string> _single_employeeId_codec
         = pb::FieldCodec.ForClassWrapper<string>(50);
 
     /// <summary>Field number for the "year" field.</summary>
     public const int YearFieldNumber = 7;
     private int year_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int Year {
+      get { return year_; }
+      set {
+        year_ = value;
+      }
+    }
 
     /// <summary>Field number for the "period" field.</summary>
     public const int PeriodFieldNumber = 8;
     private int period_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int Period {
+      get { return period_; }
+      set {
+        period_ = value;
+      }
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -135,6 +229,12 @@ namespace App.Grpc.Protobuf.sanedattendance.attendanceprocesses.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -10,6 +10,8 @@ public sealed partial class LocationResDto : IMessage<LocationResDto>, IBufferMe
 	/// </summary>
 	private static readonly MessageParser<LocationResDto> _parser = new MessageParser<LocationResDto>(() => new LocationResDto());
 	private UnknownFieldSet _unknownFields;
+	[DebuggerNonUserCode]
+	public static MessageParser<LocationResDto> Parser { get { return _parser; } }
 	public const int IdFieldNumber = 1;
 	/// <summary>
 	/// Each wrapper field is written as a length-delimited nested message, so the tag is (field
@@ -47,6 +49,15 @@ public sealed partial class LocationResDto : IMessage<LocationResDto>, IBufferMe
 		}
 	}
 	[DebuggerNonUserCode]
+	MessageDescriptor IMessage.Descriptor
+	{
+		get { return Descriptor; }
+	}
+	[DebuggerNonUserCode]
+	public LocationResDto()
+	{
+	}
+	[DebuggerNonUserCode]
 	public LocationResDto(LocationResDto other) : this()
 	{
 		Id = other.Id;
@@ -57,6 +68,11 @@ public sealed partial class LocationResDto : IMessage<LocationResDto>, IBufferMe
 		Code = other.Code;
 		// Unknown fields are cloned so edits to the copy's unknown set do not reach the source.
 		_unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+	}
+	[DebuggerNonUserCode]
+	public LocationResDto Clone()
+	{
+		return new LocationResDto(this);
 	}
 	[DebuggerNonUserCode]
 	public override bool Equals(object other)
@@ -139,6 +155,11 @@ public sealed partial class LocationResDto : IMessage<LocationResDto>, IBufferMe
 			hash ^= _unknownFields.GetHashCode();
 		}
 		return hash;
+	}
+	[DebuggerNonUserCode]
+	public override string ToString()
+	{
+		return JsonFormatter.ToDiagnosticString(this);
 	}
 	[DebuggerNonUserCode]
 	public void WriteTo(CodedOutputStream output)
@@ -358,6 +379,8 @@ public sealed partial class LocationResDto : IMessage<LocationResDto>, IBufferMe
 public sealed partial class LocationListResDto : IMessage<LocationListResDto>, IBufferMessage{
 	private static readonly MessageParser<LocationListResDto> _parser = new MessageParser<LocationListResDto>(() => new LocationListResDto());
 	private UnknownFieldSet _unknownFields;
+	[DebuggerNonUserCode]
+	public static MessageParser<LocationListResDto> Parser { get { return _parser; } }
 	public const int ItemsFieldNumber = 1;
 	/// <summary>
 	/// Tag 10 is field 1 with wire type 2; each list item is a nested LocationResDto.
@@ -373,6 +396,11 @@ public sealed partial class LocationListResDto : IMessage<LocationListResDto>, I
 		}
 	}
 	[DebuggerNonUserCode]
+	MessageDescriptor IMessage.Descriptor
+	{
+		get { return Descriptor; }
+	}
+	[DebuggerNonUserCode]
 	public LocationListResDto()
 	{
 	}
@@ -382,6 +410,11 @@ public sealed partial class LocationListResDto : IMessage<LocationListResDto>, I
 		// The list is cloned, so the copy and the original do not share one collection.
 		items_ = other.items_.Clone();
 		_unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+	}
+	[DebuggerNonUserCode]
+	public LocationListResDto Clone()
+	{
+		return new LocationListResDto(this);
 	}
 	[DebuggerNonUserCode]
 	public override bool Equals(object other)
@@ -416,6 +449,11 @@ public sealed partial class LocationListResDto : IMessage<LocationListResDto>, I
 			hash ^= _unknownFields.GetHashCode();
 		}
 		return hash;
+	}
+	[DebuggerNonUserCode]
+	public override string ToString()
+	{
+		return JsonFormatter.ToDiagnosticString(this);
 	}
 	[DebuggerNonUserCode]
 	public void WriteTo(CodedOutputStream output)

@@ -8,6 +8,8 @@ namespace App.Grpc.Protobuf.sanedattendance.locations.v1.DTO;
 public sealed partial class SetEmployeeLocationReqDto : IMessage<SetEmployeeLocationReqDto>, IBufferMessage{
 	private static readonly MessageParser<SetEmployeeLocationReqDto> _parser = new MessageParser<SetEmployeeLocationReqDto>(() => new SetEmployeeLocationReqDto());
 	private UnknownFieldSet _unknownFields;
+	[DebuggerNonUserCode]
+	public static MessageParser<SetEmployeeLocationReqDto> Parser { get { return _parser; } }
 	public const int LocationIdFieldNumber = 1;
 	/// <summary>
 	/// Plain string fields start as empty, never null, so Length checks below need no null guard.
@@ -25,6 +27,11 @@ public sealed partial class SetEmployeeLocationReqDto : IMessage<SetEmployeeLoca
 		}
 	}
 	[DebuggerNonUserCode]
+	MessageDescriptor IMessage.Descriptor
+	{
+		get { return Descriptor; }
+	}
+	[DebuggerNonUserCode]
 	public SetEmployeeLocationReqDto()
 	{
 	}
@@ -36,6 +43,11 @@ public sealed partial class SetEmployeeLocationReqDto : IMessage<SetEmployeeLoca
 		locationId_ = other.locationId_;
 		employeeId_ = other.employeeId_;
 		_unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+	}
+	[DebuggerNonUserCode]
+	public SetEmployeeLocationReqDto Clone()
+	{
+		return new SetEmployeeLocationReqDto(this);
 	}
 	[DebuggerNonUserCode]
 	public override bool Equals(object other)
@@ -83,6 +95,11 @@ public sealed partial class SetEmployeeLocationReqDto : IMessage<SetEmployeeLoca
 			hash ^= _unknownFields.GetHashCode();
 		}
 		return hash;
+	}
+	[DebuggerNonUserCode]
+	public override string ToString()
+	{
+		return JsonFormatter.ToDiagnosticString(this);
 	}
 	[DebuggerNonUserCode]
 	public void WriteTo(CodedOutputStream output)
@@ -184,6 +201,8 @@ public sealed partial class SetEmployeeLocationReqDto : IMessage<SetEmployeeLoca
 public sealed partial class SetEmployeeLocationResDto : IMessage<SetEmployeeLocationResDto>, IBufferMessage{
 	private static readonly MessageParser<SetEmployeeLocationResDto> _parser = new MessageParser<SetEmployeeLocationResDto>(() => new SetEmployeeLocationResDto());
 	private UnknownFieldSet _unknownFields;
+	[DebuggerNonUserCode]
+	public static MessageParser<SetEmployeeLocationResDto> Parser { get { return _parser; } }
 	public const int IdFieldNumber = 1;
 	/// <summary>
 	/// Starts empty, never null; all size, hash and write checks rely on that.
@@ -203,6 +222,11 @@ public sealed partial class SetEmployeeLocationResDto : IMessage<SetEmployeeLoca
 		}
 	}
 	[DebuggerNonUserCode]
+	MessageDescriptor IMessage.Descriptor
+	{
+		get { return Descriptor; }
+	}
+	[DebuggerNonUserCode]
 	public SetEmployeeLocationResDto()
 	{
 	}
@@ -214,6 +238,11 @@ public sealed partial class SetEmployeeLocationResDto : IMessage<SetEmployeeLoca
 		locationId_ = other.locationId_;
 		employeeId_ = other.employeeId_;
 		_unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+	}
+	[DebuggerNonUserCode]
+	public SetEmployeeLocationResDto Clone()
+	{
+		return new SetEmployeeLocationResDto(this);
 	}
 	[DebuggerNonUserCode]
 	public override bool Equals(object other)
@@ -266,6 +295,11 @@ public sealed partial class SetEmployeeLocationResDto : IMessage<SetEmployeeLoca
 			hash ^= _unknownFields.GetHashCode();
 		}
 		return hash;
+	}
+	[DebuggerNonUserCode]
+	public override string ToString()
+	{
+		return JsonFormatter.ToDiagnosticString(this);
 	}
 	[DebuggerNonUserCode]
 	public void WriteTo(CodedOutputStream output)

@@ -299,6 +299,47 @@ public static class LocationV1DtoReflection {
 public sealed partial class CreateBulkLocationReqDto : pb::IMessage<CreateBulkLocationReqDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<CreateBulkLocationReqDto> _parser = new pb::MessageParser<CreateBulkLocationReqDto>(() => new CreateBulkLocationReqDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CreateBulkLocationReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateBulkLocationReqDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateBulkLocationReqDto(CreateBulkLocationReqDto other) : this() {
+    items_ = other.items_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateBulkLocationReqDto Clone() {
+    return new CreateBulkLocationReqDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+
   /// <summary>
   /// Request carrying several new locations at once. Tag 10 is (1 &lt;&lt; 3) | 2: field 1,
   /// length-delimited. Each CreateLocationReqDto is written as its own tagged record, so item order
@@ -315,6 +356,135 @@ public sealed partial class CreateBulkLocationReqDto : pb::IMessage<CreateBulkLo
     get { return items_; }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CreateBulkLocationReqDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CreateBulkLocationReqDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CreateBulkLocationReqDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -323,6 +493,49 @@ public sealed partial class CreateBulkLocationReqDto : pb::IMessage<CreateBulkLo
 public sealed partial class CreateLocationReqDto : pb::IMessage<CreateLocationReqDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<CreateLocationReqDto> _parser = new pb::MessageParser<CreateLocationReqDto>(() => new CreateLocationReqDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CreateLocationReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[1]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateLocationReqDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateLocationReqDto(CreateLocationReqDto other) : this() {
+    name_ = other.name_;
+    radius_ = other.radius_;
+    latitude_ = other.latitude_;
+    longitude_ = other.longitude_;
+    code_ = other.code_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateLocationReqDto Clone() {
+    return new CreateLocationReqDto(this);
+  }
+
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 1;
 
@@ -398,6 +611,241 @@ public sealed partial class CreateLocationReqDto : pb::IMessage<CreateLocationRe
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CreateLocationReqDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CreateLocationReqDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Name != other.Name) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Radius, other.Radius)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Latitude, other.Latitude)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Longitude, other.Longitude)) return false;
+    if (Code != other.Code) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Name.Length != 0) hash ^= Name.GetHashCode();
+    if (Radius != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Radius);
+    if (Latitude != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Latitude);
+    if (Longitude != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Longitude);
+    if (Code != 0) hash ^= Code.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Name.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Name);
+    }
+    if (Radius != 0F) {
+      output.WriteRawTag(21);
+      output.WriteFloat(Radius);
+    }
+    if (Latitude != 0D) {
+      output.WriteRawTag(25);
+      output.WriteDouble(Latitude);
+    }
+    if (Longitude != 0D) {
+      output.WriteRawTag(33);
+      output.WriteDouble(Longitude);
+    }
+    if (Code != 0) {
+      output.WriteRawTag(40);
+      output.WriteInt32(Code);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Name.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Name);
+    }
+    if (Radius != 0F) {
+      output.WriteRawTag(21);
+      output.WriteFloat(Radius);
+    }
+    if (Latitude != 0D) {
+      output.WriteRawTag(25);
+      output.WriteDouble(Latitude);
+    }
+    if (Longitude != 0D) {
+      output.WriteRawTag(33);
+      output.WriteDouble(Longitude);
+    }
+    if (Code != 0) {
+      output.WriteRawTag(40);
+      output.WriteInt32(Code);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Name.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+    }
+    if (Radius != 0F) {
+      size += 1 + 4;
+    }
+    if (Latitude != 0D) {
+      size += 1 + 8;
+    }
+    if (Longitude != 0D) {
+      size += 1 + 8;
+    }
+    if (Code != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Code);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CreateLocationReqDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Name.Length != 0) {
+      Name = other.Name;
+    }
+    if (other.Radius != 0F) {
+      Radius = other.Radius;
+    }
+    if (other.Latitude != 0D) {
+      Latitude = other.Latitude;
+    }
+    if (other.Longitude != 0D) {
+      Longitude = other.Longitude;
+    }
+    if (other.Code != 0) {
+      Code = other.Code;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Name = input.ReadString();
+          break;
+        }
+        case 21: {
+          Radius = input.ReadFloat();
+          break;
+        }
+        case 25: {
+          Latitude = input.ReadDouble();
+          break;
+        }
+        case 33: {
+          Longitude = input.ReadDouble();
+          break;
+        }
+        case 40: {
+          Code = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Name = input.ReadString();
+          break;
+        }
+        case 21: {
+          Radius = input.ReadFloat();
+          break;
+        }
+        case 25: {
+          Latitude = input.ReadDouble();
+          break;
+        }
+        case 33: {
+          Longitude = input.ReadDouble();
+          break;
+        }
+        case 40: {
+          Code = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -406,6 +854,50 @@ public sealed partial class CreateLocationReqDto : pb::IMessage<CreateLocationRe
 public sealed partial class UpdateLocationReqDto : pb::IMessage<UpdateLocationReqDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<UpdateLocationReqDto> _parser = new pb::MessageParser<UpdateLocationReqDto>(() => new UpdateLocationReqDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<UpdateLocationReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[2]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateLocationReqDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateLocationReqDto(UpdateLocationReqDto other) : this() {
+    id_ = other.id_;
+    name_ = other.name_;
+    radius_ = other.radius_;
+    latitude_ = other.latitude_;
+    longitude_ = other.longitude_;
+    code_ = other.code_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateLocationReqDto Clone() {
+    return new UpdateLocationReqDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
 
@@ -486,6 +978,265 @@ public sealed partial class UpdateLocationReqDto : pb::IMessage<UpdateLocationRe
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as UpdateLocationReqDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(UpdateLocationReqDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.Equals(Radius, other.Radius)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Latitude, other.Latitude)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Longitude, other.Longitude)) return false;
+    if (Code != other.Code) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (Name.Length != 0) hash ^= Name.GetHashCode();
+    if (Radius != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Radius);
+    if (Latitude != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Latitude);
+    if (Longitude != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Longitude);
+    if (Code != 0) hash ^= Code.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (Name.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Name);
+    }
+    if (Radius != 0F) {
+      output.WriteRawTag(29);
+      output.WriteFloat(Radius);
+    }
+    if (Latitude != 0D) {
+      output.WriteRawTag(33);
+      output.WriteDouble(Latitude);
+    }
+    if (Longitude != 0D) {
+      output.WriteRawTag(41);
+      output.WriteDouble(Longitude);
+    }
+    if (Code != 0) {
+      output.WriteRawTag(48);
+      output.WriteInt32(Code);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (Name.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Name);
+    }
+    if (Radius != 0F) {
+      output.WriteRawTag(29);
+      output.WriteFloat(Radius);
+    }
+    if (Latitude != 0D) {
+      output.WriteRawTag(33);
+      output.WriteDouble(Latitude);
+    }
+    if (Longitude != 0D) {
+      output.WriteRawTag(41);
+      output.WriteDouble(Longitude);
+    }
+    if (Code != 0) {
+      output.WriteRawTag(48);
+      output.WriteInt32(Code);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (Name.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Name);
+    }
+    if (Radius != 0F) {
+      size += 1 + 4;
+    }
+    if (Latitude != 0D) {
+      size += 1 + 8;
+    }
+    if (Longitude != 0D) {
+      size += 1 + 8;
+    }
+    if (Code != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Code);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(UpdateLocationReqDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.Name.Length != 0) {
+      Name = other.Name;
+    }
+    if (other.Radius != 0F) {
+      Radius = other.Radius;
+    }
+    if (other.Latitude != 0D) {
+      Latitude = other.Latitude;
+    }
+    if (other.Longitude != 0D) {
+      Longitude = other.Longitude;
+    }
+    if (other.Code != 0) {
+      Code = other.Code;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          Name = input.ReadString();
+          break;
+        }
+        case 29: {
+          Radius = input.ReadFloat();
+          break;
+        }
+        case 33: {
+          Latitude = input.ReadDouble();
+          break;
+        }
+        case 41: {
+          Longitude = input.ReadDouble();
+          break;
+        }
+        case 48: {
+          Code = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          Name = input.ReadString();
+          break;
+        }
+        case 29: {
+          Radius = input.ReadFloat();
+          break;
+        }
+        case 33: {
+          Latitude = input.ReadDouble();
+          break;
+        }
+        case 41: {
+          Longitude = input.ReadDouble();
+          break;
+        }
+        case 48: {
+          Code = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -494,32 +1245,12 @@ public sealed partial class UpdateLocationReqDto : pb::IMessage<UpdateLocationRe
 public sealed partial class LocationResDto : pb::IMessage<LocationResDto>
     , pb::IBufferMessage
 {
-  /// <summary>Field number for the "Id" field.</summary>
-  public const int IdFieldNumber = 1;
-
-  /// <summary>Field number for the "Name" field.</summary>
-  public const int NameFieldNumber = 2;
-
-  /// <summary>Field number for the "Radius" field.</summary>
-  public const int RadiusFieldNumber = 3;
-
-  /// <summary>Field number for the "Latitude" field.</summary>
-  public const int LatitudeFieldNumber = 4;
-
-  /// <summary>Field number for the "Longitude" field.</summary>
-  public const int LongitudeFieldNumber = 5;
-
-  /// <summary>Field number for the "Code" field.</summary>
-  public const int CodeFieldNumber = 6;
-
   /// <summary>
   /// Response view of one location. Every field is a wrapper type, so each one has presence. null
   /// means the field was not sent, which is different from an empty string or a zero. For example,
-  /// Radius = new FloatValue { Value = 0 } is written, but Radius = null is not. Reading .Value
-  /// through a null wrapper throws NullReferenceException.
+  /// Radius = 0 is written, but Radius = null is not.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  public string Id {
     get { return id_; }
     set {
       // Unlike the plain string fields of the request messages, this setter takes null without a
@@ -528,8 +1259,7 @@ public sealed partial class LocationResDto : pb::IMessage<LocationResDto>
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -539,8 +1269,7 @@ public sealed partial class LocationResDto : pb::IMessage<LocationResDto>
   /// <summary>
   /// A FloatValue still holds a float, so the same 7-digit precision applies inside the wrapper.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.FloatValue radius_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Radius {
+  public float? Radius {
     get { return radius_; }
     set {
       radius_ = value;
@@ -550,16 +1279,14 @@ public sealed partial class LocationResDto : pb::IMessage<LocationResDto>
   /// <summary>
   /// A DoubleValue of 0 is written and read back as present. Only a null wrapper counts as absent.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.DoubleValue latitude_;
-  public global::Google.Protobuf.WellKnownTypes.DoubleValue Latitude {
+  public double? Latitude {
     get { return latitude_; }
     set {
       latitude_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.DoubleValue longitude_;
-  public global::Google.Protobuf.WellKnownTypes.DoubleValue Longitude {
+  public double? Longitude {
     get { return longitude_; }
     set {
       longitude_ = value;
@@ -569,8 +1296,7 @@ public sealed partial class LocationResDto : pb::IMessage<LocationResDto>
   /// <summary>
   /// Int32Value lets a Code of 0 be sent and recognised. Only null means the code is absent.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.Int32Value code_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value Code {
+  public int? Code {
     get { return code_; }
     set {
       code_ = value;
@@ -586,15 +1312,8 @@ public sealed partial class LocationListResDto : pb::IMessage<LocationListResDto
     , pb::IBufferMessage
 {
   /// <summary>
-  /// List of locations. Tag 10 is (1 &lt;&lt; 3) | 2, so the items are field 1, each written as a
-  /// separate length-delimited record.
-  /// </summary>
-  private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto> _repeated_items_codec
-      = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto.Parser);
-  /// <summary>
   /// Never null. An empty list and an absent field parse to the same thing: an empty Items.
   /// </summary>
-  private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto>();
   public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto> Items {
     get { return items_; }
   }
@@ -607,17 +1326,10 @@ public sealed partial class LocationListResDto : pb::IMessage<LocationListResDto
 public sealed partial class SetEmployeeLocationReqDto : pb::IMessage<SetEmployeeLocationReqDto>
     , pb::IBufferMessage
 {
-  /// <summary>Field number for the "LocationId" field.</summary>
-  public const int LocationIdFieldNumber = 1;
-
-  /// <summary>Field number for the "EmployeeId" field.</summary>
-  public const int EmployeeIdFieldNumber = 2;
-
   /// <summary>
   /// Request linking one location to one employee. Both ids are plain strings that default to "".
   /// An id that was not sent reads as "", so a check for null will never catch it.
   /// </summary>
-  private string locationId_ = "";
   public string LocationId {
     get { return locationId_; }
     set {
@@ -628,7 +1340,6 @@ public sealed partial class SetEmployeeLocationReqDto : pb::IMessage<SetEmployee
   /// <summary>
   /// Throws ArgumentNullException on null, like every plain string setter in this file.
   /// </summary>
-  private string employeeId_ = "";
   public string EmployeeId {
     get { return employeeId_; }
     set {
@@ -644,20 +1355,10 @@ public sealed partial class SetEmployeeLocationReqDto : pb::IMessage<SetEmployee
 public sealed partial class SetEmployeeLocationResDto : pb::IMessage<SetEmployeeLocationResDto>
     , pb::IBufferMessage
 {
-  /// <summary>Field number for the "Id" field.</summary>
-  public const int IdFieldNumber = 1;
-
-  /// <summary>Field number for the "LocationId" field.</summary>
-  public const int LocationIdFieldNumber = 2;
-
-  /// <summary>Field number for the "EmployeeId" field.</summary>
-  public const int EmployeeIdFieldNumber = 3;
-
   /// <summary>
   /// Reply for an employee link. Id takes field 1, which moves LocationId to 2 and EmployeeId to 3.
   /// In the request they are 1 and 2. The two messages are not byte-compatible.
   /// </summary>
-  private string id_ = "";
   public string Id {
     get { return id_; }
     set {
@@ -665,7 +1366,6 @@ public sealed partial class SetEmployeeLocationResDto : pb::IMessage<SetEmployee
     }
   }
 
-  private string locationId_ = "";
   public string LocationId {
     get { return locationId_; }
     set {
@@ -673,7 +1373,6 @@ public sealed partial class SetEmployeeLocationResDto : pb::IMessage<SetEmployee
     }
   }
 
-  private string employeeId_ = "";
   public string EmployeeId {
     get { return employeeId_; }
     set {
@@ -689,6 +1388,47 @@ public sealed partial class SetEmployeeLocationResDto : pb::IMessage<SetEmployee
 public sealed partial class SetDepartmentLocationReqDto : pb::IMessage<SetDepartmentLocationReqDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SetDepartmentLocationReqDto> _parser = new pb::MessageParser<SetDepartmentLocationReqDto>(() => new SetDepartmentLocationReqDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetDepartmentLocationReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[7]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationReqDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationReqDto(SetDepartmentLocationReqDto other) : this() {
+    locationId_ = other.locationId_;
+    departmentId_ = other.departmentId_;
+    companyId_ = other.companyId_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationReqDto Clone() {
+    return new SetDepartmentLocationReqDto(this);
+  }
+
   /// <summary>Field number for the "LocationId" field.</summary>
   public const int LocationIdFieldNumber = 1;
 
@@ -726,6 +1466,193 @@ public sealed partial class SetDepartmentLocationReqDto : pb::IMessage<SetDepart
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetDepartmentLocationReqDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetDepartmentLocationReqDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (LocationId != other.LocationId) return false;
+    if (DepartmentId != other.DepartmentId) return false;
+    if (CompanyId != other.CompanyId) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (LocationId.Length != 0) hash ^= LocationId.GetHashCode();
+    if (DepartmentId.Length != 0) hash ^= DepartmentId.GetHashCode();
+    if (CompanyId.Length != 0) hash ^= CompanyId.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(LocationId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(LocationId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (LocationId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(LocationId);
+    }
+    if (DepartmentId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(CompanyId);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetDepartmentLocationReqDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.LocationId.Length != 0) {
+      LocationId = other.LocationId;
+    }
+    if (other.DepartmentId.Length != 0) {
+      DepartmentId = other.DepartmentId;
+    }
+    if (other.CompanyId.Length != 0) {
+      CompanyId = other.CompanyId;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 18: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 26: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 18: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 26: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -734,6 +1661,48 @@ public sealed partial class SetDepartmentLocationReqDto : pb::IMessage<SetDepart
 public sealed partial class SetDepartmentLocationResDto : pb::IMessage<SetDepartmentLocationResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SetDepartmentLocationResDto> _parser = new pb::MessageParser<SetDepartmentLocationResDto>(() => new SetDepartmentLocationResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetDepartmentLocationResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[8]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationResDto(SetDepartmentLocationResDto other) : this() {
+    id_ = other.id_;
+    locationId_ = other.locationId_;
+    departmentId_ = other.departmentId_;
+    companyId_ = other.companyId_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationResDto Clone() {
+    return new SetDepartmentLocationResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
 
@@ -782,6 +1751,217 @@ public sealed partial class SetDepartmentLocationResDto : pb::IMessage<SetDepart
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetDepartmentLocationResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetDepartmentLocationResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (LocationId != other.LocationId) return false;
+    if (DepartmentId != other.DepartmentId) return false;
+    if (CompanyId != other.CompanyId) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (LocationId.Length != 0) hash ^= LocationId.GetHashCode();
+    if (DepartmentId.Length != 0) hash ^= DepartmentId.GetHashCode();
+    if (CompanyId.Length != 0) hash ^= CompanyId.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(LocationId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(34);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(LocationId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(34);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (LocationId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(LocationId);
+    }
+    if (DepartmentId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(CompanyId);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetDepartmentLocationResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.LocationId.Length != 0) {
+      LocationId = other.LocationId;
+    }
+    if (other.DepartmentId.Length != 0) {
+      DepartmentId = other.DepartmentId;
+    }
+    if (other.CompanyId.Length != 0) {
+      CompanyId = other.CompanyId;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 26: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 34: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 26: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 34: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -790,6 +1970,48 @@ public sealed partial class SetDepartmentLocationResDto : pb::IMessage<SetDepart
 public sealed partial class SetSubDepartmentLocationReqDto : pb::IMessage<SetSubDepartmentLocationReqDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SetSubDepartmentLocationReqDto> _parser = new pb::MessageParser<SetSubDepartmentLocationReqDto>(() => new SetSubDepartmentLocationReqDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetSubDepartmentLocationReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[9]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationReqDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationReqDto(SetSubDepartmentLocationReqDto other) : this() {
+    locationId_ = other.locationId_;
+    subDepartmentId_ = other.subDepartmentId_;
+    departmentId_ = other.departmentId_;
+    companyId_ = other.companyId_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationReqDto Clone() {
+    return new SetSubDepartmentLocationReqDto(this);
+  }
+
   /// <summary>Field number for the "LocationId" field.</summary>
   public const int LocationIdFieldNumber = 1;
 
@@ -838,6 +2060,217 @@ public sealed partial class SetSubDepartmentLocationReqDto : pb::IMessage<SetSub
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetSubDepartmentLocationReqDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetSubDepartmentLocationReqDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (LocationId != other.LocationId) return false;
+    if (SubDepartmentId != other.SubDepartmentId) return false;
+    if (DepartmentId != other.DepartmentId) return false;
+    if (CompanyId != other.CompanyId) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (LocationId.Length != 0) hash ^= LocationId.GetHashCode();
+    if (SubDepartmentId.Length != 0) hash ^= SubDepartmentId.GetHashCode();
+    if (DepartmentId.Length != 0) hash ^= DepartmentId.GetHashCode();
+    if (CompanyId.Length != 0) hash ^= CompanyId.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(LocationId);
+    }
+    if (SubDepartmentId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(SubDepartmentId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(34);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(LocationId);
+    }
+    if (SubDepartmentId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(SubDepartmentId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(34);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (LocationId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(LocationId);
+    }
+    if (SubDepartmentId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(SubDepartmentId);
+    }
+    if (DepartmentId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(CompanyId);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetSubDepartmentLocationReqDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.LocationId.Length != 0) {
+      LocationId = other.LocationId;
+    }
+    if (other.SubDepartmentId.Length != 0) {
+      SubDepartmentId = other.SubDepartmentId;
+    }
+    if (other.DepartmentId.Length != 0) {
+      DepartmentId = other.DepartmentId;
+    }
+    if (other.CompanyId.Length != 0) {
+      CompanyId = other.CompanyId;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 18: {
+          SubDepartmentId = input.ReadString();
+          break;
+        }
+        case 26: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 34: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 18: {
+          SubDepartmentId = input.ReadString();
+          break;
+        }
+        case 26: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 34: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -846,6 +2279,49 @@ public sealed partial class SetSubDepartmentLocationReqDto : pb::IMessage<SetSub
 public sealed partial class SetSubDepartmentLocationResDto : pb::IMessage<SetSubDepartmentLocationResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SetSubDepartmentLocationResDto> _parser = new pb::MessageParser<SetSubDepartmentLocationResDto>(() => new SetSubDepartmentLocationResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetSubDepartmentLocationResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[10]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationResDto(SetSubDepartmentLocationResDto other) : this() {
+    id_ = other.id_;
+    locationId_ = other.locationId_;
+    subDepartmentId_ = other.subDepartmentId_;
+    departmentId_ = other.departmentId_;
+    companyId_ = other.companyId_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationResDto Clone() {
+    return new SetSubDepartmentLocationResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
 
@@ -905,6 +2381,241 @@ public sealed partial class SetSubDepartmentLocationResDto : pb::IMessage<SetSub
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetSubDepartmentLocationResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetSubDepartmentLocationResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (LocationId != other.LocationId) return false;
+    if (SubDepartmentId != other.SubDepartmentId) return false;
+    if (DepartmentId != other.DepartmentId) return false;
+    if (CompanyId != other.CompanyId) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (LocationId.Length != 0) hash ^= LocationId.GetHashCode();
+    if (SubDepartmentId.Length != 0) hash ^= SubDepartmentId.GetHashCode();
+    if (DepartmentId.Length != 0) hash ^= DepartmentId.GetHashCode();
+    if (CompanyId.Length != 0) hash ^= CompanyId.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(LocationId);
+    }
+    if (SubDepartmentId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(SubDepartmentId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(34);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(42);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(LocationId);
+    }
+    if (SubDepartmentId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(SubDepartmentId);
+    }
+    if (DepartmentId.Length != 0) {
+      output.WriteRawTag(34);
+      output.WriteString(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      output.WriteRawTag(42);
+      output.WriteString(CompanyId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (LocationId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(LocationId);
+    }
+    if (SubDepartmentId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(SubDepartmentId);
+    }
+    if (DepartmentId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(DepartmentId);
+    }
+    if (CompanyId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(CompanyId);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetSubDepartmentLocationResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.LocationId.Length != 0) {
+      LocationId = other.LocationId;
+    }
+    if (other.SubDepartmentId.Length != 0) {
+      SubDepartmentId = other.SubDepartmentId;
+    }
+    if (other.DepartmentId.Length != 0) {
+      DepartmentId = other.DepartmentId;
+    }
+    if (other.CompanyId.Length != 0) {
+      CompanyId = other.CompanyId;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 26: {
+          SubDepartmentId = input.ReadString();
+          break;
+        }
+        case 34: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 42: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 26: {
+          SubDepartmentId = input.ReadString();
+          break;
+        }
+        case 34: {
+          DepartmentId = input.ReadString();
+          break;
+        }
+        case 42: {
+          CompanyId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -913,6 +2624,46 @@ public sealed partial class SetSubDepartmentLocationResDto : pb::IMessage<SetSub
 public sealed partial class SetDivisiontLocationReqDto : pb::IMessage<SetDivisiontLocationReqDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SetDivisiontLocationReqDto> _parser = new pb::MessageParser<SetDivisiontLocationReqDto>(() => new SetDivisiontLocationReqDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetDivisiontLocationReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[11]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisiontLocationReqDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisiontLocationReqDto(SetDivisiontLocationReqDto other) : this() {
+    locationId_ = other.locationId_;
+    divisionId_ = other.divisionId_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisiontLocationReqDto Clone() {
+    return new SetDivisiontLocationReqDto(this);
+  }
+
   /// <summary>Field number for the "LocationId" field.</summary>
   public const int LocationIdFieldNumber = 1;
 
@@ -939,6 +2690,169 @@ public sealed partial class SetDivisiontLocationReqDto : pb::IMessage<SetDivisio
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetDivisiontLocationReqDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetDivisiontLocationReqDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (LocationId != other.LocationId) return false;
+    if (DivisionId != other.DivisionId) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (LocationId.Length != 0) hash ^= LocationId.GetHashCode();
+    if (DivisionId.Length != 0) hash ^= DivisionId.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(LocationId);
+    }
+    if (DivisionId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(DivisionId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(LocationId);
+    }
+    if (DivisionId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(DivisionId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (LocationId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(LocationId);
+    }
+    if (DivisionId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(DivisionId);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetDivisiontLocationReqDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.LocationId.Length != 0) {
+      LocationId = other.LocationId;
+    }
+    if (other.DivisionId.Length != 0) {
+      DivisionId = other.DivisionId;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 18: {
+          DivisionId = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 18: {
+          DivisionId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -947,6 +2861,47 @@ public sealed partial class SetDivisiontLocationReqDto : pb::IMessage<SetDivisio
 public sealed partial class SetDivisionLocationResDto : pb::IMessage<SetDivisionLocationResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SetDivisionLocationResDto> _parser = new pb::MessageParser<SetDivisionLocationResDto>(() => new SetDivisionLocationResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetDivisionLocationResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[12]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisionLocationResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisionLocationResDto(SetDivisionLocationResDto other) : this() {
+    id_ = other.id_;
+    locationId_ = other.locationId_;
+    divisionId_ = other.divisionId_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisionLocationResDto Clone() {
+    return new SetDivisionLocationResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
 
@@ -984,6 +2939,193 @@ public sealed partial class SetDivisionLocationResDto : pb::IMessage<SetDivision
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetDivisionLocationResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetDivisionLocationResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (LocationId != other.LocationId) return false;
+    if (DivisionId != other.DivisionId) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (LocationId.Length != 0) hash ^= LocationId.GetHashCode();
+    if (DivisionId.Length != 0) hash ^= DivisionId.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(LocationId);
+    }
+    if (DivisionId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(DivisionId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (LocationId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(LocationId);
+    }
+    if (DivisionId.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(DivisionId);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (LocationId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(LocationId);
+    }
+    if (DivisionId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(DivisionId);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetDivisionLocationResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.LocationId.Length != 0) {
+      LocationId = other.LocationId;
+    }
+    if (other.DivisionId.Length != 0) {
+      DivisionId = other.DivisionId;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 26: {
+          DivisionId = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          LocationId = input.ReadString();
+          break;
+        }
+        case 26: {
+          DivisionId = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1003,26 +3145,69 @@ public sealed partial class EmployeeWithLocationsResDto : pb::IMessage<EmployeeW
   /// one.
   /// </summary>
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForEmployeeResDto> locations_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForEmployeeResDto>();
+  private static readonly pb::MessageParser<EmployeeWithLocationsResDto> _parser = new pb::MessageParser<EmployeeWithLocationsResDto>(() => new EmployeeWithLocationsResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<EmployeeWithLocationsResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[13]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsResDto(EmployeeWithLocationsResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    locations_ = other.locations_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsResDto Clone() {
+    return new EmployeeWithLocationsResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>
   /// Id and Name are StringValue wrappers. null means not sent, which differs from a wrapper
   /// holding "".
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1039,6 +3224,195 @@ public sealed partial class EmployeeWithLocationsResDto : pb::IMessage<EmployeeW
     get { return locations_; }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as EmployeeWithLocationsResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(EmployeeWithLocationsResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if(!locations_.Equals(other.locations_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    hash ^= locations_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    locations_.WriteTo(output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    locations_.WriteTo(ref output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    size += locations_.CalculateSize(_repeated_locations_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(EmployeeWithLocationsResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    locations_.Add(other.locations_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          locations_.AddEntriesFrom(input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          locations_.AddEntriesFrom(ref input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1047,29 +3421,73 @@ public sealed partial class EmployeeWithLocationsResDto : pb::IMessage<EmployeeW
 public sealed partial class LocationForEmployeeResDto : pb::IMessage<LocationForEmployeeResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<LocationForEmployeeResDto> _parser = new pb::MessageParser<LocationForEmployeeResDto>(() => new LocationForEmployeeResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationForEmployeeResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[14]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForEmployeeResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForEmployeeResDto(LocationForEmployeeResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    IsSet = other.IsSet;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForEmployeeResDto Clone() {
+    return new LocationForEmployeeResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "IsSet" field.</summary>
   public const int IsSetFieldNumber = 3;
+  private static readonly pb::FieldCodec<bool?> _single_isSet_codec = pb::FieldCodec.ForStructWrapper<bool>(26);
 
   /// <summary>
   /// One location as seen from an employee: an id, a name and a flag. Every field is a wrapper and
   /// may be null.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1081,13 +3499,218 @@ public sealed partial class LocationForEmployeeResDto : pb::IMessage<LocationFor
   /// is null throws NullReferenceException. Code that treats a missing flag as false has to check
   /// for null first.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isSet_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsSet {
+  private bool? isSet_;
+  public bool? IsSet {
     get { return isSet_; }
     set {
       isSet_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationForEmployeeResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationForEmployeeResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (IsSet != other.IsSet) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    if (isSet_ != null) hash ^= IsSet.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(ref output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    if (isSet_ != null) {
+      size += _single_isSet_codec.CalculateSizeWithTag(IsSet);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationForEmployeeResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    if (other.isSet_ != null) {
+      if (isSet_ == null || other.IsSet != false) {
+        IsSet = other.IsSet;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(ref input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 
 }
 
@@ -1097,6 +3720,48 @@ public sealed partial class LocationForEmployeeResDto : pb::IMessage<LocationFor
 public sealed partial class EmployeeWithLocationsPageResDto : pb::IMessage<EmployeeWithLocationsPageResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<EmployeeWithLocationsPageResDto> _parser = new pb::MessageParser<EmployeeWithLocationsPageResDto>(() => new EmployeeWithLocationsPageResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<EmployeeWithLocationsPageResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[15]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsPageResDto(EmployeeWithLocationsPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsPageResDto Clone() {
+    return new EmployeeWithLocationsPageResDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+
   /// <summary>
   /// One page of employees. Tag 10 is (1 &lt;&lt; 3) | 2, so the items are field 1. PageInfo
   /// follows at field 2.
@@ -1129,6 +3794,168 @@ public sealed partial class EmployeeWithLocationsPageResDto : pb::IMessage<Emplo
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as EmployeeWithLocationsPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(EmployeeWithLocationsPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(EmployeeWithLocationsPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1147,25 +3974,70 @@ public sealed partial class DepartmentWithLocationsResDto : pb::IMessage<Departm
   /// Never null. Entries are added, not assigned.
   /// </summary>
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForDepartmentResDto> locations_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForDepartmentResDto>();
+  private static readonly pb::MessageParser<DepartmentWithLocationsResDto> _parser = new pb::MessageParser<DepartmentWithLocationsResDto>(() => new DepartmentWithLocationsResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<DepartmentWithLocationsResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[16]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsResDto(DepartmentWithLocationsResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    CompanyId = other.CompanyId;
+    locations_ = other.locations_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsResDto Clone() {
+    return new DepartmentWithLocationsResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "CompanyId" field.</summary>
   public const int CompanyIdFieldNumber = 3;
+  private static readonly pb::FieldCodec<string> _single_companyId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1176,8 +4048,8 @@ public sealed partial class DepartmentWithLocationsResDto : pb::IMessage<Departm
   /// CompanyId is a wrapper here but a plain string in SetDepartmentLocationReqDto. Here null means
   /// not sent. There an unsent id reads as "".
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue companyId_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue CompanyId {
+  private string companyId_;
+  public string CompanyId {
     get { return companyId_; }
     set {
       companyId_ = value;
@@ -1190,6 +4062,225 @@ public sealed partial class DepartmentWithLocationsResDto : pb::IMessage<Departm
     get { return locations_; }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as DepartmentWithLocationsResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(DepartmentWithLocationsResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (CompanyId != other.CompanyId) return false;
+    if(!locations_.Equals(other.locations_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    if (companyId_ != null) hash ^= CompanyId.GetHashCode();
+    hash ^= locations_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    if (companyId_ != null) {
+      _single_companyId_codec.WriteTagAndValue(output, CompanyId);
+    }
+    locations_.WriteTo(output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    if (companyId_ != null) {
+      _single_companyId_codec.WriteTagAndValue(ref output, CompanyId);
+    }
+    locations_.WriteTo(ref output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    if (companyId_ != null) {
+      size += _single_companyId_codec.CalculateSizeWithTag(CompanyId);
+    }
+    size += locations_.CalculateSize(_repeated_locations_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(DepartmentWithLocationsResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    if (other.companyId_ != null) {
+      if (companyId_ == null || other.CompanyId != "") {
+        CompanyId = other.CompanyId;
+      }
+    }
+    locations_.Add(other.locations_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          string value = _single_companyId_codec.Read(input);
+          if (companyId_ == null || value != "") {
+            CompanyId = value;
+          }
+          break;
+        }
+        case 34: {
+          locations_.AddEntriesFrom(input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          string value = _single_companyId_codec.Read(ref input);
+          if (companyId_ == null || value != "") {
+            CompanyId = value;
+          }
+          break;
+        }
+        case 34: {
+          locations_.AddEntriesFrom(ref input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1198,29 +4289,73 @@ public sealed partial class DepartmentWithLocationsResDto : pb::IMessage<Departm
 public sealed partial class LocationForDepartmentResDto : pb::IMessage<LocationForDepartmentResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<LocationForDepartmentResDto> _parser = new pb::MessageParser<LocationForDepartmentResDto>(() => new LocationForDepartmentResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationForDepartmentResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[17]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForDepartmentResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForDepartmentResDto(LocationForDepartmentResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    IsSet = other.IsSet;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForDepartmentResDto Clone() {
+    return new LocationForDepartmentResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "IsSet" field.</summary>
   public const int IsSetFieldNumber = 3;
+  private static readonly pb::FieldCodec<bool?> _single_isSet_codec = pb::FieldCodec.ForStructWrapper<bool>(26);
 
   /// <summary>
   /// One location as seen from a department. It has the same three wrapper fields and numbering as
   /// LocationForEmployeeResDto.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1230,13 +4365,218 @@ public sealed partial class LocationForDepartmentResDto : pb::IMessage<LocationF
   /// <summary>
   /// null, false and true are distinct states. Reading .Value on null throws.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isSet_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsSet {
+  private bool? isSet_;
+  public bool? IsSet {
     get { return isSet_; }
     set {
       isSet_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationForDepartmentResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationForDepartmentResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (IsSet != other.IsSet) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    if (isSet_ != null) hash ^= IsSet.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(ref output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    if (isSet_ != null) {
+      size += _single_isSet_codec.CalculateSizeWithTag(IsSet);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationForDepartmentResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    if (other.isSet_ != null) {
+      if (isSet_ == null || other.IsSet != false) {
+        IsSet = other.IsSet;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(ref input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 
 }
 
@@ -1246,6 +4586,48 @@ public sealed partial class LocationForDepartmentResDto : pb::IMessage<LocationF
 public sealed partial class DepartmentWithLocationsPageResDto : pb::IMessage<DepartmentWithLocationsPageResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<DepartmentWithLocationsPageResDto> _parser = new pb::MessageParser<DepartmentWithLocationsPageResDto>(() => new DepartmentWithLocationsPageResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<DepartmentWithLocationsPageResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[18]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsPageResDto(DepartmentWithLocationsPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsPageResDto Clone() {
+    return new DepartmentWithLocationsPageResDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+
   /// <summary>
   /// One page of departments. Items is field 1 (tag 10 = (1 &lt;&lt; 3) | 2) and PageInfo is field
   /// 2.
@@ -1274,6 +4656,168 @@ public sealed partial class DepartmentWithLocationsPageResDto : pb::IMessage<Dep
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as DepartmentWithLocationsPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(DepartmentWithLocationsPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(DepartmentWithLocationsPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1292,28 +4836,75 @@ public sealed partial class SubDepartmentWithLocationsResDto : pb::IMessage<SubD
   /// Never null, even when no locations are listed.
   /// </summary>
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForSubDepartmentResDto> locations_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForSubDepartmentResDto>();
+  private static readonly pb::MessageParser<SubDepartmentWithLocationsResDto> _parser = new pb::MessageParser<SubDepartmentWithLocationsResDto>(() => new SubDepartmentWithLocationsResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SubDepartmentWithLocationsResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[19]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsResDto(SubDepartmentWithLocationsResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    DepartmentId = other.DepartmentId;
+    CompanyId = other.CompanyId;
+    locations_ = other.locations_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsResDto Clone() {
+    return new SubDepartmentWithLocationsResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "DepartmentId" field.</summary>
   public const int DepartmentIdFieldNumber = 3;
+  private static readonly pb::FieldCodec<string> _single_departmentId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
 
   /// <summary>Field number for the "CompanyId" field.</summary>
   public const int CompanyIdFieldNumber = 4;
+  private static readonly pb::FieldCodec<string> _single_companyId_codec = pb::FieldCodec.ForClassWrapper<string>(34);
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1323,16 +4914,16 @@ public sealed partial class SubDepartmentWithLocationsResDto : pb::IMessage<SubD
   /// <summary>
   /// DepartmentId and CompanyId are wrappers. Either one may be null on its own.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue departmentId_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue DepartmentId {
+  private string departmentId_;
+  public string DepartmentId {
     get { return departmentId_; }
     set {
       departmentId_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue companyId_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue CompanyId {
+  private string companyId_;
+  public string CompanyId {
     get { return companyId_; }
     set {
       companyId_ = value;
@@ -1345,6 +4936,255 @@ public sealed partial class SubDepartmentWithLocationsResDto : pb::IMessage<SubD
     get { return locations_; }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SubDepartmentWithLocationsResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SubDepartmentWithLocationsResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (DepartmentId != other.DepartmentId) return false;
+    if (CompanyId != other.CompanyId) return false;
+    if(!locations_.Equals(other.locations_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    if (departmentId_ != null) hash ^= DepartmentId.GetHashCode();
+    if (companyId_ != null) hash ^= CompanyId.GetHashCode();
+    hash ^= locations_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    if (departmentId_ != null) {
+      _single_departmentId_codec.WriteTagAndValue(output, DepartmentId);
+    }
+    if (companyId_ != null) {
+      _single_companyId_codec.WriteTagAndValue(output, CompanyId);
+    }
+    locations_.WriteTo(output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    if (departmentId_ != null) {
+      _single_departmentId_codec.WriteTagAndValue(ref output, DepartmentId);
+    }
+    if (companyId_ != null) {
+      _single_companyId_codec.WriteTagAndValue(ref output, CompanyId);
+    }
+    locations_.WriteTo(ref output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    if (departmentId_ != null) {
+      size += _single_departmentId_codec.CalculateSizeWithTag(DepartmentId);
+    }
+    if (companyId_ != null) {
+      size += _single_companyId_codec.CalculateSizeWithTag(CompanyId);
+    }
+    size += locations_.CalculateSize(_repeated_locations_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SubDepartmentWithLocationsResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    if (other.departmentId_ != null) {
+      if (departmentId_ == null || other.DepartmentId != "") {
+        DepartmentId = other.DepartmentId;
+      }
+    }
+    if (other.companyId_ != null) {
+      if (companyId_ == null || other.CompanyId != "") {
+        CompanyId = other.CompanyId;
+      }
+    }
+    locations_.Add(other.locations_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          string value = _single_departmentId_codec.Read(input);
+          if (departmentId_ == null || value != "") {
+            DepartmentId = value;
+          }
+          break;
+        }
+        case 34: {
+          string value = _single_companyId_codec.Read(input);
+          if (companyId_ == null || value != "") {
+            CompanyId = value;
+          }
+          break;
+        }
+        case 42: {
+          locations_.AddEntriesFrom(input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          string value = _single_departmentId_codec.Read(ref input);
+          if (departmentId_ == null || value != "") {
+            DepartmentId = value;
+          }
+          break;
+        }
+        case 34: {
+          string value = _single_companyId_codec.Read(ref input);
+          if (companyId_ == null || value != "") {
+            CompanyId = value;
+          }
+          break;
+        }
+        case 42: {
+          locations_.AddEntriesFrom(ref input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1353,29 +5193,73 @@ public sealed partial class SubDepartmentWithLocationsResDto : pb::IMessage<SubD
 public sealed partial class LocationForSubDepartmentResDto : pb::IMessage<LocationForSubDepartmentResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<LocationForSubDepartmentResDto> _parser = new pb::MessageParser<LocationForSubDepartmentResDto>(() => new LocationForSubDepartmentResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationForSubDepartmentResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[20]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForSubDepartmentResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForSubDepartmentResDto(LocationForSubDepartmentResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    IsSet = other.IsSet;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForSubDepartmentResDto Clone() {
+    return new LocationForSubDepartmentResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "IsSet" field.</summary>
   public const int IsSetFieldNumber = 3;
+  private static readonly pb::FieldCodec<bool?> _single_isSet_codec = pb::FieldCodec.ForStructWrapper<bool>(26);
 
   /// <summary>
   /// One location as seen from a sub-department, with the same three-field layout as the employee
   /// and department forms.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1385,13 +5269,218 @@ public sealed partial class LocationForSubDepartmentResDto : pb::IMessage<Locati
   /// <summary>
   /// IsSet can be null, false or true. Check for null before reading .Value.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isSet_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsSet {
+  private bool? isSet_;
+  public bool? IsSet {
     get { return isSet_; }
     set {
       isSet_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationForSubDepartmentResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationForSubDepartmentResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (IsSet != other.IsSet) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    if (isSet_ != null) hash ^= IsSet.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(ref output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    if (isSet_ != null) {
+      size += _single_isSet_codec.CalculateSizeWithTag(IsSet);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationForSubDepartmentResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    if (other.isSet_ != null) {
+      if (isSet_ == null || other.IsSet != false) {
+        IsSet = other.IsSet;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(ref input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 
 }
 
@@ -1401,6 +5490,48 @@ public sealed partial class LocationForSubDepartmentResDto : pb::IMessage<Locati
 public sealed partial class SubDepartmentWithLocationsPageResDto : pb::IMessage<SubDepartmentWithLocationsPageResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SubDepartmentWithLocationsPageResDto> _parser = new pb::MessageParser<SubDepartmentWithLocationsPageResDto>(() => new SubDepartmentWithLocationsPageResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SubDepartmentWithLocationsPageResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[21]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsPageResDto(SubDepartmentWithLocationsPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsPageResDto Clone() {
+    return new SubDepartmentWithLocationsPageResDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+
   /// <summary>
   /// One page of sub-departments. Items is field 1 (tag 10) and PageInfo is field 2.
   /// </summary>
@@ -1428,6 +5559,168 @@ public sealed partial class SubDepartmentWithLocationsPageResDto : pb::IMessage<
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SubDepartmentWithLocationsPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SubDepartmentWithLocationsPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SubDepartmentWithLocationsPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1447,22 +5740,65 @@ public sealed partial class DivisionWithLocationsResDto : pb::IMessage<DivisionW
   /// Never null.
   /// </summary>
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForDivisionResDto> locations_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationForDivisionResDto>();
+  private static readonly pb::MessageParser<DivisionWithLocationsResDto> _parser = new pb::MessageParser<DivisionWithLocationsResDto>(() => new DivisionWithLocationsResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<DivisionWithLocationsResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[22]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsResDto(DivisionWithLocationsResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    locations_ = other.locations_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsResDto Clone() {
+    return new DivisionWithLocationsResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1475,6 +5811,195 @@ public sealed partial class DivisionWithLocationsResDto : pb::IMessage<DivisionW
     get { return locations_; }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as DivisionWithLocationsResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(DivisionWithLocationsResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if(!locations_.Equals(other.locations_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    hash ^= locations_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    locations_.WriteTo(output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    locations_.WriteTo(ref output, _repeated_locations_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    size += locations_.CalculateSize(_repeated_locations_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(DivisionWithLocationsResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    locations_.Add(other.locations_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          locations_.AddEntriesFrom(input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          locations_.AddEntriesFrom(ref input, _repeated_locations_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1483,29 +6008,73 @@ public sealed partial class DivisionWithLocationsResDto : pb::IMessage<DivisionW
 public sealed partial class LocationForDivisionResDto : pb::IMessage<LocationForDivisionResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<LocationForDivisionResDto> _parser = new pb::MessageParser<LocationForDivisionResDto>(() => new LocationForDivisionResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationForDivisionResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[23]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForDivisionResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForDivisionResDto(LocationForDivisionResDto other) : this() {
+    Id = other.Id;
+    Name = other.Name;
+    IsSet = other.IsSet;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationForDivisionResDto Clone() {
+    return new LocationForDivisionResDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Name" field.</summary>
   public const int NameFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "IsSet" field.</summary>
   public const int IsSetFieldNumber = 3;
+  private static readonly pb::FieldCodec<bool?> _single_isSet_codec = pb::FieldCodec.ForStructWrapper<bool>(26);
 
   /// <summary>
   /// One location as seen from a division, with the same layout as the other "LocationFor"
   /// messages.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue id_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Id {
+  private string id_;
+  public string Id {
     get { return id_; }
     set {
       id_ = value;
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue name_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Name {
+  private string name_;
+  public string Name {
     get { return name_; }
     set {
       name_ = value;
@@ -1515,13 +6084,218 @@ public sealed partial class LocationForDivisionResDto : pb::IMessage<LocationFor
   /// <summary>
   /// A null IsSet means the flag was not sent. Reading .Value on it throws.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isSet_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsSet {
+  private bool? isSet_;
+  public bool? IsSet {
     get { return isSet_; }
     set {
       isSet_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationForDivisionResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationForDivisionResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (Name != other.Name) return false;
+    if (IsSet != other.IsSet) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (id_ != null) hash ^= Id.GetHashCode();
+    if (name_ != null) hash ^= Name.GetHashCode();
+    if (isSet_ != null) hash ^= IsSet.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (id_ != null) {
+      _single_id_codec.WriteTagAndValue(ref output, Id);
+    }
+    if (name_ != null) {
+      _single_name_codec.WriteTagAndValue(ref output, Name);
+    }
+    if (isSet_ != null) {
+      _single_isSet_codec.WriteTagAndValue(ref output, IsSet);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (id_ != null) {
+      size += _single_id_codec.CalculateSizeWithTag(Id);
+    }
+    if (name_ != null) {
+      size += _single_name_codec.CalculateSizeWithTag(Name);
+    }
+    if (isSet_ != null) {
+      size += _single_isSet_codec.CalculateSizeWithTag(IsSet);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationForDivisionResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.id_ != null) {
+      if (id_ == null || other.Id != "") {
+        Id = other.Id;
+      }
+    }
+    if (other.name_ != null) {
+      if (name_ == null || other.Name != "") {
+        Name = other.Name;
+      }
+    }
+    if (other.isSet_ != null) {
+      if (isSet_ == null || other.IsSet != false) {
+        IsSet = other.IsSet;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_id_codec.Read(ref input);
+          if (id_ == null || value != "") {
+            Id = value;
+          }
+          break;
+        }
+        case 18: {
+          string value = _single_name_codec.Read(ref input);
+          if (name_ == null || value != "") {
+            Name = value;
+          }
+          break;
+        }
+        case 26: {
+          bool? value = _single_isSet_codec.Read(ref input);
+          if (isSet_ == null || value != false) {
+            IsSet = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 
 }
 
@@ -1531,6 +6305,48 @@ public sealed partial class LocationForDivisionResDto : pb::IMessage<LocationFor
 public sealed partial class DivisionWithLocationsPageResDto : pb::IMessage<DivisionWithLocationsPageResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<DivisionWithLocationsPageResDto> _parser = new pb::MessageParser<DivisionWithLocationsPageResDto>(() => new DivisionWithLocationsPageResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<DivisionWithLocationsPageResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[24]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsPageResDto(DivisionWithLocationsPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsPageResDto Clone() {
+    return new DivisionWithLocationsPageResDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+
   /// <summary>
   /// One page of divisions. Items is field 1 (tag 10) and PageInfo is field 2.
   /// </summary>
@@ -1558,6 +6374,168 @@ public sealed partial class DivisionWithLocationsPageResDto : pb::IMessage<Divis
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as DivisionWithLocationsPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(DivisionWithLocationsPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(DivisionWithLocationsPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1566,6 +6544,48 @@ public sealed partial class DivisionWithLocationsPageResDto : pb::IMessage<Divis
 public sealed partial class LocationPageResDto : pb::IMessage<LocationPageResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<LocationPageResDto> _parser = new pb::MessageParser<LocationPageResDto>(() => new LocationPageResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationPageResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[25]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationPageResDto(LocationPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationPageResDto Clone() {
+    return new LocationPageResDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+
   /// <summary>
   /// One page of locations. Items reuses LocationResDto at field 1 (tag 10), and PageInfo is field
   /// 2.
@@ -1597,6 +6617,168 @@ public sealed partial class LocationPageResDto : pb::IMessage<LocationPageResDto
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1620,11 +6802,54 @@ public sealed partial class LocationResDtoMessage : pb::IMessage<LocationResDtoM
   /// throws ArgumentNullException.
   /// </summary>
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<LocationResDtoMessage> _parser = new pb::MessageParser<LocationResDtoMessage>(() => new LocationResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[26]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationResDtoMessage(LocationResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationResDtoMessage Clone() {
+    return new LocationResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -1645,8 +6870,8 @@ public sealed partial class LocationResDtoMessage : pb::IMessage<LocationResDtoM
   /// Title is a StringValue. null means no title was sent, which is different from a title holding
   /// "".
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1670,6 +6895,222 @@ public sealed partial class LocationResDtoMessage : pb::IMessage<LocationResDtoM
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1685,11 +7126,54 @@ public sealed partial class SetEmployeeLocationResDtoMessage : pb::IMessage<SetE
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<SetEmployeeLocationResDtoMessage> _parser = new pb::MessageParser<SetEmployeeLocationResDtoMessage>(() => new SetEmployeeLocationResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetEmployeeLocationResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[27]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetEmployeeLocationResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetEmployeeLocationResDtoMessage(SetEmployeeLocationResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetEmployeeLocationResDtoMessage Clone() {
+    return new SetEmployeeLocationResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -1705,8 +7189,8 @@ public sealed partial class SetEmployeeLocationResDtoMessage : pb::IMessage<SetE
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1730,6 +7214,222 @@ public sealed partial class SetEmployeeLocationResDtoMessage : pb::IMessage<SetE
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetEmployeeLocationResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetEmployeeLocationResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetEmployeeLocationResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetEmployeeLocationResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetEmployeeLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetEmployeeLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1745,11 +7445,54 @@ public sealed partial class SetDepartmentLocationResDtoMessage : pb::IMessage<Se
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<SetDepartmentLocationResDtoMessage> _parser = new pb::MessageParser<SetDepartmentLocationResDtoMessage>(() => new SetDepartmentLocationResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetDepartmentLocationResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[28]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationResDtoMessage(SetDepartmentLocationResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDepartmentLocationResDtoMessage Clone() {
+    return new SetDepartmentLocationResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -1765,8 +7508,8 @@ public sealed partial class SetDepartmentLocationResDtoMessage : pb::IMessage<Se
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1790,6 +7533,222 @@ public sealed partial class SetDepartmentLocationResDtoMessage : pb::IMessage<Se
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetDepartmentLocationResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetDepartmentLocationResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetDepartmentLocationResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetDepartmentLocationResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetDepartmentLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetDepartmentLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1804,11 +7763,54 @@ public sealed partial class SetSubDepartmentLocationResDtoMessage : pb::IMessage
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<SetSubDepartmentLocationResDtoMessage> _parser = new pb::MessageParser<SetSubDepartmentLocationResDtoMessage>(() => new SetSubDepartmentLocationResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetSubDepartmentLocationResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[29]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationResDtoMessage(SetSubDepartmentLocationResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetSubDepartmentLocationResDtoMessage Clone() {
+    return new SetSubDepartmentLocationResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -1821,8 +7823,8 @@ public sealed partial class SetSubDepartmentLocationResDtoMessage : pb::IMessage
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1846,6 +7848,222 @@ public sealed partial class SetSubDepartmentLocationResDtoMessage : pb::IMessage
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetSubDepartmentLocationResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetSubDepartmentLocationResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetSubDepartmentLocationResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetSubDepartmentLocationResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetSubDepartmentLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetSubDepartmentLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1860,11 +8078,54 @@ public sealed partial class SetDivisionLocationResDtoMessage : pb::IMessage<SetD
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<SetDivisionLocationResDtoMessage> _parser = new pb::MessageParser<SetDivisionLocationResDtoMessage>(() => new SetDivisionLocationResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SetDivisionLocationResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[30]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisionLocationResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisionLocationResDtoMessage(SetDivisionLocationResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SetDivisionLocationResDtoMessage Clone() {
+    return new SetDivisionLocationResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -1877,8 +8138,8 @@ public sealed partial class SetDivisionLocationResDtoMessage : pb::IMessage<SetD
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1902,6 +8163,222 @@ public sealed partial class SetDivisionLocationResDtoMessage : pb::IMessage<SetD
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SetDivisionLocationResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SetDivisionLocationResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SetDivisionLocationResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetDivisionLocationResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetDivisionLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SetDivisionLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1916,11 +8393,54 @@ public sealed partial class LocationListResDtoMessage : pb::IMessage<LocationLis
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<LocationListResDtoMessage> _parser = new pb::MessageParser<LocationListResDtoMessage>(() => new LocationListResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationListResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[31]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationListResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationListResDtoMessage(LocationListResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationListResDtoMessage Clone() {
+    return new LocationListResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -1933,8 +8453,8 @@ public sealed partial class LocationListResDtoMessage : pb::IMessage<LocationLis
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1958,6 +8478,222 @@ public sealed partial class LocationListResDtoMessage : pb::IMessage<LocationLis
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationListResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationListResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationListResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationListResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationListResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationListResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -1972,11 +8708,54 @@ public sealed partial class EmployeeWithLocationsPageResDtoMessage : pb::IMessag
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<EmployeeWithLocationsPageResDtoMessage> _parser = new pb::MessageParser<EmployeeWithLocationsPageResDtoMessage>(() => new EmployeeWithLocationsPageResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<EmployeeWithLocationsPageResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[32]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsPageResDtoMessage(EmployeeWithLocationsPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public EmployeeWithLocationsPageResDtoMessage Clone() {
+    return new EmployeeWithLocationsPageResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -1989,8 +8768,8 @@ public sealed partial class EmployeeWithLocationsPageResDtoMessage : pb::IMessag
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -2014,6 +8793,222 @@ public sealed partial class EmployeeWithLocationsPageResDtoMessage : pb::IMessag
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as EmployeeWithLocationsPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(EmployeeWithLocationsPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(EmployeeWithLocationsPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.EmployeeWithLocationsPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.EmployeeWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.EmployeeWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2028,11 +9023,54 @@ public sealed partial class DepartmentWithLocationsPageResDtoMessage : pb::IMess
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<DepartmentWithLocationsPageResDtoMessage> _parser = new pb::MessageParser<DepartmentWithLocationsPageResDtoMessage>(() => new DepartmentWithLocationsPageResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<DepartmentWithLocationsPageResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[33]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsPageResDtoMessage(DepartmentWithLocationsPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DepartmentWithLocationsPageResDtoMessage Clone() {
+    return new DepartmentWithLocationsPageResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -2045,8 +9083,8 @@ public sealed partial class DepartmentWithLocationsPageResDtoMessage : pb::IMess
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -2070,6 +9108,222 @@ public sealed partial class DepartmentWithLocationsPageResDtoMessage : pb::IMess
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as DepartmentWithLocationsPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(DepartmentWithLocationsPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(DepartmentWithLocationsPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.DepartmentWithLocationsPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.DepartmentWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.DepartmentWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2084,11 +9338,54 @@ public sealed partial class SubDepartmentWithLocationsPageResDtoMessage : pb::IM
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<SubDepartmentWithLocationsPageResDtoMessage> _parser = new pb::MessageParser<SubDepartmentWithLocationsPageResDtoMessage>(() => new SubDepartmentWithLocationsPageResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SubDepartmentWithLocationsPageResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[34]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsPageResDtoMessage(SubDepartmentWithLocationsPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SubDepartmentWithLocationsPageResDtoMessage Clone() {
+    return new SubDepartmentWithLocationsPageResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -2101,8 +9398,8 @@ public sealed partial class SubDepartmentWithLocationsPageResDtoMessage : pb::IM
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -2126,6 +9423,222 @@ public sealed partial class SubDepartmentWithLocationsPageResDtoMessage : pb::IM
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SubDepartmentWithLocationsPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SubDepartmentWithLocationsPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SubDepartmentWithLocationsPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SubDepartmentWithLocationsPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SubDepartmentWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.SubDepartmentWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2140,11 +9653,54 @@ public sealed partial class DivisionWithLocationsPageResDtoMessage : pb::IMessag
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<DivisionWithLocationsPageResDtoMessage> _parser = new pb::MessageParser<DivisionWithLocationsPageResDtoMessage>(() => new DivisionWithLocationsPageResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<DivisionWithLocationsPageResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[35]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsPageResDtoMessage(DivisionWithLocationsPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public DivisionWithLocationsPageResDtoMessage Clone() {
+    return new DivisionWithLocationsPageResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -2157,8 +9713,8 @@ public sealed partial class DivisionWithLocationsPageResDtoMessage : pb::IMessag
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -2182,6 +9738,222 @@ public sealed partial class DivisionWithLocationsPageResDtoMessage : pb::IMessag
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as DivisionWithLocationsPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(DivisionWithLocationsPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(DivisionWithLocationsPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.DivisionWithLocationsPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.DivisionWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.DivisionWithLocationsPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2196,11 +9968,54 @@ public sealed partial class LocationPageResDtoMessage : pb::IMessage<LocationPag
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<LocationPageResDtoMessage> _parser = new pb::MessageParser<LocationPageResDtoMessage>(() => new LocationPageResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationPageResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[36]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationPageResDtoMessage(LocationPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationPageResDtoMessage Clone() {
+    return new LocationPageResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -2213,8 +10028,8 @@ public sealed partial class LocationPageResDtoMessage : pb::IMessage<LocationPag
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -2238,6 +10053,222 @@ public sealed partial class LocationPageResDtoMessage : pb::IMessage<LocationPag
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2253,14 +10284,58 @@ public sealed partial class LocationMaxCodeResDtoMessage : pb::IMessage<Location
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<LocationMaxCodeResDtoMessage> _parser = new pb::MessageParser<LocationMaxCodeResDtoMessage>(() => new LocationMaxCodeResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationMaxCodeResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[37]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationMaxCodeResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationMaxCodeResDtoMessage(LocationMaxCodeResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    Data = other.Data;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationMaxCodeResDtoMessage Clone() {
+    return new LocationMaxCodeResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
+  private static readonly pb::FieldCodec<int?> _single_data_codec = pb::FieldCodec.ForStructWrapper<int>(34);
 
   private int status_;
   public int Status {
@@ -2270,8 +10345,8 @@ public sealed partial class LocationMaxCodeResDtoMessage : pb::IMessage<Location
     }
   }
 
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -2288,13 +10363,226 @@ public sealed partial class LocationMaxCodeResDtoMessage : pb::IMessage<Location
   /// Int32Value lets a value of 0 be sent and recognised as present. null means no value was sent,
   /// so it must not be treated as 0 without a check.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.Int32Value data_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value Data {
+  private int? data_;
+  public int? Data {
     get { return data_; }
     set {
       data_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationMaxCodeResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationMaxCodeResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (Data != other.Data) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      _single_data_codec.WriteTagAndValue(output, Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      _single_data_codec.WriteTagAndValue(ref output, Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += _single_data_codec.CalculateSizeWithTag(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationMaxCodeResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null || other.Data != 0) {
+        Data = other.Data;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          int? value = _single_data_codec.Read(input);
+          if (data_ == null || value != 0) {
+            Data = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          int? value = _single_data_codec.Read(ref input);
+          if (data_ == null || value != 0) {
+            Data = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 
 }
 
@@ -2304,6 +10592,47 @@ public sealed partial class LocationMaxCodeResDtoMessage : pb::IMessage<Location
 public sealed partial class CreateListLocationReqDto : pb::IMessage<CreateListLocationReqDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<CreateListLocationReqDto> _parser = new pb::MessageParser<CreateListLocationReqDto>(() => new CreateListLocationReqDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CreateListLocationReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[38]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateListLocationReqDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateListLocationReqDto(CreateListLocationReqDto other) : this() {
+    items_ = other.items_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateListLocationReqDto Clone() {
+    return new CreateListLocationReqDto(this);
+  }
+
+  public const int ItemsFieldNumber = 1;
+
   /// <summary>
   /// Same wire layout as CreateBulkLocationReqDto: CreateLocationReqDto items at field 1 with tag
   /// 10. Bytes written by either message parse as the other.
@@ -2318,6 +10647,135 @@ public sealed partial class CreateListLocationReqDto : pb::IMessage<CreateListLo
     get { return items_; }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CreateListLocationReqDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CreateListLocationReqDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CreateListLocationReqDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2326,8 +10784,50 @@ public sealed partial class CreateListLocationReqDto : pb::IMessage<CreateListLo
 public sealed partial class LocationRecordCreationStatusResDto : pb::IMessage<LocationRecordCreationStatusResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<LocationRecordCreationStatusResDto> _parser = new pb::MessageParser<LocationRecordCreationStatusResDto>(() => new LocationRecordCreationStatusResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<LocationRecordCreationStatusResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[39]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationRecordCreationStatusResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationRecordCreationStatusResDto(LocationRecordCreationStatusResDto other) : this() {
+    KeyField = other.KeyField;
+    record_ = other.record_ != null ? other.record_.Clone() : null;
+    status_ = other.status_ != null ? other.status_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public LocationRecordCreationStatusResDto Clone() {
+    return new LocationRecordCreationStatusResDto(this);
+  }
+
   /// <summary>Field number for the "KeyField" field.</summary>
   public const int KeyFieldFieldNumber = 1;
+  private static readonly pb::FieldCodec<string> _single_keyField_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
   /// <summary>Field number for the "Record" field.</summary>
   public const int RecordFieldNumber = 2;
@@ -2339,8 +10839,8 @@ public sealed partial class LocationRecordCreationStatusResDto : pb::IMessage<Lo
   /// Outcome for one record of a list add. KeyField, Record and Status are all message-typed, so
   /// each one is null when not sent.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue keyField_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue KeyField {
+  private string keyField_;
+  public string KeyField {
     get { return keyField_; }
     set {
       keyField_ = value;
@@ -2370,6 +10870,217 @@ public sealed partial class LocationRecordCreationStatusResDto : pb::IMessage<Lo
     }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as LocationRecordCreationStatusResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(LocationRecordCreationStatusResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (KeyField != other.KeyField) return false;
+    if (!object.Equals(Record, other.Record)) return false;
+    if (!object.Equals(Status, other.Status)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (keyField_ != null) hash ^= KeyField.GetHashCode();
+    if (record_ != null) hash ^= Record.GetHashCode();
+    if (status_ != null) hash ^= Status.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (keyField_ != null) {
+      _single_keyField_codec.WriteTagAndValue(output, KeyField);
+    }
+    if (record_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Record);
+    }
+    if (status_ != null) {
+      output.WriteRawTag(26);
+      output.WriteMessage(Status);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (keyField_ != null) {
+      _single_keyField_codec.WriteTagAndValue(ref output, KeyField);
+    }
+    if (record_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Record);
+    }
+    if (status_ != null) {
+      output.WriteRawTag(26);
+      output.WriteMessage(Status);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (keyField_ != null) {
+      size += _single_keyField_codec.CalculateSizeWithTag(KeyField);
+    }
+    if (record_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Record);
+    }
+    if (status_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Status);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(LocationRecordCreationStatusResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.keyField_ != null) {
+      if (keyField_ == null || other.KeyField != "") {
+        KeyField = other.KeyField;
+      }
+    }
+    if (other.record_ != null) {
+      if (record_ == null) {
+        Record = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto();
+      }
+      Record.MergeFrom(other.Record);
+    }
+    if (other.status_ != null) {
+      if (status_ == null) {
+        Status = new global::App.Grpc.Protobuf.Common.v2.DTO.AddRecordStatusResDto();
+      }
+      Status.MergeFrom(other.Status);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_keyField_codec.Read(input);
+          if (keyField_ == null || value != "") {
+            KeyField = value;
+          }
+          break;
+        }
+        case 18: {
+          if (record_ == null) {
+            Record = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto();
+          }
+          input.ReadMessage(Record);
+          break;
+        }
+        case 26: {
+          if (status_ == null) {
+            Status = new global::App.Grpc.Protobuf.Common.v2.DTO.AddRecordStatusResDto();
+          }
+          input.ReadMessage(Status);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_keyField_codec.Read(ref input);
+          if (keyField_ == null || value != "") {
+            KeyField = value;
+          }
+          break;
+        }
+        case 18: {
+          if (record_ == null) {
+            Record = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationResDto();
+          }
+          input.ReadMessage(Record);
+          break;
+        }
+        case 26: {
+          if (status_ == null) {
+            Status = new global::App.Grpc.Protobuf.Common.v2.DTO.AddRecordStatusResDto();
+          }
+          input.ReadMessage(Status);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2388,6 +11099,46 @@ public sealed partial class AddListLocationResDto : pb::IMessage<AddListLocation
   /// Never null. Entries are written in list order, and parsing keeps that order.
   /// </summary>
   private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationRecordCreationStatusResDto> recordStatuses_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationRecordCreationStatusResDto>();
+  private static readonly pb::MessageParser<AddListLocationResDto> _parser = new pb::MessageParser<AddListLocationResDto>(() => new AddListLocationResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<AddListLocationResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[40]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AddListLocationResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AddListLocationResDto(AddListLocationResDto other) : this() {
+    overallData_ = other.overallData_ != null ? other.overallData_.Clone() : null;
+    recordStatuses_ = other.recordStatuses_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AddListLocationResDto Clone() {
+    return new AddListLocationResDto(this);
+  }
+
   /// <summary>Field number for the "OverallData" field.</summary>
   public const int OverallDataFieldNumber = 1;
 
@@ -2410,6 +11161,168 @@ public sealed partial class AddListLocationResDto : pb::IMessage<AddListLocation
     get { return recordStatuses_; }
   }
 
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as AddListLocationResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(AddListLocationResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (!object.Equals(OverallData, other.OverallData)) return false;
+    if(!recordStatuses_.Equals(other.recordStatuses_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (overallData_ != null) hash ^= OverallData.GetHashCode();
+    hash ^= recordStatuses_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (overallData_ != null) {
+      output.WriteRawTag(10);
+      output.WriteMessage(OverallData);
+    }
+    recordStatuses_.WriteTo(output, _repeated_recordStatuses_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (overallData_ != null) {
+      output.WriteRawTag(10);
+      output.WriteMessage(OverallData);
+    }
+    recordStatuses_.WriteTo(ref output, _repeated_recordStatuses_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (overallData_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(OverallData);
+    }
+    size += recordStatuses_.CalculateSize(_repeated_recordStatuses_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(AddListLocationResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.overallData_ != null) {
+      if (overallData_ == null) {
+        OverallData = new global::App.Grpc.Protobuf.Common.v2.DTO.AddListOverallDataResDto();
+      }
+      OverallData.MergeFrom(other.OverallData);
+    }
+    recordStatuses_.Add(other.recordStatuses_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          if (overallData_ == null) {
+            OverallData = new global::App.Grpc.Protobuf.Common.v2.DTO.AddListOverallDataResDto();
+          }
+          input.ReadMessage(OverallData);
+          break;
+        }
+        case 18: {
+          recordStatuses_.AddEntriesFrom(input, _repeated_recordStatuses_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          if (overallData_ == null) {
+            OverallData = new global::App.Grpc.Protobuf.Common.v2.DTO.AddListOverallDataResDto();
+          }
+          input.ReadMessage(OverallData);
+          break;
+        }
+        case 18: {
+          recordStatuses_.AddEntriesFrom(ref input, _repeated_recordStatuses_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
 }
 
 /// <summary>
@@ -2425,11 +11338,54 @@ public sealed partial class AddListLocationResDtoMessage : pb::IMessage<AddListL
   private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
       = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
   private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
+  private static readonly pb::MessageParser<AddListLocationResDtoMessage> _parser = new pb::MessageParser<AddListLocationResDtoMessage>(() => new AddListLocationResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<AddListLocationResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.LocationV1DtoReflection.Descriptor.MessageTypes[41]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AddListLocationResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AddListLocationResDtoMessage(AddListLocationResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AddListLocationResDtoMessage Clone() {
+    return new AddListLocationResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>Field number for the "data" field.</summary>
   public const int DataFieldNumber = 4;
@@ -2448,8 +11404,8 @@ public sealed partial class AddListLocationResDtoMessage : pb::IMessage<AddListL
   /// <summary>
   /// null means no title was sent.
   /// </summary>
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -2472,6 +11428,222 @@ public sealed partial class AddListLocationResDtoMessage : pb::IMessage<AddListL
       data_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as AddListLocationResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(AddListLocationResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(AddListLocationResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.AddListLocationResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.AddListLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedattendance.locations.v1.DTO.AddListLocationResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 
 }
 

@@ -38,6 +38,13 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
     // re-serialised.
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TimeTableByWeekResDto Clone() {
+    return new TimeTableByWeekResDto(this);
+  }
+
   #endregion
 
   #region Static fields
@@ -57,6 +64,15 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int IdFieldNumber = 1;
   private string id_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Id {
+    get { return id_; }
+    set {
+      id_ = value;
+    }
+  }
+
   private static readonly pb::FieldCodec<string> _single_entryType_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>
@@ -64,6 +80,15 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int EntryTypeFieldNumber = 2;
   private string entryType_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string EntryType {
+    get { return entryType_; }
+    set {
+      entryType_ = value;
+    }
+  }
+
   private static readonly pb::FieldCodec<string> _single_departmentId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
 
   /// <summary>
@@ -71,6 +96,15 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int DepartmentIdFieldNumber = 3;
   private string departmentId_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string DepartmentId {
+    get { return departmentId_; }
+    set {
+      departmentId_ = value;
+    }
+  }
+
   private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(34);
 
   /// <summary>
@@ -78,6 +112,15 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int EmployeeIdFieldNumber = 4;
   private string employeeId_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string EmployeeId {
+    get { return employeeId_; }
+    set {
+      employeeId_ = value;
+    }
+  }
+
   /// <summary>
   /// The year travels as a wrapper message, so its tag is 42 ((5 &lt;&lt; 3) | 2) and not a varint
   /// tag. A null year writes nothing. A year of 0 is still written.
@@ -89,6 +132,15 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int YearFieldNumber = 5;
   private int? year_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int? Year {
+    get { return year_; }
+    set {
+      year_ = value;
+    }
+  }
+
   private static readonly pb::FieldCodec<int?> _single_week_codec = pb::FieldCodec.ForStructWrapper<int>(50);
 
   /// <summary>
@@ -96,48 +148,113 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int WeekFieldNumber = 6;
   private int? week_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int? Week {
+    get { return week_; }
+    set {
+      week_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for the "sunday_time_table" field.
   /// </summary>
   public const int SundayTimeTableFieldNumber = 7;
   private TimeTableResDto sundayTimeTable_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimeTableResDto SundayTimeTable {
+    get { return sundayTimeTable_; }
+    set {
+      sundayTimeTable_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for the "monday_time_table" field.
   /// </summary>
   public const int MondayTimeTableFieldNumber = 8;
   private TimeTableResDto mondayTimeTable_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimeTableResDto MondayTimeTable {
+    get { return mondayTimeTable_; }
+    set {
+      mondayTimeTable_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for the "tuesday_time_table" field.
   /// </summary>
   public const int TuesdayTimeTableFieldNumber = 9;
   private TimeTableResDto tuesdayTimeTable_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimeTableResDto TuesdayTimeTable {
+    get { return tuesdayTimeTable_; }
+    set {
+      tuesdayTimeTable_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for the "wednesday_time_table" field.
   /// </summary>
   public const int WednesdayTimeTableFieldNumber = 10;
   private TimeTableResDto wednesdayTimeTable_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimeTableResDto WednesdayTimeTable {
+    get { return wednesdayTimeTable_; }
+    set {
+      wednesdayTimeTable_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for the "thursday_time_table" field.
   /// </summary>
   public const int ThursdayTimeTableFieldNumber = 11;
   private TimeTableResDto thursdayTimeTable_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimeTableResDto ThursdayTimeTable {
+    get { return thursdayTimeTable_; }
+    set {
+      thursdayTimeTable_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for the "friday_time_table" field.
   /// </summary>
   public const int FridayTimeTableFieldNumber = 12;
   private TimeTableResDto fridayTimeTable_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimeTableResDto FridayTimeTable {
+    get { return fridayTimeTable_; }
+    set {
+      fridayTimeTable_ = value;
+    }
+  }
 
   /// <summary>
   /// Field number for the "saturday_time_table" field.
   /// </summary>
   public const int SaturdayTimeTableFieldNumber = 13;
   private TimeTableResDto saturdayTimeTable_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimeTableResDto SaturdayTimeTable {
+    get { return saturdayTimeTable_; }
+    set {
+      saturdayTimeTable_ = value;
+    }
+  }
+
   /// <summary>
   /// The tag is (14 &lt;&lt; 3) | 2 = 114, which still fits in one byte. Field numbers up to 15
   /// keep every tag in this class to a single byte, and CalculateSize relies on that.
@@ -149,6 +266,15 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int SubDepartmentIdFieldNumber = 14;
   private string subDepartmentId_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string SubDepartmentId {
+    get { return subDepartmentId_; }
+    set {
+      subDepartmentId_ = value;
+    }
+  }
+
   private static readonly pb::FieldCodec<string> _single_divisionId_codec = pb::FieldCodec.ForClassWrapper<string>(122);
 
   /// <summary>
@@ -156,6 +282,18 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
   /// </summary>
   public const int DivisionIdFieldNumber = 15;
   private string divisionId_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string DivisionId {
+    get { return divisionId_; }
+    set {
+      divisionId_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<TimeTableByWeekResDto> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -164,6 +302,21 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
     // messages in the .proto changes it, so regenerate rather than edit by hand.
     get { return global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimetablebyweekV1DtoReflection.Descriptor.MessageTypes[3]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TimeTableByWeekResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
   #endregion
 
   #region Equals
@@ -232,6 +385,13 @@ public sealed partial class TimeTableByWeekResDto : pb::IMessage<TimeTableByWeek
     }
     return hash;
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
   #endregion
 
   #region Serialization (WriteTo)
@@ -635,6 +795,13 @@ public sealed partial class TimeTableResDto : pb::IMessage<TimeTableResDto>
     Name = other.Name;
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TimeTableResDto Clone() {
+    return new TimeTableResDto(this);
+  }
+
   #endregion
 
   #region Static fields
@@ -653,6 +820,15 @@ public sealed partial class TimeTableResDto : pb::IMessage<TimeTableResDto>
   /// </summary>
   public const int IdFieldNumber = 1;
   private string id_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Id {
+    get { return id_; }
+    set {
+      id_ = value;
+    }
+  }
+
   private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(18);
 
   /// <summary>
@@ -660,6 +836,18 @@ public sealed partial class TimeTableResDto : pb::IMessage<TimeTableResDto>
   /// </summary>
   public const int NameFieldNumber = 2;
   private string name_;
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Name {
+    get { return name_; }
+    set {
+      name_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<TimeTableResDto> Parser { get { return _parser; } }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -668,6 +856,21 @@ public sealed partial class TimeTableResDto : pb::IMessage<TimeTableResDto>
     // the message order in the .proto.
     get { return global::App.Grpc.Protobuf.sanedattendance.timetablebyweeks.v1.DTO.TimetablebyweekV1DtoReflection.Descriptor.MessageTypes[4]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public TimeTableResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
   #endregion
 
   #region Equals
@@ -704,6 +907,13 @@ public sealed partial class TimeTableResDto : pb::IMessage<TimeTableResDto>
     }
     return hash;
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
   #endregion
 
   #region Serialization (WriteTo)

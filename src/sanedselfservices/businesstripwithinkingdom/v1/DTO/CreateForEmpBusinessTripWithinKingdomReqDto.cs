@@ -132,10 +132,20 @@ public sealed partial class CreateForEmpBusinessTripWithinKingdomReqDto : pb::IM
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CreateForEmpBusinessTripWithinKingdomReqDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // The index 8 is this message's position among the message types declared in the reflection
     // descriptor. It must change if messages are reordered there.
     get { return global::App.Grpc.Protobuf.sanedselfservices.businesstripwithinkingdom.v1.DTO.BusinesstripwithinkingdomV1DtoReflection.Descriptor.MessageTypes[8]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
   }
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -21,10 +21,20 @@ public sealed partial class SelfEmployeeResDto : pb::IMessage<SelfEmployeeResDto
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SelfEmployeeResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
     // The message is looked up by position 0 in the file's list of message types. Reordering
     // messages in the schema changes which descriptor this returns.
     get { return global::App.Grpc.Protobuf.sanedselfservices.employees.v1.DTO.EmployeeV1DtoReflection.Descriptor.MessageTypes[0]; }
+  }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -180,6 +180,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.exitreentryvisa.v1.DTO {
       , pb::IMessage
       , sys::IEquatable<CreateExitReEntryVisaRequest>
   {
+    private static readonly pb::MessageParser<CreateExitReEntryVisaRequest> _parser = new pb::MessageParser<CreateExitReEntryVisaRequest>(() => new CreateExitReEntryVisaRequest());
+    private pb::UnknownFieldSet _unknownFields;
+
     /// <summary>
     /// Shared parser used to read this message from wire bytes. The reflection table registers the
     /// same parser, so the remote-call layer and direct callers decode it the same way.
@@ -207,6 +210,476 @@ namespace App.Grpc.Protobuf.sanedselfservices.exitreentryvisa.v1.DTO {
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CreateExitReEntryVisaRequest() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CreateExitReEntryVisaRequest(CreateExitReEntryVisaRequest other) : this() {
+      VisaType = other.VisaType;
+      duration_ = other.duration_;
+      IqamaNumber = other.IqamaNumber;
+      Routing = other.Routing;
+      startDate_ = other.startDate_ != null ? other.startDate_.Clone() : null;
+      ContactNumber = other.ContactNumber;
+      Notes = other.Notes;
+      paths_ = other.paths_.Clone();
+      saveAsDraft_ = other.saveAsDraft_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CreateExitReEntryVisaRequest Clone() {
+      return new CreateExitReEntryVisaRequest(this);
+    }
+
+    public const int VisaTypeFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _single_visaType_codec = pb::FieldCodec.ForClassWrapper<string>(10);
+    private string visaType_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string VisaType {
+      get { return visaType_; }
+      set {
+        visaType_ = value;
+      }
+    }
+
+    public const int DurationFieldNumber = 2;
+    private int duration_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Duration {
+      get { return duration_; }
+      set {
+        duration_ = value;
+      }
+    }
+
+    public const int IqamaNumberFieldNumber = 3;
+    private static readonly pb::FieldCodec<string> _single_iqamaNumber_codec = pb::FieldCodec.ForClassWrapper<string>(26);
+    private string iqamaNumber_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string IqamaNumber {
+      get { return iqamaNumber_; }
+      set {
+        iqamaNumber_ = value;
+      }
+    }
+
+    public const int RoutingFieldNumber = 4;
+    private static readonly pb::FieldCodec<string> _single_routing_codec = pb::FieldCodec.ForClassWrapper<string>(34);
+    private string routing_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Routing {
+      get { return routing_; }
+      set {
+        routing_ = value;
+      }
+    }
+
+    public const int StartDateFieldNumber = 5;
+    private global::Google.Protobuf.WellKnownTypes.Timestamp startDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp StartDate {
+      get { return startDate_; }
+      set {
+        startDate_ = value;
+      }
+    }
+
+    public const int ContactNumberFieldNumber = 6;
+    private static readonly pb::FieldCodec<string> _single_contactNumber_codec = pb::FieldCodec.ForClassWrapper<string>(50);
+    private string contactNumber_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ContactNumber {
+      get { return contactNumber_; }
+      set {
+        contactNumber_ = value;
+      }
+    }
+
+    public const int NotesFieldNumber = 7;
+    private static readonly pb::FieldCodec<string> _single_notes_codec = pb::FieldCodec.ForClassWrapper<string>(58);
+    private string notes_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Notes {
+      get { return notes_; }
+      set {
+        notes_ = value;
+      }
+    }
+
+    public const int PathsFieldNumber = 8;
+    private static readonly pb::FieldCodec<string> _repeated_paths_codec
+        = pb::FieldCodec.ForClassWrapper<string>(66);
+    private readonly pbc::RepeatedField<string> paths_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<string> Paths {
+      get { return paths_; }
+    }
+
+    public const int SaveAsDraftFieldNumber = 9;
+    private bool saveAsDraft_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool SaveAsDraft {
+      get { return saveAsDraft_; }
+      set {
+        saveAsDraft_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CreateExitReEntryVisaRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CreateExitReEntryVisaRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (VisaType != other.VisaType) return false;
+      if (Duration != other.Duration) return false;
+      if (IqamaNumber != other.IqamaNumber) return false;
+      if (Routing != other.Routing) return false;
+      if (!object.Equals(StartDate, other.StartDate)) return false;
+      if (ContactNumber != other.ContactNumber) return false;
+      if (Notes != other.Notes) return false;
+      if(!paths_.Equals(other.paths_)) return false;
+      if (SaveAsDraft != other.SaveAsDraft) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (visaType_ != null) hash ^= VisaType.GetHashCode();
+      if (Duration != 0) hash ^= Duration.GetHashCode();
+      if (iqamaNumber_ != null) hash ^= IqamaNumber.GetHashCode();
+      if (routing_ != null) hash ^= Routing.GetHashCode();
+      if (startDate_ != null) hash ^= StartDate.GetHashCode();
+      if (contactNumber_ != null) hash ^= ContactNumber.GetHashCode();
+      if (notes_ != null) hash ^= Notes.GetHashCode();
+      hash ^= paths_.GetHashCode();
+      if (SaveAsDraft != false) hash ^= SaveAsDraft.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      output.WriteRawMessage(this);
+    #else
+      if (visaType_ != null) {
+        _single_visaType_codec.WriteTagAndValue(output, VisaType);
+      }
+      if (Duration != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Duration);
+      }
+      if (iqamaNumber_ != null) {
+        _single_iqamaNumber_codec.WriteTagAndValue(output, IqamaNumber);
+      }
+      if (routing_ != null) {
+        _single_routing_codec.WriteTagAndValue(output, Routing);
+      }
+      if (startDate_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(StartDate);
+      }
+      if (contactNumber_ != null) {
+        _single_contactNumber_codec.WriteTagAndValue(output, ContactNumber);
+      }
+      if (notes_ != null) {
+        _single_notes_codec.WriteTagAndValue(output, Notes);
+      }
+      paths_.WriteTo(output, _repeated_paths_codec);
+      if (SaveAsDraft != false) {
+        output.WriteRawTag(72);
+        output.WriteBool(SaveAsDraft);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (visaType_ != null) {
+        _single_visaType_codec.WriteTagAndValue(ref output, VisaType);
+      }
+      if (Duration != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Duration);
+      }
+      if (iqamaNumber_ != null) {
+        _single_iqamaNumber_codec.WriteTagAndValue(ref output, IqamaNumber);
+      }
+      if (routing_ != null) {
+        _single_routing_codec.WriteTagAndValue(ref output, Routing);
+      }
+      if (startDate_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(StartDate);
+      }
+      if (contactNumber_ != null) {
+        _single_contactNumber_codec.WriteTagAndValue(ref output, ContactNumber);
+      }
+      if (notes_ != null) {
+        _single_notes_codec.WriteTagAndValue(ref output, Notes);
+      }
+      paths_.WriteTo(ref output, _repeated_paths_codec);
+      if (SaveAsDraft != false) {
+        output.WriteRawTag(72);
+        output.WriteBool(SaveAsDraft);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+    #endif
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (visaType_ != null) {
+        size += _single_visaType_codec.CalculateSizeWithTag(VisaType);
+      }
+      if (Duration != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Duration);
+      }
+      if (iqamaNumber_ != null) {
+        size += _single_iqamaNumber_codec.CalculateSizeWithTag(IqamaNumber);
+      }
+      if (routing_ != null) {
+        size += _single_routing_codec.CalculateSizeWithTag(Routing);
+      }
+      if (startDate_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(StartDate);
+      }
+      if (contactNumber_ != null) {
+        size += _single_contactNumber_codec.CalculateSizeWithTag(ContactNumber);
+      }
+      if (notes_ != null) {
+        size += _single_notes_codec.CalculateSizeWithTag(Notes);
+      }
+      size += paths_.CalculateSize(_repeated_paths_codec);
+      if (SaveAsDraft != false) {
+        size += 1 + 1;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CreateExitReEntryVisaRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.visaType_ != null) {
+        if (visaType_ == null || other.VisaType != "") {
+          VisaType = other.VisaType;
+        }
+      }
+      if (other.Duration != 0) {
+        Duration = other.Duration;
+      }
+      if (other.iqamaNumber_ != null) {
+        if (iqamaNumber_ == null || other.IqamaNumber != "") {
+          IqamaNumber = other.IqamaNumber;
+        }
+      }
+      if (other.routing_ != null) {
+        if (routing_ == null || other.Routing != "") {
+          Routing = other.Routing;
+        }
+      }
+      if (other.startDate_ != null) {
+        if (startDate_ == null) {
+          StartDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+        }
+        StartDate.MergeFrom(other.StartDate);
+      }
+      if (other.contactNumber_ != null) {
+        if (contactNumber_ == null || other.ContactNumber != "") {
+          ContactNumber = other.ContactNumber;
+        }
+      }
+      if (other.notes_ != null) {
+        if (notes_ == null || other.Notes != "") {
+          Notes = other.Notes;
+        }
+      }
+      paths_.Add(other.paths_);
+      if (other.SaveAsDraft != false) {
+        SaveAsDraft = other.SaveAsDraft;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+      input.ReadRawMessage(this);
+    #else
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            string value = _single_visaType_codec.Read(input);
+            if (visaType_ == null || value != "") {
+              VisaType = value;
+            }
+            break;
+          }
+          case 16: {
+            Duration = input.ReadInt32();
+            break;
+          }
+          case 26: {
+            string value = _single_iqamaNumber_codec.Read(input);
+            if (iqamaNumber_ == null || value != "") {
+              IqamaNumber = value;
+            }
+            break;
+          }
+          case 34: {
+            string value = _single_routing_codec.Read(input);
+            if (routing_ == null || value != "") {
+              Routing = value;
+            }
+            break;
+          }
+          case 42: {
+            if (startDate_ == null) {
+              StartDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+            }
+            input.ReadMessage(StartDate);
+            break;
+          }
+          case 50: {
+            string value = _single_contactNumber_codec.Read(input);
+            if (contactNumber_ == null || value != "") {
+              ContactNumber = value;
+            }
+            break;
+          }
+          case 58: {
+            string value = _single_notes_codec.Read(input);
+            if (notes_ == null || value != "") {
+              Notes = value;
+            }
+            break;
+          }
+          case 66: {
+            paths_.AddEntriesFrom(input, _repeated_paths_codec);
+            break;
+          }
+          case 72: {
+            SaveAsDraft = input.ReadBool();
+            break;
+          }
+        }
+      }
+    #endif
+    }
+
+    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            string value = _single_visaType_codec.Read(ref input);
+            if (visaType_ == null || value != "") {
+              VisaType = value;
+            }
+            break;
+          }
+          case 16: {
+            Duration = input.ReadInt32();
+            break;
+          }
+          case 26: {
+            string value = _single_iqamaNumber_codec.Read(ref input);
+            if (iqamaNumber_ == null || value != "") {
+              IqamaNumber = value;
+            }
+            break;
+          }
+          case 34: {
+            string value = _single_routing_codec.Read(ref input);
+            if (routing_ == null || value != "") {
+              Routing = value;
+            }
+            break;
+          }
+          case 42: {
+            if (startDate_ == null) {
+              StartDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+            }
+            input.ReadMessage(StartDate);
+            break;
+          }
+          case 50: {
+            string value = _single_contactNumber_codec.Read(ref input);
+            if (contactNumber_ == null || value != "") {
+              ContactNumber = value;
+            }
+            break;
+          }
+          case 58: {
+            string value = _single_notes_codec.Read(ref input);
+            if (notes_ == null || value != "") {
+              Notes = value;
+            }
+            break;
+          }
+          case 66: {
+            paths_.AddEntriesFrom(ref input, _repeated_paths_codec);
+            break;
+          }
+          case 72: {
+            SaveAsDraft = input.ReadBool();
+            break;
+          }
+        }
+      }
+    }
+    #endif
   }
   #endregion
 

@@ -16,10 +16,24 @@ namespace App.Grpc.Protobuf.sanedselfservices.iqamaprofessionchanges.v1.DTO {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Nullability", "CS8603:Possible null reference return.", Justification = "Default value of empty string is intentionally valid.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<IqamaProfessionChangeResDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Required when suppressing NonNullReferenceType warning in generated code.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Nullability", "CS8603:Possible null reference return.", Justification = "Default value of empty string is intentionally valid.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 is this message's position among the top-level messages in the descriptor file.
       // Reordering messages in the schema moves it.
       get { return global::App.Grpc.Protobuf.sanedselfservices.iqamaprofessionchanges.v1.DTO.IqamaprofessionchangeV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Required when suppressing NonNullReferenceType warning in generated code.")]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Nullability", "CS8603:Possible null reference return.", Justification = "Default value of empty string is intentionally valid.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

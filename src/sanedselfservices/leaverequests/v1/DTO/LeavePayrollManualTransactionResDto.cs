@@ -40,6 +40,10 @@ public sealed class LeavePayrollManualTransactionResDto : IMessage<LeavePayrollM
 
 	[DebuggerNonUserCode]
 	[GeneratedCode("protoc", null)]
+	public static MessageParser<LeavePayrollManualTransactionResDto> Parser => _parser;
+
+	[DebuggerNonUserCode]
+	[GeneratedCode("protoc", null)]
 	public static MessageDescriptor Descriptor => LeaverequestV1DtoReflection.Descriptor.MessageTypes[47];
 
 	MessageDescriptor IMessage.Descriptor => Descriptor;

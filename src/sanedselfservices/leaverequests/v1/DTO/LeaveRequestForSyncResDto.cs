@@ -16,9 +16,20 @@ public sealed partial class LeaveRequestForSyncResDto : IMessage<LeaveRequestFor
 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
+    public static MessageParser<LeaveRequestForSyncResDto> Parser { get { return _parser; } }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
     public static MessageDescriptor Descriptor
     {
         get { return LeaverequestV1DtoReflection.Descriptor.MessageTypes[21]; }
+    }
+
+    [DebuggerNonUserCode]
+    [GeneratedCode("protoc", null)]
+    MessageDescriptor IMessage.Descriptor
+    {
+        get { return Descriptor; }
     }
 
     [DebuggerNonUserCode]

@@ -26,6 +26,11 @@ namespace App.Grpc.Protobuf.sanedselfservices.letterfortransfereos.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public CreateLetterForTransferEOSRequest() {
     }
 
@@ -441,6 +446,11 @@ namespace App.Grpc.Protobuf.sanedselfservices.letterfortransfereos.v1.DTO {
     public static pbr::MessageDescriptor Descriptor {
       // Index 1 is this message's position in the file descriptor.
       get { return global::App.Grpc.Protobuf.sanedselfservices.letterfortransfereos.v1.DTO.LetterfortransfereosV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

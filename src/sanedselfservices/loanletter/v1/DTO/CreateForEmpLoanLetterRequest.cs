@@ -24,10 +24,22 @@ namespace App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateForEmpLoanLetterRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 10 must match this message's position in the descriptor's message list; reordering
       // messages there would bind this class to the wrong descriptor.
       get { return global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LoanletterV1DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -96,7 +108,7 @@ namespace App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO {
 
     /// <summary>Field number for the "LetterDetails" field.</summary>
     public const int LetterDetailsFieldNumber = 3;
-    private global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum letterDetails_ = global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.Unspecified;
+    private global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum letterDetails_ = global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.DetailedSalary;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -233,7 +245,7 @@ namespace App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO {
       // is unset.
       if (SequenceNumber.Length != 0) hash ^= SequenceNumber.GetHashCode();
       if (EmployeeId.Length != 0) hash ^= EmployeeId.GetHashCode();
-      if (LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.Unspecified) hash ^= LetterDetails.GetHashCode();
+      if (LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.DetailedSalary) hash ^= LetterDetails.GetHashCode();
       // Checks the field, not the property, so an empty but present wrapper still contributes to
       // the hash.
       if (toBeIssueToId_ != null) hash ^= ToBeIssueToId.GetHashCode();
@@ -274,7 +286,7 @@ namespace App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO {
         output.WriteRawTag(18);
         output.WriteString(EmployeeId);
       }
-      if (LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.Unspecified) {
+      if (LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.DetailedSalary) {
         output.WriteRawTag(24);
         output.WriteEnum((int) LetterDetails);
       }
@@ -314,7 +326,7 @@ namespace App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO {
       if (EmployeeId.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(EmployeeId);
       }
-      if (LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.Unspecified) {
+      if (LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.DetailedSalary) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LetterDetails);
       }
       if (toBeIssueToId_ != null) {
@@ -350,7 +362,7 @@ namespace App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO {
       if (other.EmployeeId.Length != 0) {
         EmployeeId = other.EmployeeId;
       }
-      if (other.LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.Unspecified) {
+      if (other.LetterDetails != global::App.Grpc.Protobuf.sanedselfservices.loanletter.v1.DTO.LetterDetailsEnum.DetailedSalary) {
         LetterDetails = other.LetterDetails;
       }
       if (other.toBeIssueToId_ != null) {

@@ -155,10 +155,18 @@ public sealed partial class OtherExpenseClaimResDto : pb::IMessage<OtherExpenseC
 
   #region Properties
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  public static pb::MessageParser<OtherExpenseClaimResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
     // The index selects this message's position among the message types declared in the file
     // descriptor. It has to move if messages are reordered in the proto file.
     get { return OtherexpenseclaimV1DtoReflection.Descriptor.MessageTypes[2]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

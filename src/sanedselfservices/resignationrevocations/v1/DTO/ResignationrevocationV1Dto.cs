@@ -13,14 +13,20 @@ namespace App.Grpc.Protobuf.sanedselfservices.resignationrevocations.v1.DTO {
       , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<CreateForEmpResignationRevocationReqDto> _parser = new pb::MessageParser<CreateForEmpResignationRevocationReqDto>(() => new CreateForEmpResignationRevocationReqDto());
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateForEmpResignationRevocationReqDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // This descriptor is looked up by its position in the file's message list, so it depends on
       // the order of messages in the schema.
       get { return global::App.Grpc.Protobuf.sanedselfservices.resignationrevocations.v1.DTO.ResignationrevocationV1DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -516,14 +522,20 @@ namespace App.Grpc.Protobuf.sanedselfservices.resignationrevocations.v1.DTO {
       , pb::IBufferMessage
   {
     private static readonly pb::MessageParser<CreateListResignationRevocationReqDto> _parser = new pb::MessageParser<CreateListResignationRevocationReqDto>(() => new CreateListResignationRevocationReqDto());
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateListResignationRevocationReqDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // This descriptor is looked up by its position in the file's message list, so it depends on
       // the order of messages in the schema.
       get { return global::App.Grpc.Protobuf.sanedselfservices.resignationrevocations.v1.DTO.ResignationrevocationV1DtoReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

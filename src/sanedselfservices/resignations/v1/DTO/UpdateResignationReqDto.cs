@@ -17,10 +17,20 @@ namespace App.Grpc.Protobuf.sanedselfservices.resignations.v1.DTO {
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 	  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+	  public static pb::MessageParser<UpdateResignationReqDto> Parser { get { return _parser; } }
+
+	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 	  public static pbr::MessageDescriptor Descriptor {
 	    // Index 1 is this message's position among the message types of the file descriptor;
 	    // reordering messages in the schema changes it.
 	    get { return global::App.Grpc.Protobuf.sanedselfservices.resignations.v1.DTO.ResignationV1DtoReflection.Descriptor.MessageTypes[1]; }
+	  }
+
+	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+	  pbr::MessageDescriptor pb::IMessage.Descriptor {
+	    get { return Descriptor; }
 	  }
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

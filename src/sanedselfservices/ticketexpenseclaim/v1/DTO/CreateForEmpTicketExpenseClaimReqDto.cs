@@ -29,11 +29,24 @@ public sealed partial class CreateForEmpTicketExpenseClaimReqDto : pb::IMessage<
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Property name intentionally matches proto field name for code generation compatibility.")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "29.3.0")]
+    public static pb::MessageParser<CreateForEmpTicketExpenseClaimReqDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Property name intentionally matches proto field name for code generation compatibility.")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "29.3.0")]
     public static pbr::MessageDescriptor Descriptor
     {
         // The index must match this message's position in the reflection file's descriptor;
         // reordering messages there without regenerating would return the wrong descriptor.
         get { return global::App.Grpc.Protobuf.sanedselfservices.ticketexpenseclaim.v1.DTO.TicketexpenseclaimV1DtoReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Property name intentionally matches proto field name for code generation compatibility.")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "29.3.0")]
+    pbr::MessageDescriptor pb::IMessage.Descriptor
+    {
+        get { return Descriptor; }
     }
 
     partial void OnConstruction();

@@ -26,11 +26,24 @@ public sealed partial class CreateListTicketExpenseClaimReqDto : pb::IMessage<Cr
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Property name intentionally matches proto field name for code generation compatibility.")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", "29.3.0")]
+    public static pb::MessageParser<CreateListTicketExpenseClaimReqDto> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Property name intentionally matches proto field name for code generation compatibility.")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "29.3.0")]
     public static pbr::MessageDescriptor Descriptor
     {
         // Index 9 must match this message's position in the reflection descriptor, right after the
         // single-claim message at 8.
         get { return global::App.Grpc.Protobuf.sanedselfservices.ticketexpenseclaim.v1.DTO.TicketexpenseclaimV1DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Property name intentionally matches proto field name for code generation compatibility.")]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", "29.3.0")]
+    pbr::MessageDescriptor pb::IMessage.Descriptor
+    {
+        get { return Descriptor; }
     }
 
     partial void OnConstruction();

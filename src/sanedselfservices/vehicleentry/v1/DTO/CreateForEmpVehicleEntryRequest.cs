@@ -13,10 +13,18 @@ public sealed partial class CreateForEmpVehicleEntryRequest : pb::IMessage<Creat
 {
     private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateForEmpVehicleEntryRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
         // The index refers to this message's position in the file descriptor. If messages in the
         // schema are reordered, this index must be regenerated.
         get { return global::App.Grpc.Protobuf.sanedselfservices.vehicleentry.v1.DTO.VehicleentryV1DtoReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
     }
 
     /// <summary>

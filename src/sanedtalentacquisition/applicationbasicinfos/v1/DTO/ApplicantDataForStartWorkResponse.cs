@@ -32,48 +32,174 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationbasicinfos.v1.DTO 
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = value;
+      }
+    }
+
     public const int ArabicNameFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_arabicName_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string arabicName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ArabicName {
+      get { return arabicName_; }
+      set {
+        arabicName_ = value;
+      }
+    }
+
     public const int FirstNameFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _single_firstName_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string firstName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string FirstName {
+      get { return firstName_; }
+      set {
+        firstName_ = value;
+      }
+    }
+
     public const int MiddleNameFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_middleName_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string middleName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string MiddleName {
+      get { return middleName_; }
+      set {
+        middleName_ = value;
+      }
+    }
+
     public const int LastNameFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_lastName_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string lastName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string LastName {
+      get { return lastName_; }
+      set {
+        lastName_ = value;
+      }
+    }
+
     public const int EnglishNameFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_englishName_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string englishName_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EnglishName {
+      get { return englishName_; }
+      set {
+        englishName_ = value;
+      }
+    }
+
     public const int NationalityIdFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _single_nationalityId_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string nationalityId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string NationalityId {
+      get { return nationalityId_; }
+      set {
+        nationalityId_ = value;
+      }
+    }
+
     public const int EmailFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_email_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string email_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Email {
+      get { return email_; }
+      set {
+        email_ = value;
+      }
+    }
+
     public const int JobTitleFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_jobTitle_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string jobTitle_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string JobTitle {
+      get { return jobTitle_; }
+      set {
+        jobTitle_ = value;
+      }
+    }
+
     public const int DepartmentFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_department_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string department_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Department {
+      get { return department_; }
+      set {
+        department_ = value;
+      }
+    }
+
     public const int ContractTypeFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_contractType_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string contractType_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ContractType {
+      get { return contractType_; }
+      set {
+        contractType_ = value;
+      }
+    }
+
     public const int ContractStatusFieldNumber = 12;
     /// <summary>
     /// This is a plain enum, not a wrapper, so it has no "absent" state. An unset value and the
     /// default value look the same on the wire.
     /// </summary>
     private global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum contractStatus_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum ContractStatus {
+      get { return contractStatus_; }
+      set {
+        contractStatus_ = value;
+      }
+    }
+
     public const int GenderFieldNumber = 13;
     private static readonly pb::FieldCodec<string> _single_gender_codec = pb::FieldCodec.ForClassWrapper<string>(106);
     private string gender_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Gender {
+      get { return gender_; }
+      set {
+        gender_ = value;
+      }
+    }
+
     public const int PhoneNumberFieldNumber = 14;
     private static readonly pb::FieldCodec<string> _single_phoneNumber_codec = pb::FieldCodec.ForClassWrapper<string>(114);
     private string phoneNumber_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string PhoneNumber {
+      get { return phoneNumber_; }
+      set {
+        phoneNumber_ = value;
+      }
+    }
+
     public const int BasicFieldNumber = 15;
     /// <summary>
     /// Pay components are nullable wrapped floats, so "no value" is kept apart from 0. Field 16 and
@@ -81,16 +207,52 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationbasicinfos.v1.DTO 
     /// </summary>
     private static readonly pb::FieldCodec<float?> _single_basic_codec = pb::FieldCodec.ForStructWrapper<float>(122);
     private float? basic_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? Basic {
+      get { return basic_; }
+      set {
+        basic_ = value;
+      }
+    }
+
     public const int TransportingFieldNumber = 16;
     private static readonly pb::FieldCodec<float?> _single_transporting_codec = pb::FieldCodec.ForStructWrapper<float>(130);
     private float? transporting_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? Transporting {
+      get { return transporting_; }
+      set {
+        transporting_ = value;
+      }
+    }
+
     public const int HousingFieldNumber = 17;
     private static readonly pb::FieldCodec<float?> _single_housing_codec = pb::FieldCodec.ForStructWrapper<float>(138);
     private float? housing_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public float? Housing {
+      get { return housing_; }
+      set {
+        housing_ = value;
+      }
+    }
+
     public const int AllowanceFieldNumber = 18;
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OtherAllowance> _repeated_allowance_codec
         = pb::FieldCodec.ForMessage(146, global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OtherAllowance.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OtherAllowance> allowance_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OtherAllowance>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OtherAllowance> Allowance {
+      get { return allowance_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ApplicantDataForStartWorkResponse> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -98,6 +260,12 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationbasicinfos.v1.DTO 
       // The index 23 is the position of this message in its file's message list. Reordering or
       // inserting messages in the schema moves it.
       get { return global::App.Grpc.Protobuf.sanedtalentacquisition.applicationbasicinfos.v1.DTO.ApplicationbasicinfoV1DtoReflection.Descriptor.MessageTypes[23]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -132,6 +300,12 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationbasicinfos.v1.DTO 
       // The clone keeps the copy independent, so adding to either list leaves the other unchanged.
       allowance_ = other.allowance_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ApplicantDataForStartWorkResponse Clone() {
+      return new ApplicantDataForStartWorkResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -203,6 +377,12 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationbasicinfos.v1.DTO 
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

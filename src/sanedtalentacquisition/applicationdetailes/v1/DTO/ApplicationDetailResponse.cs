@@ -23,10 +23,20 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<ApplicationDetailResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 is this message's position among the message types of its file descriptor, and it
       // must follow declaration order there.
       get { return global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.ApplicationdetaileV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -60,6 +70,12 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
       // Unknown fields are cloned too, so later merges into either message do not affect the
       // other.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ApplicationDetailResponse Clone() {
+      return new ApplicationDetailResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -128,6 +144,12 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -334,13 +356,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
       // replaced wholesale.
       if (other.empHistoryType_ != null) {
         if (empHistoryType_ == null) {
-          EmpHistoryType = new global::App.Grpc.Protobuf.sanedtalentacquisition.emphistorytype.v1.DTO.EmpHistoryTypeResponse();
+          EmpHistoryType = new global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.EmpHistoryTypeResponse();
         }
         EmpHistoryType.MergeFrom(other.EmpHistoryType);
       }
       if (other.level_ != null) {
         if (level_ == null) {
-          Level = new global::App.Grpc.Protobuf.sanedtalentacquisition.level.v1.DTO.LevelResponse();
+          Level = new global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.LevelResponse();
         }
         Level.MergeFrom(other.Level);
       }
@@ -351,7 +373,7 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
       }
       if (other.applicationBasicInfo_ != null) {
         if (applicationBasicInfo_ == null) {
-          ApplicationBasicInfo = new global::App.Grpc.Protobuf.sanedtalentacquisition.Application.ApplicationBasicInfo.v1.DTO.ApplicationBasicInfoResponse();
+          ApplicationBasicInfo = new global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.ApplicationBasicInfoResponse();
         }
         ApplicationBasicInfo.MergeFrom(other.ApplicationBasicInfo);
       }
@@ -469,14 +491,14 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
           // replacing it, as the wire format requires.
           case 98: {
             if (empHistoryType_ == null) {
-              EmpHistoryType = new global::App.Grpc.Protobuf.sanedtalentacquisition.emphistorytype.v1.DTO.EmpHistoryTypeResponse();
+              EmpHistoryType = new global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.EmpHistoryTypeResponse();
             }
             input.ReadMessage(EmpHistoryType);
             break;
           }
           case 106: {
             if (level_ == null) {
-              Level = new global::App.Grpc.Protobuf.sanedtalentacquisition.level.v1.DTO.LevelResponse();
+              Level = new global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.LevelResponse();
             }
             input.ReadMessage(Level);
             break;
@@ -489,7 +511,7 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
           }
           case 122: {
             if (applicationBasicInfo_ == null) {
-              ApplicationBasicInfo = new global::App.Grpc.Protobuf.sanedtalentacquisition.Application.ApplicationBasicInfo.v1.DTO.ApplicationBasicInfoResponse();
+              ApplicationBasicInfo = new global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.ApplicationBasicInfoResponse();
             }
             input.ReadMessage(ApplicationBasicInfo);
             break;
@@ -510,11 +532,27 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
     /// a null test.
     /// </summary>
     private string id_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
 
     private string name_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 2;
@@ -530,54 +568,126 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
     /// Equality, hashing, size and writing all keep that difference.
     /// </summary>
     private string jobTitle_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string JobTitle {
+      get { return jobTitle_; }
+      set {
+        jobTitle_ = value;
+      }
+    }
 
     /// <summary>Field number for the "job_title" field.</summary>
     public const int JobTitleFieldNumber = 3;
 
     private static readonly pb::FieldCodec<string> _single_startDate_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string startDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string StartDate {
+      get { return startDate_; }
+      set {
+        startDate_ = value;
+      }
+    }
 
     /// <summary>Field number for the "start_date" field.</summary>
     public const int StartDateFieldNumber = 4;
 
     private static readonly pb::FieldCodec<string> _single_endDate_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string endDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EndDate {
+      get { return endDate_; }
+      set {
+        endDate_ = value;
+      }
+    }
 
     /// <summary>Field number for the "end_date" field.</summary>
     public const int EndDateFieldNumber = 5;
 
     private static readonly pb::FieldCodec<string> _single_issuingOrganization_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string issuingOrganization_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string IssuingOrganization {
+      get { return issuingOrganization_; }
+      set {
+        issuingOrganization_ = value;
+      }
+    }
 
     /// <summary>Field number for the "issuing_organization" field.</summary>
     public const int IssuingOrganizationFieldNumber = 6;
 
     private static readonly pb::FieldCodec<string> _single_description_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string description_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Description {
+      get { return description_; }
+      set {
+        description_ = value;
+      }
+    }
 
     /// <summary>Field number for the "description" field.</summary>
     public const int DescriptionFieldNumber = 7;
 
     private static readonly pb::FieldCodec<string> _single_levelId_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string levelId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string LevelId {
+      get { return levelId_; }
+      set {
+        levelId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "level_id" field.</summary>
     public const int LevelIdFieldNumber = 8;
 
     private static readonly pb::FieldCodec<string> _single_language_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string language_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Language {
+      get { return language_; }
+      set {
+        language_ = value;
+      }
+    }
 
     /// <summary>Field number for the "language" field.</summary>
     public const int LanguageFieldNumber = 9;
 
     private static readonly pb::FieldCodec<string> _single_filePath_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string filePath_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string FilePath {
+      get { return filePath_; }
+      set {
+        filePath_ = value;
+      }
+    }
 
     /// <summary>Field number for the "file_path" field.</summary>
     public const int FilePathFieldNumber = 10;
 
     private static readonly pb::FieldCodec<string> _single_empHistoryTypeId_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string empHistoryTypeId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmpHistoryTypeId {
+      get { return empHistoryTypeId_; }
+      set {
+        empHistoryTypeId_ = value;
+      }
+    }
 
     /// <summary>Field number for the "emp_history_type_id" field.</summary>
     public const int EmpHistoryTypeIdFieldNumber = 11;
@@ -585,22 +695,54 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
     /// <summary>
     /// Null means the nested message is absent. Merge and read create an instance on first use.
     /// </summary>
-    private global::App.Grpc.Protobuf.sanedtalentacquisition.emphistorytype.v1.DTO.EmpHistoryTypeResponse empHistoryType_;
+    private global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.EmpHistoryTypeResponse empHistoryType_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.EmpHistoryTypeResponse EmpHistoryType {
+      get { return empHistoryType_; }
+      set {
+        empHistoryType_ = value;
+      }
+    }
 
     /// <summary>Field number for the "emp_history_type" field.</summary>
     public const int EmpHistoryTypeFieldNumber = 12;
 
-    private global::App.Grpc.Protobuf.sanedtalentacquisition.level.v1.DTO.LevelResponse level_;
+    private global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.LevelResponse level_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.LevelResponse Level {
+      get { return level_; }
+      set {
+        level_ = value;
+      }
+    }
 
     /// <summary>Field number for the "level" field.</summary>
     public const int LevelFieldNumber = 13;
 
     private string applicationBasicInfoId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ApplicationBasicInfoId {
+      get { return applicationBasicInfoId_; }
+      set {
+        applicationBasicInfoId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>Field number for the "application_basic_info_id" field.</summary>
     public const int ApplicationBasicInfoIdFieldNumber = 14;
 
-    private global::App.Grpc.Protobuf.sanedtalentacquisition.Application.ApplicationBasicInfo.v1.DTO.ApplicationBasicInfoResponse applicationBasicInfo_;
+    private global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.ApplicationBasicInfoResponse applicationBasicInfo_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO.ApplicationBasicInfoResponse ApplicationBasicInfo {
+      get { return applicationBasicInfo_; }
+      set {
+        applicationBasicInfo_ = value;
+      }
+    }
 
     /// <summary>Field number for the "application_basic_info" field.</summary>
     public const int ApplicationBasicInfoFieldNumber = 15;
@@ -611,6 +753,14 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.applicationdetailes.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_createAt_codec = pb::FieldCodec.ForClassWrapper<string>(130);
     private string createAt_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CreateAt {
+      get { return createAt_; }
+      set {
+        createAt_ = value;
+      }
+    }
 
     /// <summary>Field number for the "create_at" field.</summary>
     public const int CreateAtFieldNumber = 16;

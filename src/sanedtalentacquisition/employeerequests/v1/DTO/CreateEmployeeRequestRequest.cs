@@ -18,11 +18,22 @@ public sealed partial class CreateEmployeeRequestRequest : pb::IMessage<CreateEm
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CreateEmployeeRequestRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor
     {
         // This is the first message type declared in the reflection file. Reordering the messages
         // in the schema would change this index.
         get { return EmployeerequestV1DtoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor
+    {
+        get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -57,6 +68,12 @@ public sealed partial class CreateEmployeeRequestRequest : pb::IMessage<CreateEm
         // Unknown fields are carried over too, so a copy still serialises any fields this schema
         // does not know.
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public CreateEmployeeRequestRequest Clone() {
+        return new CreateEmployeeRequestRequest(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -130,6 +147,12 @@ public sealed partial class CreateEmployeeRequestRequest : pb::IMessage<CreateEm
             hash ^= _unknownFields.GetHashCode();
         }
         return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+        return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -524,36 +547,92 @@ public sealed partial class CreateEmployeeRequestRequest : pb::IMessage<CreateEm
     public const int EmployeeNumberFieldNumber = 1;
 
     private string employeeNumber_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeNumber {
+        get { return employeeNumber_; }
+        set {
+            employeeNumber_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+    }
 
     /// <summary>Field number for the "positionId" field.</summary>
     public const int PositionIdFieldNumber = 2;
 
     private string positionId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string PositionId {
+        get { return positionId_; }
+        set {
+            positionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+    }
 
     /// <summary>Field number for the "priorityId" field.</summary>
     public const int PriorityIdFieldNumber = 3;
 
     private string priorityId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string PriorityId {
+        get { return priorityId_; }
+        set {
+            priorityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+    }
 
     /// <summary>Field number for the "requestDate" field.</summary>
     public const int RequestDateFieldNumber = 4;
 
     private global::Google.Protobuf.WellKnownTypes.Timestamp requestDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp RequestDate {
+        get { return requestDate_; }
+        set {
+            requestDate_ = value;
+        }
+    }
 
     /// <summary>Field number for the "requiredDate" field.</summary>
     public const int RequiredDateFieldNumber = 5;
 
     private global::Google.Protobuf.WellKnownTypes.Timestamp requiredDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp RequiredDate {
+        get { return requiredDate_; }
+        set {
+            requiredDate_ = value;
+        }
+    }
 
     /// <summary>Field number for the "empRequestReasonId" field.</summary>
     public const int EmpRequestReasonIdFieldNumber = 6;
 
     private string empRequestReasonId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmpRequestReasonId {
+        get { return empRequestReasonId_; }
+        set {
+            empRequestReasonId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+    }
 
     /// <summary>Field number for the "note" field.</summary>
     public const int NoteFieldNumber = 7;
 
     private string note_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Note {
+        get { return note_; }
+        set {
+            note_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+    }
 
     /// <summary>Field number for the "supervisorld" field.</summary>
     public const int SupervisorldFieldNumber = 8;
@@ -563,36 +642,86 @@ public sealed partial class CreateEmployeeRequestRequest : pb::IMessage<CreateEm
     /// them, which start as "".
     /// </summary>
     private string supervisorld_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Supervisorld {
+        get { return supervisorld_; }
+        set {
+            supervisorld_ = value;
+        }
+    }
 
     /// <summary>Field number for the "workLocationId" field.</summary>
     public const int WorkLocationIdFieldNumber = 9;
 
     private string workLocationId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string WorkLocationId {
+        get { return workLocationId_; }
+        set {
+            workLocationId_ = value;
+        }
+    }
 
     /// <summary>Field number for the "requiredCertification" field.</summary>
     public const int RequiredCertificationFieldNumber = 10;
 
     private string requiredCertification_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string RequiredCertification {
+        get { return requiredCertification_; }
+        set {
+            requiredCertification_ = value;
+        }
+    }
 
     /// <summary>Field number for the "skills" field.</summary>
     public const int SkillsFieldNumber = 11;
 
     private readonly pbc::RepeatedField<string> skills_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> Skills {
+        get { return skills_; }
+    }
 
     /// <summary>Field number for the "expectedSalary" field.</summary>
     public const int ExpectedSalaryFieldNumber = 12;
 
     private string expectedSalary_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string ExpectedSalary {
+        get { return expectedSalary_; }
+        set {
+            expectedSalary_ = value;
+        }
+    }
 
     /// <summary>Field number for the "cVSearchingKeywords" field.</summary>
     public const int CVSearchingKeywordsFieldNumber = 13;
 
     private readonly pbc::RepeatedField<string> cVSearchingKeywords_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> CVSearchingKeywords {
+        get { return cVSearchingKeywords_; }
+    }
 
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 14;
 
     private string employeeId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string EmployeeId {
+        get { return employeeId_; }
+        set {
+            employeeId_ = value;
+        }
+    }
 
     /// <summary>
     /// The parser creates a fresh instance for each parse, so parsed messages never share state.

@@ -28,9 +28,25 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     public const int RequestDateFieldNumber = 5;
 
     private global::Google.Protobuf.WellKnownTypes.Timestamp requestDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp RequestDate {
+      get { return requestDate_; }
+      set {
+        requestDate_ = value;
+      }
+    }
+
     public const int RequiredDateFieldNumber = 6;
 
     private global::Google.Protobuf.WellKnownTypes.Timestamp requiredDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp RequiredDate {
+      get { return requiredDate_; }
+      set {
+        requiredDate_ = value;
+      }
+    }
+
     public const int EmpRequestReasonIdFieldNumber = 7;
 
     public const int NoteFieldNumber = 8;
@@ -45,6 +61,14 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_supervisorld_codec = pb::FieldCodec.ForClassWrapper<string>(74);
 
     private string supervisorld_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string Supervisorld {
+      get { return supervisorld_; }
+      set {
+        supervisorld_ = value;
+      }
+    }
+
     public const int WorkLocationIdFieldNumber = 10;
 
     /// <summary>
@@ -53,6 +77,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_workLocationId_codec = pb::FieldCodec.ForClassWrapper<string>(82);
 
     private string workLocationId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string WorkLocationId {
+      get { return workLocationId_; }
+      set {
+        workLocationId_ = value;
+      }
+    }
 
     public const int RequiredCertificationFieldNumber = 11;
 
@@ -62,6 +93,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_requiredCertification_codec = pb::FieldCodec.ForClassWrapper<string>(90);
 
     private string requiredCertification_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string RequiredCertification {
+      get { return requiredCertification_; }
+      set {
+        requiredCertification_ = value;
+      }
+    }
 
     public const int SkillsFieldNumber = 12;
 
@@ -73,6 +111,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
         = pb::FieldCodec.ForClassWrapper<string>(98);
 
     private readonly pbc::RepeatedField<string> skills_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public pbc::RepeatedField<string> Skills {
+      get { return skills_; }
+    }
 
     public const int ExpectedSalaryFieldNumber = 13;
 
@@ -82,6 +124,14 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_expectedSalary_codec = pb::FieldCodec.ForClassWrapper<string>(106);
 
     private string expectedSalary_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string ExpectedSalary {
+      get { return expectedSalary_; }
+      set {
+        expectedSalary_ = value;
+      }
+    }
+
     public const int CVSearchingKeywordsFieldNumber = 14;
 
     /// <summary>
@@ -91,6 +141,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
         = pb::FieldCodec.ForClassWrapper<string>(114);
 
     private readonly pbc::RepeatedField<string> cVSearchingKeywords_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public pbc::RepeatedField<string> CVSearchingKeywords {
+      get { return cVSearchingKeywords_; }
+    }
 
     public const int EmployeeIdFieldNumber = 15;
 
@@ -100,6 +154,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(122);
 
     private string employeeId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string EmployeeId {
+      get { return employeeId_; }
+      set {
+        employeeId_ = value;
+      }
+    }
 
     /// <summary>
     /// Constructs a new instance of the <see cref="UpdateEmployeeRequestRequest"/> class
@@ -136,14 +197,27 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public UpdateEmployeeRequestRequest Clone() {
+      return new UpdateEmployeeRequestRequest(this);
+    }
+
     /// <summary>
     /// Gets the message descriptor.
     /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public static pb::MessageParser<UpdateEmployeeRequestRequest> Parser { get { return _parser; } }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 1 in the file's message list. It must stay in step with the declaration order in the
       // descriptor.
       get { return global::App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO.EmployeerequestV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     /// <summary>
@@ -159,6 +233,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     }
 
     private string id_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Determines whether the specified message is equal to this instance.
@@ -200,6 +281,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     }
 
     private string requiredNo_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string RequiredNo {
+      get { return requiredNo_; }
+      set {
+        requiredNo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Serves as a hash function for a particular type.
@@ -237,7 +325,19 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
       return hash;
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
     private string positionId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string PositionId {
+      get { return positionId_; }
+      set {
+        positionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Serializes this instance to the specified <paramref name="output"/> stream.
@@ -250,8 +350,22 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     }
 
     private string priorityId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string PriorityId {
+      get { return priorityId_; }
+      set {
+        priorityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     private string empRequestReasonId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string EmpRequestReasonId {
+      get { return empRequestReasonId_; }
+      set {
+        empRequestReasonId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Internal implementation of message serialization.
@@ -321,6 +435,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     }
 
     private string note_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string Note {
+      get { return note_; }
+      set {
+        note_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Gets the number of bytes required to encode this instance.
@@ -619,13 +740,26 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public PublishInternallyRequest Clone() {
+      return new PublishInternallyRequest(this);
+    }
+
     /// <summary>
     /// Gets the message descriptor.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public static pb::MessageParser<PublishInternallyRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 in the same list.
       get { return global::App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO.EmployeerequestV1DtoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     /// <summary>
@@ -643,6 +777,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     public const int PositionNameFieldNumber = 3;
 
     private string id_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string Id {
+      get { return id_; }
+      set {
+        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Determines whether the specified message is equal to this instance.
@@ -667,6 +808,13 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
     }
 
     private string link_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string Link {
+      get { return link_; }
+      set {
+        link_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Serves as a hash function for a particular type.
@@ -686,7 +834,19 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.employeerequests.v1.DTO {
       return hash;
     }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
     private string positionName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public string PositionName {
+      get { return positionName_; }
+      set {
+        positionName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
 
     /// <summary>
     /// Serializes this instance to the specified <paramref name="output"/> stream.

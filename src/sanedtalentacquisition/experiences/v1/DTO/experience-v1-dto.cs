@@ -117,32 +117,92 @@ public sealed partial class CreateExperienceRequest : pb::IMessage<CreateExperie
   /// merging.
   /// </summary>
   private string employerName_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string EmployerName {
+    get { return employerName_; }
+    set {
+      employerName_ = value;
+    }
+  }
 
   /// <summary>Field number for the "JobTitle" field.</summary>
   public const int JobTitleFieldNumber = 2;
   private string jobTitle_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string JobTitle {
+    get { return jobTitle_; }
+    set {
+      jobTitle_ = value;
+    }
+  }
 
   /// <summary>Field number for the "StartDate" field.</summary>
   public const int StartDateFieldNumber = 3;
   private string startDate_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string StartDate {
+    get { return startDate_; }
+    set {
+      startDate_ = value;
+    }
+  }
 
   /// <summary>Field number for the "EndDate" field.</summary>
   public const int EndDateFieldNumber = 4;
   private string endDate_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string EndDate {
+    get { return endDate_; }
+    set {
+      endDate_ = value;
+    }
+  }
 
   /// <summary>Field number for the "FilePath" field.</summary>
   public const int FilePathFieldNumber = 6;
   private string filePath_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string FilePath {
+    get { return filePath_; }
+    set {
+      filePath_ = value;
+    }
+  }
 
   /// <summary>Field number for the "ApplicationBasicInfoId" field.</summary>
   public const int ApplicationBasicInfoIdFieldNumber = 7;
   private string applicationBasicInfoId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string ApplicationBasicInfoId {
+    get { return applicationBasicInfoId_; }
+    set {
+      applicationBasicInfoId_ = value;
+    }
+  }
 
   /// <summary>Field number for the "JoinUsId" field.</summary>
   public const int JoinUsIdFieldNumber = 8;
   private string joinUsId_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string JoinUsId {
+    get { return joinUsId_; }
+    set {
+      joinUsId_ = value;
+    }
+  }
 
   /// <summary>Descriptor for this message. Not available on the lite runtime.</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CreateExperienceRequest> Parser { get { return _parser; } }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
@@ -150,6 +210,20 @@ public sealed partial class CreateExperienceRequest : pb::IMessage<CreateExperie
     // the GeneratedClrTypeInfo entries given when the descriptor is built.
     get { return global::App.Grpc.Protobuf.sanedtalentacquisition.experiences.v1.DTO.ExperienceV1DtoReflection.Descriptor.MessageTypes[0]; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateExperienceRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -165,6 +239,12 @@ public sealed partial class CreateExperienceRequest : pb::IMessage<CreateExperie
     JoinUsId = other.JoinUsId;
     // Cloning keeps the unread fields so that a copy serialises to the same bytes as the source.
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateExperienceRequest Clone() {
+    return new CreateExperienceRequest(this);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -217,6 +297,12 @@ public sealed partial class CreateExperienceRequest : pb::IMessage<CreateExperie
       hash ^= _unknownFields.GetHashCode();
     }
     return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

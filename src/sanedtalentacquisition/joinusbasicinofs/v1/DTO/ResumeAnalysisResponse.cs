@@ -26,41 +26,90 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         /// </summary>
         private static readonly pb::FieldCodec<string> _single_fullName_codec = pb::FieldCodec.ForClassWrapper<string>(10);
         private string fullName_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string FullName {
+          get { return fullName_; }
+          set {
+            fullName_ = value;
+          }
+        }
 
         /// <summary>Field number for the "email" field.</summary>
         public const int EmailFieldNumber = 2;
 
         private static readonly pb::FieldCodec<string> _single_email_codec = pb::FieldCodec.ForClassWrapper<string>(18);
         private string email_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Email {
+          get { return email_; }
+          set {
+            email_ = value;
+          }
+        }
 
         /// <summary>Field number for the "phone" field.</summary>
         public const int PhoneFieldNumber = 3;
 
         private static readonly pb::FieldCodec<string> _single_phone_codec = pb::FieldCodec.ForClassWrapper<string>(26);
         private string phone_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Phone {
+          get { return phone_; }
+          set {
+            phone_ = value;
+          }
+        }
 
         /// <summary>Field number for the "country_code" field.</summary>
         public const int CountryCodeFieldNumber = 4;
 
         private static readonly pb::FieldCodec<string> _single_countryCode_codec = pb::FieldCodec.ForClassWrapper<string>(34);
         private string countryCode_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string CountryCode {
+          get { return countryCode_; }
+          set {
+            countryCode_ = value;
+          }
+        }
 
         /// <summary>Field number for the "profession" field.</summary>
         public const int ProfessionFieldNumber = 5;
 
         private static readonly pb::FieldCodec<string> _single_profession_codec = pb::FieldCodec.ForClassWrapper<string>(42);
         private string profession_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Profession {
+          get { return profession_; }
+          set {
+            profession_ = value;
+          }
+        }
 
         /// <summary>Field number for the "gender" field.</summary>
         public const int GenderFieldNumber = 6;
 
         private static readonly pb::FieldCodec<string> _single_gender_codec = pb::FieldCodec.ForClassWrapper<string>(50);
         private string gender_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Gender {
+          get { return gender_; }
+          set {
+            gender_ = value;
+          }
+        }
 
         /// <summary>Field number for the "total_experience_years" field.</summary>
         public const int TotalExperienceYearsFieldNumber = 7;
 
         private double totalExperienceYears_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public double TotalExperienceYears {
+          get { return totalExperienceYears_; }
+          set {
+            totalExperienceYears_ = value;
+          }
+        }
 
         /// <summary>Field number for the "certifications" field.</summary>
         public const int CertificationsFieldNumber = 8;
@@ -72,6 +121,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Certification> _repeated_certifications_codec
             = pb::FieldCodec.ForMessage(66, global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Certification.Parser);
         private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Certification> certifications_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Certification>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Certification> Certifications {
+          get { return certifications_; }
+        }
 
         /// <summary>Field number for the "experiences" field.</summary>
         public const int ExperiencesFieldNumber = 9;
@@ -79,6 +132,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Experience> _repeated_experiences_codec
             = pb::FieldCodec.ForMessage(74, global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Experience.Parser);
         private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Experience> experiences_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Experience>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Experience> Experiences {
+          get { return experiences_; }
+        }
 
         /// <summary>Field number for the "skills" field.</summary>
         public const int SkillsFieldNumber = 10;
@@ -86,6 +143,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Skill> _repeated_skills_codec
             = pb::FieldCodec.ForMessage(82, global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Skill.Parser);
         private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Skill> skills_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Skill>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Skill> Skills {
+          get { return skills_; }
+        }
 
         /// <summary>Field number for the "projects" field.</summary>
         public const int ProjectsFieldNumber = 11;
@@ -93,6 +154,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Project> _repeated_projects_codec
             = pb::FieldCodec.ForMessage(90, global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Project.Parser);
         private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Project> projects_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Project>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Project> Projects {
+          get { return projects_; }
+        }
 
         /// <summary>Field number for the "languages" field.</summary>
         public const int LanguagesFieldNumber = 12;
@@ -100,6 +165,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Language> _repeated_languages_codec
             = pb::FieldCodec.ForMessage(98, global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Language.Parser);
         private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Language> languages_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Language>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.Language> Languages {
+          get { return languages_; }
+        }
 
         /// <summary>Field number for the "other_single_values" field.</summary>
         public const int OtherSingleValuesFieldNumber = 13;
@@ -107,6 +176,10 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherSingleValue> _repeated_otherSingleValues_codec
             = pb::FieldCodec.ForMessage(106, global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherSingleValue.Parser);
         private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherSingleValue> otherSingleValues_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherSingleValue>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherSingleValue> OtherSingleValues {
+          get { return otherSingleValues_; }
+        }
 
         /// <summary>Field number for the "other_multi_values" field.</summary>
         public const int OtherMultiValuesFieldNumber = 14;
@@ -114,12 +187,24 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherMultiValue> _repeated_otherMultiValues_codec
             = pb::FieldCodec.ForMessage(114, global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherMultiValue.Parser);
         private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherMultiValue> otherMultiValues_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherMultiValue>();
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.OtherMultiValue> OtherMultiValues {
+          get { return otherMultiValues_; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<ResumeAnalysisResponse> Parser { get { return _parser; } }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
             // The index selects this message's position in the file descriptor, so it must follow
             // the declaration order in the schema.
             get { return global::App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO.JoinusbasicinofV1DtoReflection.Descriptor.MessageTypes[7]; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+            get { return Descriptor; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -147,6 +232,11 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         // Unknown fields are cloned as well, so bytes this type does not recognise still survive a
         // copy and are written out again.
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public ResumeAnalysisResponse Clone() {
+          return new ResumeAnalysisResponse(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -210,6 +300,11 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
           hash ^= _unknownFields.GetHashCode();
         }
         return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -484,18 +579,42 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
 
         private static readonly pb::FieldCodec<string> _single_qualificationTitle_codec = pb::FieldCodec.ForClassWrapper<string>(10);
         private string qualificationTitle_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string QualificationTitle {
+          get { return qualificationTitle_; }
+          set {
+            qualificationTitle_ = value;
+          }
+        }
 
         /// <summary>Field number for the "date" field.</summary>
         public const int DateFieldNumber = 2;
 
         private static readonly pb::FieldCodec<string> _single_date_codec = pb::FieldCodec.ForClassWrapper<string>(18);
         private string date_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string Date {
+          get { return date_; }
+          set {
+            date_ = value;
+          }
+        }
 
         /// <summary>Field number for the "issuing_organization" field.</summary>
         public const int IssuingOrganizationFieldNumber = 3;
 
         private static readonly pb::FieldCodec<string> _single_issuingOrganization_codec = pb::FieldCodec.ForClassWrapper<string>(26);
         private string issuingOrganization_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string IssuingOrganization {
+          get { return issuingOrganization_; }
+          set {
+            issuingOrganization_ = value;
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static pb::MessageParser<Certification> Parser { get { return _parser; } }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
@@ -505,11 +624,28 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+            get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Certification() {
+          OnConstruction();
+        }
+
+        partial void OnConstruction();
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public Certification(Certification other) : this() {
         QualificationTitle = other.QualificationTitle;
         Date = other.Date;
         IssuingOrganization = other.IssuingOrganization;
         _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public Certification Clone() {
+          return new Certification(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -543,6 +679,11 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.joinusbasicinofs.v1.DTO {
           hash ^= _unknownFields.GetHashCode();
         }
         return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

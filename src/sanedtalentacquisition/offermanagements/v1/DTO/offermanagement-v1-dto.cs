@@ -197,6 +197,59 @@ public static class OffermanagementV1DtoReflection {
 public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOfferManagementRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<CreateOfferManagementRequest> _parser = new pb::MessageParser<CreateOfferManagementRequest>(() => new CreateOfferManagementRequest());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<CreateOfferManagementRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[0]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateOfferManagementRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateOfferManagementRequest(CreateOfferManagementRequest other) : this() {
+    applicationBasicInfoId_ = other.applicationBasicInfoId_;
+    Basic = other.Basic;
+    Housing = other.Housing;
+    Transporting = other.Transporting;
+    contractType_ = other.contractType_;
+    allowance_ = other.allowance_.Clone();
+    status_ = other.status_;
+    IsEligibleForTicket = other.IsEligibleForTicket;
+    SelfTicketCount = other.SelfTicketCount;
+    ChildTicketCount = other.ChildTicketCount;
+    SpouseTicketCount = other.SpouseTicketCount;
+    periodTicketEnum_ = other.periodTicketEnum_;
+    contractStatus_ = other.contractStatus_;
+    contractDuration_ = other.contractDuration_;
+    IsSaudi = other.IsSaudi;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public CreateOfferManagementRequest Clone() {
+    return new CreateOfferManagementRequest(this);
+  }
+
   /// <summary>Field number for the "ApplicationBasicInfoId" field.</summary>
   public const int ApplicationBasicInfoIdFieldNumber = 1;
   private string applicationBasicInfoId_ = "";
@@ -209,8 +262,10 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "Basic" field.</summary>
   public const int BasicFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue basic_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Basic {
+  private static readonly pb::FieldCodec<float?> _single_basic_codec = pb::FieldCodec.ForStructWrapper<float>(18);
+
+  private float? basic_;
+  public float? Basic {
     get { return basic_; }
     set {
       basic_ = value;
@@ -219,8 +274,10 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "Housing" field.</summary>
   public const int HousingFieldNumber = 3;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue housing_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Housing {
+  private static readonly pb::FieldCodec<float?> _single_housing_codec = pb::FieldCodec.ForStructWrapper<float>(26);
+
+  private float? housing_;
+  public float? Housing {
     get { return housing_; }
     set {
       housing_ = value;
@@ -229,8 +286,10 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "Transporting" field.</summary>
   public const int TransportingFieldNumber = 4;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue transporting_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Transporting {
+  private static readonly pb::FieldCodec<float?> _single_transporting_codec = pb::FieldCodec.ForStructWrapper<float>(34);
+
+  private float? transporting_;
+  public float? Transporting {
     get { return transporting_; }
     set {
       transporting_ = value;
@@ -268,8 +327,10 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "IsEligibleForTicket" field.</summary>
   public const int IsEligibleForTicketFieldNumber = 8;
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isEligibleForTicket_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsEligibleForTicket {
+  private static readonly pb::FieldCodec<bool?> _single_isEligibleForTicket_codec = pb::FieldCodec.ForStructWrapper<bool>(66);
+
+  private bool? isEligibleForTicket_;
+  public bool? IsEligibleForTicket {
     get { return isEligibleForTicket_; }
     set {
       isEligibleForTicket_ = value;
@@ -278,8 +339,10 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "SelfTicketCount" field.</summary>
   public const int SelfTicketCountFieldNumber = 9;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value selfTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value SelfTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_selfTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(74);
+
+  private int? selfTicketCount_;
+  public int? SelfTicketCount {
     get { return selfTicketCount_; }
     set {
       selfTicketCount_ = value;
@@ -288,8 +351,10 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "ChildTicketCount" field.</summary>
   public const int ChildTicketCountFieldNumber = 10;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value childTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value ChildTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_childTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(82);
+
+  private int? childTicketCount_;
+  public int? ChildTicketCount {
     get { return childTicketCount_; }
     set {
       childTicketCount_ = value;
@@ -298,8 +363,10 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "SpouseTicketCount" field.</summary>
   public const int SpouseTicketCountFieldNumber = 11;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value spouseTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value SpouseTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_spouseTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(90);
+
+  private int? spouseTicketCount_;
+  public int? SpouseTicketCount {
     get { return spouseTicketCount_; }
     set {
       spouseTicketCount_ = value;
@@ -350,18 +417,587 @@ public sealed partial class CreateOfferManagementRequest : pb::IMessage<CreateOf
 
   /// <summary>Field number for the "IsSaudi" field.</summary>
   public const int IsSaudiFieldNumber = 15;
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isSaudi_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsSaudi {
+  private static readonly pb::FieldCodec<bool?> _single_isSaudi_codec = pb::FieldCodec.ForStructWrapper<bool>(122);
+
+  private bool? isSaudi_;
+  public bool? IsSaudi {
     get { return isSaudi_; }
     set {
       isSaudi_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as CreateOfferManagementRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(CreateOfferManagementRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (ApplicationBasicInfoId != other.ApplicationBasicInfoId) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Basic, other.Basic)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Housing, other.Housing)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Transporting, other.Transporting)) return false;
+    if (ContractType != other.ContractType) return false;
+    if(!allowance_.Equals(other.allowance_)) return false;
+    if (Status != other.Status) return false;
+    if (IsEligibleForTicket != other.IsEligibleForTicket) return false;
+    if (SelfTicketCount != other.SelfTicketCount) return false;
+    if (ChildTicketCount != other.ChildTicketCount) return false;
+    if (SpouseTicketCount != other.SpouseTicketCount) return false;
+    if (PeriodTicketEnum != other.PeriodTicketEnum) return false;
+    if (ContractStatus != other.ContractStatus) return false;
+    if (ContractDuration != other.ContractDuration) return false;
+    if (IsSaudi != other.IsSaudi) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (ApplicationBasicInfoId.Length != 0) hash ^= ApplicationBasicInfoId.GetHashCode();
+    if (basic_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Basic);
+    if (housing_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Housing);
+    if (transporting_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Transporting);
+    if (ContractType.Length != 0) hash ^= ContractType.GetHashCode();
+    hash ^= allowance_.GetHashCode();
+    if (Status.Length != 0) hash ^= Status.GetHashCode();
+    if (isEligibleForTicket_ != null) hash ^= IsEligibleForTicket.GetHashCode();
+    if (selfTicketCount_ != null) hash ^= SelfTicketCount.GetHashCode();
+    if (childTicketCount_ != null) hash ^= ChildTicketCount.GetHashCode();
+    if (spouseTicketCount_ != null) hash ^= SpouseTicketCount.GetHashCode();
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) hash ^= PeriodTicketEnum.GetHashCode();
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) hash ^= ContractStatus.GetHashCode();
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) hash ^= ContractDuration.GetHashCode();
+    if (isSaudi_ != null) hash ^= IsSaudi.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (ApplicationBasicInfoId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      _single_basic_codec.WriteTagAndValue(output, Basic);
+    }
+    if (housing_ != null) {
+      _single_housing_codec.WriteTagAndValue(output, Housing);
+    }
+    if (transporting_ != null) {
+      _single_transporting_codec.WriteTagAndValue(output, Transporting);
+    }
+    if (ContractType.Length != 0) {
+      output.WriteRawTag(42);
+      output.WriteString(ContractType);
+    }
+    allowance_.WriteTo(output, _repeated_allowance_codec);
+    if (Status.Length != 0) {
+      output.WriteRawTag(58);
+      output.WriteString(Status);
+    }
+    if (isEligibleForTicket_ != null) {
+      _single_isEligibleForTicket_codec.WriteTagAndValue(output, IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      _single_selfTicketCount_codec.WriteTagAndValue(output, SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      _single_childTicketCount_codec.WriteTagAndValue(output, ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      _single_spouseTicketCount_codec.WriteTagAndValue(output, SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      output.WriteRawTag(96);
+      output.WriteEnum((int) PeriodTicketEnum);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      output.WriteRawTag(104);
+      output.WriteEnum((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      output.WriteRawTag(112);
+      output.WriteEnum((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      _single_isSaudi_codec.WriteTagAndValue(output, IsSaudi);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (ApplicationBasicInfoId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      _single_basic_codec.WriteTagAndValue(ref output, Basic);
+    }
+    if (housing_ != null) {
+      _single_housing_codec.WriteTagAndValue(ref output, Housing);
+    }
+    if (transporting_ != null) {
+      _single_transporting_codec.WriteTagAndValue(ref output, Transporting);
+    }
+    if (ContractType.Length != 0) {
+      output.WriteRawTag(42);
+      output.WriteString(ContractType);
+    }
+    allowance_.WriteTo(ref output, _repeated_allowance_codec);
+    if (Status.Length != 0) {
+      output.WriteRawTag(58);
+      output.WriteString(Status);
+    }
+    if (isEligibleForTicket_ != null) {
+      _single_isEligibleForTicket_codec.WriteTagAndValue(ref output, IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      _single_selfTicketCount_codec.WriteTagAndValue(ref output, SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      _single_childTicketCount_codec.WriteTagAndValue(ref output, ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      _single_spouseTicketCount_codec.WriteTagAndValue(ref output, SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      output.WriteRawTag(96);
+      output.WriteEnum((int) PeriodTicketEnum);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      output.WriteRawTag(104);
+      output.WriteEnum((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      output.WriteRawTag(112);
+      output.WriteEnum((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      _single_isSaudi_codec.WriteTagAndValue(ref output, IsSaudi);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (ApplicationBasicInfoId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      size += _single_basic_codec.CalculateSizeWithTag(Basic);
+    }
+    if (housing_ != null) {
+      size += _single_housing_codec.CalculateSizeWithTag(Housing);
+    }
+    if (transporting_ != null) {
+      size += _single_transporting_codec.CalculateSizeWithTag(Transporting);
+    }
+    if (ContractType.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ContractType);
+    }
+    size += allowance_.CalculateSize(_repeated_allowance_codec);
+    if (Status.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Status);
+    }
+    if (isEligibleForTicket_ != null) {
+      size += _single_isEligibleForTicket_codec.CalculateSizeWithTag(IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      size += _single_selfTicketCount_codec.CalculateSizeWithTag(SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      size += _single_childTicketCount_codec.CalculateSizeWithTag(ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      size += _single_spouseTicketCount_codec.CalculateSizeWithTag(SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PeriodTicketEnum);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      size += _single_isSaudi_codec.CalculateSizeWithTag(IsSaudi);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(CreateOfferManagementRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.ApplicationBasicInfoId.Length != 0) {
+      ApplicationBasicInfoId = other.ApplicationBasicInfoId;
+    }
+    if (other.basic_ != null) {
+      if (basic_ == null || other.Basic != 0F) {
+        Basic = other.Basic;
+      }
+    }
+    if (other.housing_ != null) {
+      if (housing_ == null || other.Housing != 0F) {
+        Housing = other.Housing;
+      }
+    }
+    if (other.transporting_ != null) {
+      if (transporting_ == null || other.Transporting != 0F) {
+        Transporting = other.Transporting;
+      }
+    }
+    if (other.ContractType.Length != 0) {
+      ContractType = other.ContractType;
+    }
+    allowance_.Add(other.allowance_);
+    if (other.Status.Length != 0) {
+      Status = other.Status;
+    }
+    if (other.isEligibleForTicket_ != null) {
+      if (isEligibleForTicket_ == null || other.IsEligibleForTicket != false) {
+        IsEligibleForTicket = other.IsEligibleForTicket;
+      }
+    }
+    if (other.selfTicketCount_ != null) {
+      if (selfTicketCount_ == null || other.SelfTicketCount != 0) {
+        SelfTicketCount = other.SelfTicketCount;
+      }
+    }
+    if (other.childTicketCount_ != null) {
+      if (childTicketCount_ == null || other.ChildTicketCount != 0) {
+        ChildTicketCount = other.ChildTicketCount;
+      }
+    }
+    if (other.spouseTicketCount_ != null) {
+      if (spouseTicketCount_ == null || other.SpouseTicketCount != 0) {
+        SpouseTicketCount = other.SpouseTicketCount;
+      }
+    }
+    if (other.PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      PeriodTicketEnum = other.PeriodTicketEnum;
+    }
+    if (other.ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      ContractStatus = other.ContractStatus;
+    }
+    if (other.ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      ContractDuration = other.ContractDuration;
+    }
+    if (other.isSaudi_ != null) {
+      if (isSaudi_ == null || other.IsSaudi != false) {
+        IsSaudi = other.IsSaudi;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          ApplicationBasicInfoId = input.ReadString();
+          break;
+        }
+        case 18: {
+          float? value = _single_basic_codec.Read(input);
+          if (basic_ == null || value != 0F) {
+            Basic = value;
+          }
+          break;
+        }
+        case 26: {
+          float? value = _single_housing_codec.Read(input);
+          if (housing_ == null || value != 0F) {
+            Housing = value;
+          }
+          break;
+        }
+        case 34: {
+          float? value = _single_transporting_codec.Read(input);
+          if (transporting_ == null || value != 0F) {
+            Transporting = value;
+          }
+          break;
+        }
+        case 42: {
+          ContractType = input.ReadString();
+          break;
+        }
+        case 50: {
+          allowance_.AddEntriesFrom(input, _repeated_allowance_codec);
+          break;
+        }
+        case 58: {
+          Status = input.ReadString();
+          break;
+        }
+        case 66: {
+          bool? value = _single_isEligibleForTicket_codec.Read(input);
+          if (isEligibleForTicket_ == null || value != false) {
+            IsEligibleForTicket = value;
+          }
+          break;
+        }
+        case 74: {
+          int? value = _single_selfTicketCount_codec.Read(input);
+          if (selfTicketCount_ == null || value != 0) {
+            SelfTicketCount = value;
+          }
+          break;
+        }
+        case 82: {
+          int? value = _single_childTicketCount_codec.Read(input);
+          if (childTicketCount_ == null || value != 0) {
+            ChildTicketCount = value;
+          }
+          break;
+        }
+        case 90: {
+          int? value = _single_spouseTicketCount_codec.Read(input);
+          if (spouseTicketCount_ == null || value != 0) {
+            SpouseTicketCount = value;
+          }
+          break;
+        }
+        case 96: {
+          PeriodTicketEnum = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum) input.ReadEnum();
+          break;
+        }
+        case 104: {
+          ContractStatus = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum) input.ReadEnum();
+          break;
+        }
+        case 112: {
+          ContractDuration = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum) input.ReadEnum();
+          break;
+        }
+        case 122: {
+          bool? value = _single_isSaudi_codec.Read(input);
+          if (isSaudi_ == null || value != false) {
+            IsSaudi = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          ApplicationBasicInfoId = input.ReadString();
+          break;
+        }
+        case 18: {
+          float? value = _single_basic_codec.Read(ref input);
+          if (basic_ == null || value != 0F) {
+            Basic = value;
+          }
+          break;
+        }
+        case 26: {
+          float? value = _single_housing_codec.Read(ref input);
+          if (housing_ == null || value != 0F) {
+            Housing = value;
+          }
+          break;
+        }
+        case 34: {
+          float? value = _single_transporting_codec.Read(ref input);
+          if (transporting_ == null || value != 0F) {
+            Transporting = value;
+          }
+          break;
+        }
+        case 42: {
+          ContractType = input.ReadString();
+          break;
+        }
+        case 50: {
+          allowance_.AddEntriesFrom(ref input, _repeated_allowance_codec);
+          break;
+        }
+        case 58: {
+          Status = input.ReadString();
+          break;
+        }
+        case 66: {
+          bool? value = _single_isEligibleForTicket_codec.Read(ref input);
+          if (isEligibleForTicket_ == null || value != false) {
+            IsEligibleForTicket = value;
+          }
+          break;
+        }
+        case 74: {
+          int? value = _single_selfTicketCount_codec.Read(ref input);
+          if (selfTicketCount_ == null || value != 0) {
+            SelfTicketCount = value;
+          }
+          break;
+        }
+        case 82: {
+          int? value = _single_childTicketCount_codec.Read(ref input);
+          if (childTicketCount_ == null || value != 0) {
+            ChildTicketCount = value;
+          }
+          break;
+        }
+        case 90: {
+          int? value = _single_spouseTicketCount_codec.Read(ref input);
+          if (spouseTicketCount_ == null || value != 0) {
+            SpouseTicketCount = value;
+          }
+          break;
+        }
+        case 96: {
+          PeriodTicketEnum = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum) input.ReadEnum();
+          break;
+        }
+        case 104: {
+          ContractStatus = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum) input.ReadEnum();
+          break;
+        }
+        case 112: {
+          ContractDuration = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum) input.ReadEnum();
+          break;
+        }
+        case 122: {
+          bool? value = _single_isSaudi_codec.Read(ref input);
+          if (isSaudi_ == null || value != false) {
+            IsSaudi = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOfferManagementRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<UpdateOfferManagementRequest> _parser = new pb::MessageParser<UpdateOfferManagementRequest>(() => new UpdateOfferManagementRequest());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<UpdateOfferManagementRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[1]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateOfferManagementRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateOfferManagementRequest(UpdateOfferManagementRequest other) : this() {
+    id_ = other.id_;
+    applicationBasicInfoId_ = other.applicationBasicInfoId_;
+    Basic = other.Basic;
+    Housing = other.Housing;
+    Transporting = other.Transporting;
+    contractType_ = other.contractType_;
+    allowance_ = other.allowance_.Clone();
+    status_ = other.status_;
+    IsEligibleForTicket = other.IsEligibleForTicket;
+    SelfTicketCount = other.SelfTicketCount;
+    ChildTicketCount = other.ChildTicketCount;
+    SpouseTicketCount = other.SpouseTicketCount;
+    periodTicketEnum_ = other.periodTicketEnum_;
+    contractStatus_ = other.contractStatus_;
+    contractDuration_ = other.contractDuration_;
+    IsSaudi = other.IsSaudi;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UpdateOfferManagementRequest Clone() {
+    return new UpdateOfferManagementRequest(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
   private string id_ = "";
@@ -384,8 +1020,10 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "Basic" field.</summary>
   public const int BasicFieldNumber = 3;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue basic_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Basic {
+  private static readonly pb::FieldCodec<float?> _single_basic_codec = pb::FieldCodec.ForStructWrapper<float>(26);
+
+  private float? basic_;
+  public float? Basic {
     get { return basic_; }
     set {
       basic_ = value;
@@ -394,8 +1032,10 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "Housing" field.</summary>
   public const int HousingFieldNumber = 4;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue housing_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Housing {
+  private static readonly pb::FieldCodec<float?> _single_housing_codec = pb::FieldCodec.ForStructWrapper<float>(34);
+
+  private float? housing_;
+  public float? Housing {
     get { return housing_; }
     set {
       housing_ = value;
@@ -404,8 +1044,10 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "Transporting" field.</summary>
   public const int TransportingFieldNumber = 5;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue transporting_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Transporting {
+  private static readonly pb::FieldCodec<float?> _single_transporting_codec = pb::FieldCodec.ForStructWrapper<float>(42);
+
+  private float? transporting_;
+  public float? Transporting {
     get { return transporting_; }
     set {
       transporting_ = value;
@@ -443,8 +1085,10 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "IsEligibleForTicket" field.</summary>
   public const int IsEligibleForTicketFieldNumber = 9;
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isEligibleForTicket_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsEligibleForTicket {
+  private static readonly pb::FieldCodec<bool?> _single_isEligibleForTicket_codec = pb::FieldCodec.ForStructWrapper<bool>(74);
+
+  private bool? isEligibleForTicket_;
+  public bool? IsEligibleForTicket {
     get { return isEligibleForTicket_; }
     set {
       isEligibleForTicket_ = value;
@@ -453,8 +1097,10 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "SelfTicketCount" field.</summary>
   public const int SelfTicketCountFieldNumber = 10;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value selfTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value SelfTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_selfTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(82);
+
+  private int? selfTicketCount_;
+  public int? SelfTicketCount {
     get { return selfTicketCount_; }
     set {
       selfTicketCount_ = value;
@@ -463,8 +1109,10 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "ChildTicketCount" field.</summary>
   public const int ChildTicketCountFieldNumber = 11;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value childTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value ChildTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_childTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(90);
+
+  private int? childTicketCount_;
+  public int? ChildTicketCount {
     get { return childTicketCount_; }
     set {
       childTicketCount_ = value;
@@ -473,8 +1121,10 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "SpouseTicketCount" field.</summary>
   public const int SpouseTicketCountFieldNumber = 12;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value spouseTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value SpouseTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_spouseTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(98);
+
+  private int? spouseTicketCount_;
+  public int? SpouseTicketCount {
     get { return spouseTicketCount_; }
     set {
       spouseTicketCount_ = value;
@@ -525,18 +1175,616 @@ public sealed partial class UpdateOfferManagementRequest : pb::IMessage<UpdateOf
 
   /// <summary>Field number for the "IsSaudi" field.</summary>
   public const int IsSaudiFieldNumber = 16;
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isSaudi_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsSaudi {
+  private static readonly pb::FieldCodec<bool?> _single_isSaudi_codec = pb::FieldCodec.ForStructWrapper<bool>(130);
+
+  private bool? isSaudi_;
+  public bool? IsSaudi {
     get { return isSaudi_; }
     set {
       isSaudi_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as UpdateOfferManagementRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(UpdateOfferManagementRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (ApplicationBasicInfoId != other.ApplicationBasicInfoId) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Basic, other.Basic)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Housing, other.Housing)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Transporting, other.Transporting)) return false;
+    if (ContractType != other.ContractType) return false;
+    if(!allowance_.Equals(other.allowance_)) return false;
+    if (Status != other.Status) return false;
+    if (IsEligibleForTicket != other.IsEligibleForTicket) return false;
+    if (SelfTicketCount != other.SelfTicketCount) return false;
+    if (ChildTicketCount != other.ChildTicketCount) return false;
+    if (SpouseTicketCount != other.SpouseTicketCount) return false;
+    if (PeriodTicketEnum != other.PeriodTicketEnum) return false;
+    if (ContractStatus != other.ContractStatus) return false;
+    if (ContractDuration != other.ContractDuration) return false;
+    if (IsSaudi != other.IsSaudi) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (ApplicationBasicInfoId.Length != 0) hash ^= ApplicationBasicInfoId.GetHashCode();
+    if (basic_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Basic);
+    if (housing_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Housing);
+    if (transporting_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Transporting);
+    if (ContractType.Length != 0) hash ^= ContractType.GetHashCode();
+    hash ^= allowance_.GetHashCode();
+    if (Status.Length != 0) hash ^= Status.GetHashCode();
+    if (isEligibleForTicket_ != null) hash ^= IsEligibleForTicket.GetHashCode();
+    if (selfTicketCount_ != null) hash ^= SelfTicketCount.GetHashCode();
+    if (childTicketCount_ != null) hash ^= ChildTicketCount.GetHashCode();
+    if (spouseTicketCount_ != null) hash ^= SpouseTicketCount.GetHashCode();
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) hash ^= PeriodTicketEnum.GetHashCode();
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) hash ^= ContractStatus.GetHashCode();
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) hash ^= ContractDuration.GetHashCode();
+    if (isSaudi_ != null) hash ^= IsSaudi.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (ApplicationBasicInfoId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      _single_basic_codec.WriteTagAndValue(output, Basic);
+    }
+    if (housing_ != null) {
+      _single_housing_codec.WriteTagAndValue(output, Housing);
+    }
+    if (transporting_ != null) {
+      _single_transporting_codec.WriteTagAndValue(output, Transporting);
+    }
+    if (ContractType.Length != 0) {
+      output.WriteRawTag(50);
+      output.WriteString(ContractType);
+    }
+    allowance_.WriteTo(output, _repeated_allowance_codec);
+    if (Status.Length != 0) {
+      output.WriteRawTag(66);
+      output.WriteString(Status);
+    }
+    if (isEligibleForTicket_ != null) {
+      _single_isEligibleForTicket_codec.WriteTagAndValue(output, IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      _single_selfTicketCount_codec.WriteTagAndValue(output, SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      _single_childTicketCount_codec.WriteTagAndValue(output, ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      _single_spouseTicketCount_codec.WriteTagAndValue(output, SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      output.WriteRawTag(104);
+      output.WriteEnum((int) PeriodTicketEnum);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      output.WriteRawTag(112);
+      output.WriteEnum((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      output.WriteRawTag(120);
+      output.WriteEnum((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      _single_isSaudi_codec.WriteTagAndValue(output, IsSaudi);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (ApplicationBasicInfoId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      _single_basic_codec.WriteTagAndValue(ref output, Basic);
+    }
+    if (housing_ != null) {
+      _single_housing_codec.WriteTagAndValue(ref output, Housing);
+    }
+    if (transporting_ != null) {
+      _single_transporting_codec.WriteTagAndValue(ref output, Transporting);
+    }
+    if (ContractType.Length != 0) {
+      output.WriteRawTag(50);
+      output.WriteString(ContractType);
+    }
+    allowance_.WriteTo(ref output, _repeated_allowance_codec);
+    if (Status.Length != 0) {
+      output.WriteRawTag(66);
+      output.WriteString(Status);
+    }
+    if (isEligibleForTicket_ != null) {
+      _single_isEligibleForTicket_codec.WriteTagAndValue(ref output, IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      _single_selfTicketCount_codec.WriteTagAndValue(ref output, SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      _single_childTicketCount_codec.WriteTagAndValue(ref output, ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      _single_spouseTicketCount_codec.WriteTagAndValue(ref output, SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      output.WriteRawTag(104);
+      output.WriteEnum((int) PeriodTicketEnum);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      output.WriteRawTag(112);
+      output.WriteEnum((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      output.WriteRawTag(120);
+      output.WriteEnum((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      _single_isSaudi_codec.WriteTagAndValue(ref output, IsSaudi);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (ApplicationBasicInfoId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      size += _single_basic_codec.CalculateSizeWithTag(Basic);
+    }
+    if (housing_ != null) {
+      size += _single_housing_codec.CalculateSizeWithTag(Housing);
+    }
+    if (transporting_ != null) {
+      size += _single_transporting_codec.CalculateSizeWithTag(Transporting);
+    }
+    if (ContractType.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ContractType);
+    }
+    size += allowance_.CalculateSize(_repeated_allowance_codec);
+    if (Status.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Status);
+    }
+    if (isEligibleForTicket_ != null) {
+      size += _single_isEligibleForTicket_codec.CalculateSizeWithTag(IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      size += _single_selfTicketCount_codec.CalculateSizeWithTag(SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      size += _single_childTicketCount_codec.CalculateSizeWithTag(ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      size += _single_spouseTicketCount_codec.CalculateSizeWithTag(SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PeriodTicketEnum);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      size += _single_isSaudi_codec.CalculateSizeWithTag(IsSaudi);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(UpdateOfferManagementRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.ApplicationBasicInfoId.Length != 0) {
+      ApplicationBasicInfoId = other.ApplicationBasicInfoId;
+    }
+    if (other.basic_ != null) {
+      if (basic_ == null || other.Basic != 0F) {
+        Basic = other.Basic;
+      }
+    }
+    if (other.housing_ != null) {
+      if (housing_ == null || other.Housing != 0F) {
+        Housing = other.Housing;
+      }
+    }
+    if (other.transporting_ != null) {
+      if (transporting_ == null || other.Transporting != 0F) {
+        Transporting = other.Transporting;
+      }
+    }
+    if (other.ContractType.Length != 0) {
+      ContractType = other.ContractType;
+    }
+    allowance_.Add(other.allowance_);
+    if (other.Status.Length != 0) {
+      Status = other.Status;
+    }
+    if (other.isEligibleForTicket_ != null) {
+      if (isEligibleForTicket_ == null || other.IsEligibleForTicket != false) {
+        IsEligibleForTicket = other.IsEligibleForTicket;
+      }
+    }
+    if (other.selfTicketCount_ != null) {
+      if (selfTicketCount_ == null || other.SelfTicketCount != 0) {
+        SelfTicketCount = other.SelfTicketCount;
+      }
+    }
+    if (other.childTicketCount_ != null) {
+      if (childTicketCount_ == null || other.ChildTicketCount != 0) {
+        ChildTicketCount = other.ChildTicketCount;
+      }
+    }
+    if (other.spouseTicketCount_ != null) {
+      if (spouseTicketCount_ == null || other.SpouseTicketCount != 0) {
+        SpouseTicketCount = other.SpouseTicketCount;
+      }
+    }
+    if (other.PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      PeriodTicketEnum = other.PeriodTicketEnum;
+    }
+    if (other.ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      ContractStatus = other.ContractStatus;
+    }
+    if (other.ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      ContractDuration = other.ContractDuration;
+    }
+    if (other.isSaudi_ != null) {
+      if (isSaudi_ == null || other.IsSaudi != false) {
+        IsSaudi = other.IsSaudi;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          ApplicationBasicInfoId = input.ReadString();
+          break;
+        }
+        case 26: {
+          float? value = _single_basic_codec.Read(input);
+          if (basic_ == null || value != 0F) {
+            Basic = value;
+          }
+          break;
+        }
+        case 34: {
+          float? value = _single_housing_codec.Read(input);
+          if (housing_ == null || value != 0F) {
+            Housing = value;
+          }
+          break;
+        }
+        case 42: {
+          float? value = _single_transporting_codec.Read(input);
+          if (transporting_ == null || value != 0F) {
+            Transporting = value;
+          }
+          break;
+        }
+        case 50: {
+          ContractType = input.ReadString();
+          break;
+        }
+        case 58: {
+          allowance_.AddEntriesFrom(input, _repeated_allowance_codec);
+          break;
+        }
+        case 66: {
+          Status = input.ReadString();
+          break;
+        }
+        case 74: {
+          bool? value = _single_isEligibleForTicket_codec.Read(input);
+          if (isEligibleForTicket_ == null || value != false) {
+            IsEligibleForTicket = value;
+          }
+          break;
+        }
+        case 82: {
+          int? value = _single_selfTicketCount_codec.Read(input);
+          if (selfTicketCount_ == null || value != 0) {
+            SelfTicketCount = value;
+          }
+          break;
+        }
+        case 90: {
+          int? value = _single_childTicketCount_codec.Read(input);
+          if (childTicketCount_ == null || value != 0) {
+            ChildTicketCount = value;
+          }
+          break;
+        }
+        case 98: {
+          int? value = _single_spouseTicketCount_codec.Read(input);
+          if (spouseTicketCount_ == null || value != 0) {
+            SpouseTicketCount = value;
+          }
+          break;
+        }
+        case 104: {
+          PeriodTicketEnum = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum) input.ReadEnum();
+          break;
+        }
+        case 112: {
+          ContractStatus = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum) input.ReadEnum();
+          break;
+        }
+        case 120: {
+          ContractDuration = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum) input.ReadEnum();
+          break;
+        }
+        case 130: {
+          bool? value = _single_isSaudi_codec.Read(input);
+          if (isSaudi_ == null || value != false) {
+            IsSaudi = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          ApplicationBasicInfoId = input.ReadString();
+          break;
+        }
+        case 26: {
+          float? value = _single_basic_codec.Read(ref input);
+          if (basic_ == null || value != 0F) {
+            Basic = value;
+          }
+          break;
+        }
+        case 34: {
+          float? value = _single_housing_codec.Read(ref input);
+          if (housing_ == null || value != 0F) {
+            Housing = value;
+          }
+          break;
+        }
+        case 42: {
+          float? value = _single_transporting_codec.Read(ref input);
+          if (transporting_ == null || value != 0F) {
+            Transporting = value;
+          }
+          break;
+        }
+        case 50: {
+          ContractType = input.ReadString();
+          break;
+        }
+        case 58: {
+          allowance_.AddEntriesFrom(ref input, _repeated_allowance_codec);
+          break;
+        }
+        case 66: {
+          Status = input.ReadString();
+          break;
+        }
+        case 74: {
+          bool? value = _single_isEligibleForTicket_codec.Read(ref input);
+          if (isEligibleForTicket_ == null || value != false) {
+            IsEligibleForTicket = value;
+          }
+          break;
+        }
+        case 82: {
+          int? value = _single_selfTicketCount_codec.Read(ref input);
+          if (selfTicketCount_ == null || value != 0) {
+            SelfTicketCount = value;
+          }
+          break;
+        }
+        case 90: {
+          int? value = _single_childTicketCount_codec.Read(ref input);
+          if (childTicketCount_ == null || value != 0) {
+            ChildTicketCount = value;
+          }
+          break;
+        }
+        case 98: {
+          int? value = _single_spouseTicketCount_codec.Read(ref input);
+          if (spouseTicketCount_ == null || value != 0) {
+            SpouseTicketCount = value;
+          }
+          break;
+        }
+        case 104: {
+          PeriodTicketEnum = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum) input.ReadEnum();
+          break;
+        }
+        case 112: {
+          ContractStatus = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum) input.ReadEnum();
+          break;
+        }
+        case 120: {
+          ContractDuration = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum) input.ReadEnum();
+          break;
+        }
+        case 130: {
+          bool? value = _single_isSaudi_codec.Read(ref input);
+          if (isSaudi_ == null || value != false) {
+            IsSaudi = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class OfferManagementResponse : pb::IMessage<OfferManagementResponse>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<OfferManagementResponse> _parser = new pb::MessageParser<OfferManagementResponse>(() => new OfferManagementResponse());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<OfferManagementResponse> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[2]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementResponse() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementResponse(OfferManagementResponse other) : this() {
+    id_ = other.id_;
+    applicationBasicInfoId_ = other.applicationBasicInfoId_;
+    Basic = other.Basic;
+    Housing = other.Housing;
+    Transporting = other.Transporting;
+    ContractType = other.ContractType;
+    allowance_ = other.allowance_.Clone();
+    Status = other.Status;
+    applicationBasicInfo_ = other.applicationBasicInfo_ != null ? other.applicationBasicInfo_.Clone() : null;
+    applicantResponse_ = other.applicantResponse_ != null ? other.applicantResponse_.Clone() : null;
+    ApprovalInstanceId = other.ApprovalInstanceId;
+    IsEligibleForTicket = other.IsEligibleForTicket;
+    SelfTicketCount = other.SelfTicketCount;
+    ChildTicketCount = other.ChildTicketCount;
+    SpouseTicketCount = other.SpouseTicketCount;
+    periodTicketEnum_ = other.periodTicketEnum_;
+    RequesterId = other.RequesterId;
+    Reason = other.Reason;
+    contractStatus_ = other.contractStatus_;
+    contractDuration_ = other.contractDuration_;
+    IsSaudi = other.IsSaudi;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementResponse Clone() {
+    return new OfferManagementResponse(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
   private string id_ = "";
@@ -559,8 +1807,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "Basic" field.</summary>
   public const int BasicFieldNumber = 3;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue basic_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Basic {
+  private static readonly pb::FieldCodec<float?> _single_basic_codec = pb::FieldCodec.ForStructWrapper<float>(26);
+
+  private float? basic_;
+  public float? Basic {
     get { return basic_; }
     set {
       basic_ = value;
@@ -569,8 +1819,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "Housing" field.</summary>
   public const int HousingFieldNumber = 4;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue housing_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Housing {
+  private static readonly pb::FieldCodec<float?> _single_housing_codec = pb::FieldCodec.ForStructWrapper<float>(34);
+
+  private float? housing_;
+  public float? Housing {
     get { return housing_; }
     set {
       housing_ = value;
@@ -579,8 +1831,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "Transporting" field.</summary>
   public const int TransportingFieldNumber = 5;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue transporting_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Transporting {
+  private static readonly pb::FieldCodec<float?> _single_transporting_codec = pb::FieldCodec.ForStructWrapper<float>(42);
+
+  private float? transporting_;
+  public float? Transporting {
     get { return transporting_; }
     set {
       transporting_ = value;
@@ -589,8 +1843,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "ContractType" field.</summary>
   public const int ContractTypeFieldNumber = 6;
-  private global::Google.Protobuf.WellKnownTypes.StringValue contractType_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue ContractType {
+  private static readonly pb::FieldCodec<string> _single_contractType_codec = pb::FieldCodec.ForClassWrapper<string>(50);
+
+  private string contractType_;
+  public string ContractType {
     get { return contractType_; }
     set {
       contractType_ = value;
@@ -608,8 +1864,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "Status" field.</summary>
   public const int StatusFieldNumber = 8;
-  private global::Google.Protobuf.WellKnownTypes.StringValue status_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Status {
+  private static readonly pb::FieldCodec<string> _single_status_codec = pb::FieldCodec.ForClassWrapper<string>(66);
+
+  private string status_;
+  public string Status {
     get { return status_; }
     set {
       status_ = value;
@@ -638,8 +1896,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "ApprovalInstanceId" field.</summary>
   public const int ApprovalInstanceIdFieldNumber = 12;
-  private global::Google.Protobuf.WellKnownTypes.StringValue approvalInstanceId_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue ApprovalInstanceId {
+  private static readonly pb::FieldCodec<string> _single_approvalInstanceId_codec = pb::FieldCodec.ForClassWrapper<string>(98);
+
+  private string approvalInstanceId_;
+  public string ApprovalInstanceId {
     get { return approvalInstanceId_; }
     set {
       approvalInstanceId_ = value;
@@ -648,8 +1908,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "IsEligibleForTicket" field.</summary>
   public const int IsEligibleForTicketFieldNumber = 13;
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isEligibleForTicket_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsEligibleForTicket {
+  private static readonly pb::FieldCodec<bool?> _single_isEligibleForTicket_codec = pb::FieldCodec.ForStructWrapper<bool>(106);
+
+  private bool? isEligibleForTicket_;
+  public bool? IsEligibleForTicket {
     get { return isEligibleForTicket_; }
     set {
       isEligibleForTicket_ = value;
@@ -658,8 +1920,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "SelfTicketCount" field.</summary>
   public const int SelfTicketCountFieldNumber = 14;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value selfTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value SelfTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_selfTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(114);
+
+  private int? selfTicketCount_;
+  public int? SelfTicketCount {
     get { return selfTicketCount_; }
     set {
       selfTicketCount_ = value;
@@ -668,8 +1932,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "ChildTicketCount" field.</summary>
   public const int ChildTicketCountFieldNumber = 15;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value childTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value ChildTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_childTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(122);
+
+  private int? childTicketCount_;
+  public int? ChildTicketCount {
     get { return childTicketCount_; }
     set {
       childTicketCount_ = value;
@@ -678,8 +1944,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "SpouseTicketCount" field.</summary>
   public const int SpouseTicketCountFieldNumber = 16;
-  private global::Google.Protobuf.WellKnownTypes.Int32Value spouseTicketCount_;
-  public global::Google.Protobuf.WellKnownTypes.Int32Value SpouseTicketCount {
+  private static readonly pb::FieldCodec<int?> _single_spouseTicketCount_codec = pb::FieldCodec.ForStructWrapper<int>(130);
+
+  private int? spouseTicketCount_;
+  public int? SpouseTicketCount {
     get { return spouseTicketCount_; }
     set {
       spouseTicketCount_ = value;
@@ -702,8 +1970,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "RequesterId" field.</summary>
   public const int RequesterIdFieldNumber = 18;
-  private global::Google.Protobuf.WellKnownTypes.StringValue requesterId_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue RequesterId {
+  private static readonly pb::FieldCodec<string> _single_requesterId_codec = pb::FieldCodec.ForClassWrapper<string>(146);
+
+  private string requesterId_;
+  public string RequesterId {
     get { return requesterId_; }
     set {
       requesterId_ = value;
@@ -712,8 +1982,10 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "Reason" field.</summary>
   public const int ReasonFieldNumber = 19;
-  private global::Google.Protobuf.WellKnownTypes.StringValue reason_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Reason {
+  private static readonly pb::FieldCodec<string> _single_reason_codec = pb::FieldCodec.ForClassWrapper<string>(154);
+
+  private string reason_;
+  public string Reason {
     get { return reason_; }
     set {
       reason_ = value;
@@ -750,22 +2022,771 @@ public sealed partial class OfferManagementResponse : pb::IMessage<OfferManageme
 
   /// <summary>Field number for the "IsSaudi" field.</summary>
   public const int IsSaudiFieldNumber = 22;
-  private global::Google.Protobuf.WellKnownTypes.BoolValue isSaudi_;
-  public global::Google.Protobuf.WellKnownTypes.BoolValue IsSaudi {
+  private static readonly pb::FieldCodec<bool?> _single_isSaudi_codec = pb::FieldCodec.ForStructWrapper<bool>(178);
+
+  private bool? isSaudi_;
+  public bool? IsSaudi {
     get { return isSaudi_; }
     set {
       isSaudi_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as OfferManagementResponse);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(OfferManagementResponse other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (ApplicationBasicInfoId != other.ApplicationBasicInfoId) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Basic, other.Basic)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Housing, other.Housing)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Transporting, other.Transporting)) return false;
+    if (ContractType != other.ContractType) return false;
+    if(!allowance_.Equals(other.allowance_)) return false;
+    if (Status != other.Status) return false;
+    if (!object.Equals(ApplicationBasicInfo, other.ApplicationBasicInfo)) return false;
+    if (!object.Equals(ApplicantResponse, other.ApplicantResponse)) return false;
+    if (ApprovalInstanceId != other.ApprovalInstanceId) return false;
+    if (IsEligibleForTicket != other.IsEligibleForTicket) return false;
+    if (SelfTicketCount != other.SelfTicketCount) return false;
+    if (ChildTicketCount != other.ChildTicketCount) return false;
+    if (SpouseTicketCount != other.SpouseTicketCount) return false;
+    if (PeriodTicketEnum != other.PeriodTicketEnum) return false;
+    if (RequesterId != other.RequesterId) return false;
+    if (Reason != other.Reason) return false;
+    if (ContractStatus != other.ContractStatus) return false;
+    if (ContractDuration != other.ContractDuration) return false;
+    if (IsSaudi != other.IsSaudi) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (ApplicationBasicInfoId.Length != 0) hash ^= ApplicationBasicInfoId.GetHashCode();
+    if (basic_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Basic);
+    if (housing_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Housing);
+    if (transporting_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Transporting);
+    if (contractType_ != null) hash ^= ContractType.GetHashCode();
+    hash ^= allowance_.GetHashCode();
+    if (status_ != null) hash ^= Status.GetHashCode();
+    if (applicationBasicInfo_ != null) hash ^= ApplicationBasicInfo.GetHashCode();
+    if (applicantResponse_ != null) hash ^= ApplicantResponse.GetHashCode();
+    if (approvalInstanceId_ != null) hash ^= ApprovalInstanceId.GetHashCode();
+    if (isEligibleForTicket_ != null) hash ^= IsEligibleForTicket.GetHashCode();
+    if (selfTicketCount_ != null) hash ^= SelfTicketCount.GetHashCode();
+    if (childTicketCount_ != null) hash ^= ChildTicketCount.GetHashCode();
+    if (spouseTicketCount_ != null) hash ^= SpouseTicketCount.GetHashCode();
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) hash ^= PeriodTicketEnum.GetHashCode();
+    if (requesterId_ != null) hash ^= RequesterId.GetHashCode();
+    if (reason_ != null) hash ^= Reason.GetHashCode();
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) hash ^= ContractStatus.GetHashCode();
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) hash ^= ContractDuration.GetHashCode();
+    if (isSaudi_ != null) hash ^= IsSaudi.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (ApplicationBasicInfoId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      _single_basic_codec.WriteTagAndValue(output, Basic);
+    }
+    if (housing_ != null) {
+      _single_housing_codec.WriteTagAndValue(output, Housing);
+    }
+    if (transporting_ != null) {
+      _single_transporting_codec.WriteTagAndValue(output, Transporting);
+    }
+    if (contractType_ != null) {
+      _single_contractType_codec.WriteTagAndValue(output, ContractType);
+    }
+    allowance_.WriteTo(output, _repeated_allowance_codec);
+    if (status_ != null) {
+      _single_status_codec.WriteTagAndValue(output, Status);
+    }
+    if (applicationBasicInfo_ != null) {
+      output.WriteRawTag(74);
+      output.WriteMessage(ApplicationBasicInfo);
+    }
+    if (applicantResponse_ != null) {
+      output.WriteRawTag(90);
+      output.WriteMessage(ApplicantResponse);
+    }
+    if (approvalInstanceId_ != null) {
+      _single_approvalInstanceId_codec.WriteTagAndValue(output, ApprovalInstanceId);
+    }
+    if (isEligibleForTicket_ != null) {
+      _single_isEligibleForTicket_codec.WriteTagAndValue(output, IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      _single_selfTicketCount_codec.WriteTagAndValue(output, SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      _single_childTicketCount_codec.WriteTagAndValue(output, ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      _single_spouseTicketCount_codec.WriteTagAndValue(output, SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      output.WriteRawTag(136, 1);
+      output.WriteEnum((int) PeriodTicketEnum);
+    }
+    if (requesterId_ != null) {
+      _single_requesterId_codec.WriteTagAndValue(output, RequesterId);
+    }
+    if (reason_ != null) {
+      _single_reason_codec.WriteTagAndValue(output, Reason);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      output.WriteRawTag(160, 1);
+      output.WriteEnum((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      output.WriteRawTag(168, 1);
+      output.WriteEnum((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      _single_isSaudi_codec.WriteTagAndValue(output, IsSaudi);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (ApplicationBasicInfoId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      _single_basic_codec.WriteTagAndValue(ref output, Basic);
+    }
+    if (housing_ != null) {
+      _single_housing_codec.WriteTagAndValue(ref output, Housing);
+    }
+    if (transporting_ != null) {
+      _single_transporting_codec.WriteTagAndValue(ref output, Transporting);
+    }
+    if (contractType_ != null) {
+      _single_contractType_codec.WriteTagAndValue(ref output, ContractType);
+    }
+    allowance_.WriteTo(ref output, _repeated_allowance_codec);
+    if (status_ != null) {
+      _single_status_codec.WriteTagAndValue(ref output, Status);
+    }
+    if (applicationBasicInfo_ != null) {
+      output.WriteRawTag(74);
+      output.WriteMessage(ApplicationBasicInfo);
+    }
+    if (applicantResponse_ != null) {
+      output.WriteRawTag(90);
+      output.WriteMessage(ApplicantResponse);
+    }
+    if (approvalInstanceId_ != null) {
+      _single_approvalInstanceId_codec.WriteTagAndValue(ref output, ApprovalInstanceId);
+    }
+    if (isEligibleForTicket_ != null) {
+      _single_isEligibleForTicket_codec.WriteTagAndValue(ref output, IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      _single_selfTicketCount_codec.WriteTagAndValue(ref output, SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      _single_childTicketCount_codec.WriteTagAndValue(ref output, ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      _single_spouseTicketCount_codec.WriteTagAndValue(ref output, SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      output.WriteRawTag(136, 1);
+      output.WriteEnum((int) PeriodTicketEnum);
+    }
+    if (requesterId_ != null) {
+      _single_requesterId_codec.WriteTagAndValue(ref output, RequesterId);
+    }
+    if (reason_ != null) {
+      _single_reason_codec.WriteTagAndValue(ref output, Reason);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      output.WriteRawTag(160, 1);
+      output.WriteEnum((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      output.WriteRawTag(168, 1);
+      output.WriteEnum((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      _single_isSaudi_codec.WriteTagAndValue(ref output, IsSaudi);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (ApplicationBasicInfoId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ApplicationBasicInfoId);
+    }
+    if (basic_ != null) {
+      size += _single_basic_codec.CalculateSizeWithTag(Basic);
+    }
+    if (housing_ != null) {
+      size += _single_housing_codec.CalculateSizeWithTag(Housing);
+    }
+    if (transporting_ != null) {
+      size += _single_transporting_codec.CalculateSizeWithTag(Transporting);
+    }
+    if (contractType_ != null) {
+      size += _single_contractType_codec.CalculateSizeWithTag(ContractType);
+    }
+    size += allowance_.CalculateSize(_repeated_allowance_codec);
+    if (status_ != null) {
+      size += _single_status_codec.CalculateSizeWithTag(Status);
+    }
+    if (applicationBasicInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(ApplicationBasicInfo);
+    }
+    if (applicantResponse_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(ApplicantResponse);
+    }
+    if (approvalInstanceId_ != null) {
+      size += _single_approvalInstanceId_codec.CalculateSizeWithTag(ApprovalInstanceId);
+    }
+    if (isEligibleForTicket_ != null) {
+      size += _single_isEligibleForTicket_codec.CalculateSizeWithTag(IsEligibleForTicket);
+    }
+    if (selfTicketCount_ != null) {
+      size += _single_selfTicketCount_codec.CalculateSizeWithTag(SelfTicketCount);
+    }
+    if (childTicketCount_ != null) {
+      size += _single_childTicketCount_codec.CalculateSizeWithTag(ChildTicketCount);
+    }
+    if (spouseTicketCount_ != null) {
+      size += _single_spouseTicketCount_codec.CalculateSizeWithTag(SpouseTicketCount);
+    }
+    if (PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) PeriodTicketEnum);
+    }
+    if (requesterId_ != null) {
+      size += _single_requesterId_codec.CalculateSizeWithTag(RequesterId);
+    }
+    if (reason_ != null) {
+      size += _single_reason_codec.CalculateSizeWithTag(Reason);
+    }
+    if (ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ContractStatus);
+    }
+    if (ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ContractDuration);
+    }
+    if (isSaudi_ != null) {
+      size += _single_isSaudi_codec.CalculateSizeWithTag(IsSaudi);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(OfferManagementResponse other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.ApplicationBasicInfoId.Length != 0) {
+      ApplicationBasicInfoId = other.ApplicationBasicInfoId;
+    }
+    if (other.basic_ != null) {
+      if (basic_ == null || other.Basic != 0F) {
+        Basic = other.Basic;
+      }
+    }
+    if (other.housing_ != null) {
+      if (housing_ == null || other.Housing != 0F) {
+        Housing = other.Housing;
+      }
+    }
+    if (other.transporting_ != null) {
+      if (transporting_ == null || other.Transporting != 0F) {
+        Transporting = other.Transporting;
+      }
+    }
+    if (other.contractType_ != null) {
+      if (contractType_ == null || other.ContractType != "") {
+        ContractType = other.ContractType;
+      }
+    }
+    allowance_.Add(other.allowance_);
+    if (other.status_ != null) {
+      if (status_ == null || other.Status != "") {
+        Status = other.Status;
+      }
+    }
+    if (other.applicationBasicInfo_ != null) {
+      if (applicationBasicInfo_ == null) {
+        ApplicationBasicInfo = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ApplicationBasicInfo();
+      }
+      ApplicationBasicInfo.MergeFrom(other.ApplicationBasicInfo);
+    }
+    if (other.applicantResponse_ != null) {
+      if (applicantResponse_ == null) {
+        ApplicantResponse = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ApplicantResponseStatusDto();
+      }
+      ApplicantResponse.MergeFrom(other.ApplicantResponse);
+    }
+    if (other.approvalInstanceId_ != null) {
+      if (approvalInstanceId_ == null || other.ApprovalInstanceId != "") {
+        ApprovalInstanceId = other.ApprovalInstanceId;
+      }
+    }
+    if (other.isEligibleForTicket_ != null) {
+      if (isEligibleForTicket_ == null || other.IsEligibleForTicket != false) {
+        IsEligibleForTicket = other.IsEligibleForTicket;
+      }
+    }
+    if (other.selfTicketCount_ != null) {
+      if (selfTicketCount_ == null || other.SelfTicketCount != 0) {
+        SelfTicketCount = other.SelfTicketCount;
+      }
+    }
+    if (other.childTicketCount_ != null) {
+      if (childTicketCount_ == null || other.ChildTicketCount != 0) {
+        ChildTicketCount = other.ChildTicketCount;
+      }
+    }
+    if (other.spouseTicketCount_ != null) {
+      if (spouseTicketCount_ == null || other.SpouseTicketCount != 0) {
+        SpouseTicketCount = other.SpouseTicketCount;
+      }
+    }
+    if (other.PeriodTicketEnum != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum.OneYear) {
+      PeriodTicketEnum = other.PeriodTicketEnum;
+    }
+    if (other.requesterId_ != null) {
+      if (requesterId_ == null || other.RequesterId != "") {
+        RequesterId = other.RequesterId;
+      }
+    }
+    if (other.reason_ != null) {
+      if (reason_ == null || other.Reason != "") {
+        Reason = other.Reason;
+      }
+    }
+    if (other.ContractStatus != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum.ContractStatusSingle) {
+      ContractStatus = other.ContractStatus;
+    }
+    if (other.ContractDuration != global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum.ContractDurationOneYear) {
+      ContractDuration = other.ContractDuration;
+    }
+    if (other.isSaudi_ != null) {
+      if (isSaudi_ == null || other.IsSaudi != false) {
+        IsSaudi = other.IsSaudi;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          ApplicationBasicInfoId = input.ReadString();
+          break;
+        }
+        case 26: {
+          float? value = _single_basic_codec.Read(input);
+          if (basic_ == null || value != 0F) {
+            Basic = value;
+          }
+          break;
+        }
+        case 34: {
+          float? value = _single_housing_codec.Read(input);
+          if (housing_ == null || value != 0F) {
+            Housing = value;
+          }
+          break;
+        }
+        case 42: {
+          float? value = _single_transporting_codec.Read(input);
+          if (transporting_ == null || value != 0F) {
+            Transporting = value;
+          }
+          break;
+        }
+        case 50: {
+          string value = _single_contractType_codec.Read(input);
+          if (contractType_ == null || value != "") {
+            ContractType = value;
+          }
+          break;
+        }
+        case 58: {
+          allowance_.AddEntriesFrom(input, _repeated_allowance_codec);
+          break;
+        }
+        case 66: {
+          string value = _single_status_codec.Read(input);
+          if (status_ == null || value != "") {
+            Status = value;
+          }
+          break;
+        }
+        case 74: {
+          if (applicationBasicInfo_ == null) {
+            ApplicationBasicInfo = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ApplicationBasicInfo();
+          }
+          input.ReadMessage(ApplicationBasicInfo);
+          break;
+        }
+        case 90: {
+          if (applicantResponse_ == null) {
+            ApplicantResponse = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ApplicantResponseStatusDto();
+          }
+          input.ReadMessage(ApplicantResponse);
+          break;
+        }
+        case 98: {
+          string value = _single_approvalInstanceId_codec.Read(input);
+          if (approvalInstanceId_ == null || value != "") {
+            ApprovalInstanceId = value;
+          }
+          break;
+        }
+        case 106: {
+          bool? value = _single_isEligibleForTicket_codec.Read(input);
+          if (isEligibleForTicket_ == null || value != false) {
+            IsEligibleForTicket = value;
+          }
+          break;
+        }
+        case 114: {
+          int? value = _single_selfTicketCount_codec.Read(input);
+          if (selfTicketCount_ == null || value != 0) {
+            SelfTicketCount = value;
+          }
+          break;
+        }
+        case 122: {
+          int? value = _single_childTicketCount_codec.Read(input);
+          if (childTicketCount_ == null || value != 0) {
+            ChildTicketCount = value;
+          }
+          break;
+        }
+        case 130: {
+          int? value = _single_spouseTicketCount_codec.Read(input);
+          if (spouseTicketCount_ == null || value != 0) {
+            SpouseTicketCount = value;
+          }
+          break;
+        }
+        case 136: {
+          PeriodTicketEnum = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum) input.ReadEnum();
+          break;
+        }
+        case 146: {
+          string value = _single_requesterId_codec.Read(input);
+          if (requesterId_ == null || value != "") {
+            RequesterId = value;
+          }
+          break;
+        }
+        case 154: {
+          string value = _single_reason_codec.Read(input);
+          if (reason_ == null || value != "") {
+            Reason = value;
+          }
+          break;
+        }
+        case 160: {
+          ContractStatus = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum) input.ReadEnum();
+          break;
+        }
+        case 168: {
+          ContractDuration = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum) input.ReadEnum();
+          break;
+        }
+        case 178: {
+          bool? value = _single_isSaudi_codec.Read(input);
+          if (isSaudi_ == null || value != false) {
+            IsSaudi = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          ApplicationBasicInfoId = input.ReadString();
+          break;
+        }
+        case 26: {
+          float? value = _single_basic_codec.Read(ref input);
+          if (basic_ == null || value != 0F) {
+            Basic = value;
+          }
+          break;
+        }
+        case 34: {
+          float? value = _single_housing_codec.Read(ref input);
+          if (housing_ == null || value != 0F) {
+            Housing = value;
+          }
+          break;
+        }
+        case 42: {
+          float? value = _single_transporting_codec.Read(ref input);
+          if (transporting_ == null || value != 0F) {
+            Transporting = value;
+          }
+          break;
+        }
+        case 50: {
+          string value = _single_contractType_codec.Read(ref input);
+          if (contractType_ == null || value != "") {
+            ContractType = value;
+          }
+          break;
+        }
+        case 58: {
+          allowance_.AddEntriesFrom(ref input, _repeated_allowance_codec);
+          break;
+        }
+        case 66: {
+          string value = _single_status_codec.Read(ref input);
+          if (status_ == null || value != "") {
+            Status = value;
+          }
+          break;
+        }
+        case 74: {
+          if (applicationBasicInfo_ == null) {
+            ApplicationBasicInfo = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ApplicationBasicInfo();
+          }
+          input.ReadMessage(ApplicationBasicInfo);
+          break;
+        }
+        case 90: {
+          if (applicantResponse_ == null) {
+            ApplicantResponse = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ApplicantResponseStatusDto();
+          }
+          input.ReadMessage(ApplicantResponse);
+          break;
+        }
+        case 98: {
+          string value = _single_approvalInstanceId_codec.Read(ref input);
+          if (approvalInstanceId_ == null || value != "") {
+            ApprovalInstanceId = value;
+          }
+          break;
+        }
+        case 106: {
+          bool? value = _single_isEligibleForTicket_codec.Read(ref input);
+          if (isEligibleForTicket_ == null || value != false) {
+            IsEligibleForTicket = value;
+          }
+          break;
+        }
+        case 114: {
+          int? value = _single_selfTicketCount_codec.Read(ref input);
+          if (selfTicketCount_ == null || value != 0) {
+            SelfTicketCount = value;
+          }
+          break;
+        }
+        case 122: {
+          int? value = _single_childTicketCount_codec.Read(ref input);
+          if (childTicketCount_ == null || value != 0) {
+            ChildTicketCount = value;
+          }
+          break;
+        }
+        case 130: {
+          int? value = _single_spouseTicketCount_codec.Read(ref input);
+          if (spouseTicketCount_ == null || value != 0) {
+            SpouseTicketCount = value;
+          }
+          break;
+        }
+        case 136: {
+          PeriodTicketEnum = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PeriodTicketEnum) input.ReadEnum();
+          break;
+        }
+        case 146: {
+          string value = _single_requesterId_codec.Read(ref input);
+          if (requesterId_ == null || value != "") {
+            RequesterId = value;
+          }
+          break;
+        }
+        case 154: {
+          string value = _single_reason_codec.Read(ref input);
+          if (reason_ == null || value != "") {
+            Reason = value;
+          }
+          break;
+        }
+        case 160: {
+          ContractStatus = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractStatusEnum) input.ReadEnum();
+          break;
+        }
+        case 168: {
+          ContractDuration = (global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ContractDurationEnum) input.ReadEnum();
+          break;
+        }
+        case 178: {
+          bool? value = _single_isSaudi_codec.Read(ref input);
+          if (isSaudi_ == null || value != false) {
+            IsSaudi = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class OtherAllowance : pb::IMessage<OtherAllowance>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<OtherAllowance> _parser = new pb::MessageParser<OtherAllowance>(() => new OtherAllowance());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<OtherAllowance> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[3]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OtherAllowance() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OtherAllowance(OtherAllowance other) : this() {
+    AllowanceTypeId = other.AllowanceTypeId;
+    Amount = other.Amount;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OtherAllowance Clone() {
+    return new OtherAllowance(this);
+  }
+
   /// <summary>Field number for the "AllowanceTypeId" field.</summary>
   public const int AllowanceTypeIdFieldNumber = 1;
-  private global::Google.Protobuf.WellKnownTypes.StringValue allowanceTypeId_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue AllowanceTypeId {
+  private static readonly pb::FieldCodec<string> _single_allowanceTypeId_codec = pb::FieldCodec.ForClassWrapper<string>(10);
+
+  private string allowanceTypeId_;
+  public string AllowanceTypeId {
     get { return allowanceTypeId_; }
     set {
       allowanceTypeId_ = value;
@@ -774,18 +2795,235 @@ public sealed partial class OtherAllowance : pb::IMessage<OtherAllowance>
 
   /// <summary>Field number for the "Amount" field.</summary>
   public const int AmountFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue amount_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Amount {
+  private static readonly pb::FieldCodec<float?> _single_amount_codec = pb::FieldCodec.ForStructWrapper<float>(18);
+
+  private float? amount_;
+  public float? Amount {
     get { return amount_; }
     set {
       amount_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as OtherAllowance);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(OtherAllowance other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (AllowanceTypeId != other.AllowanceTypeId) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Amount, other.Amount)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (allowanceTypeId_ != null) hash ^= AllowanceTypeId.GetHashCode();
+    if (amount_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Amount);
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (allowanceTypeId_ != null) {
+      _single_allowanceTypeId_codec.WriteTagAndValue(output, AllowanceTypeId);
+    }
+    if (amount_ != null) {
+      _single_amount_codec.WriteTagAndValue(output, Amount);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (allowanceTypeId_ != null) {
+      _single_allowanceTypeId_codec.WriteTagAndValue(ref output, AllowanceTypeId);
+    }
+    if (amount_ != null) {
+      _single_amount_codec.WriteTagAndValue(ref output, Amount);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (allowanceTypeId_ != null) {
+      size += _single_allowanceTypeId_codec.CalculateSizeWithTag(AllowanceTypeId);
+    }
+    if (amount_ != null) {
+      size += _single_amount_codec.CalculateSizeWithTag(Amount);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(OtherAllowance other) {
+    if (other == null) {
+      return;
+    }
+    if (other.allowanceTypeId_ != null) {
+      if (allowanceTypeId_ == null || other.AllowanceTypeId != "") {
+        AllowanceTypeId = other.AllowanceTypeId;
+      }
+    }
+    if (other.amount_ != null) {
+      if (amount_ == null || other.Amount != 0F) {
+        Amount = other.Amount;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_allowanceTypeId_codec.Read(input);
+          if (allowanceTypeId_ == null || value != "") {
+            AllowanceTypeId = value;
+          }
+          break;
+        }
+        case 18: {
+          float? value = _single_amount_codec.Read(input);
+          if (amount_ == null || value != 0F) {
+            Amount = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_allowanceTypeId_codec.Read(ref input);
+          if (allowanceTypeId_ == null || value != "") {
+            AllowanceTypeId = value;
+          }
+          break;
+        }
+        case 18: {
+          float? value = _single_amount_codec.Read(ref input);
+          if (amount_ == null || value != 0F) {
+            Amount = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class ApplicantResponseStatusDto : pb::IMessage<ApplicantResponseStatusDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<ApplicantResponseStatusDto> _parser = new pb::MessageParser<ApplicantResponseStatusDto>(() => new ApplicantResponseStatusDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<ApplicantResponseStatusDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[4]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ApplicantResponseStatusDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ApplicantResponseStatusDto(ApplicantResponseStatusDto other) : this() {
+    id_ = other.id_;
+    statusText_ = other.statusText_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ApplicantResponseStatusDto Clone() {
+    return new ApplicantResponseStatusDto(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
   private string id_ = "";
@@ -805,15 +3043,220 @@ public sealed partial class ApplicantResponseStatusDto : pb::IMessage<ApplicantR
       statusText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as ApplicantResponseStatusDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(ApplicantResponseStatusDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (StatusText != other.StatusText) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (StatusText.Length != 0) hash ^= StatusText.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (StatusText.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(StatusText);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (StatusText.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(StatusText);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (StatusText.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(StatusText);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(ApplicantResponseStatusDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.StatusText.Length != 0) {
+      StatusText = other.StatusText;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          StatusText = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          StatusText = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class listAllowance : pb::IMessage<listAllowance>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<listAllowance> _parser = new pb::MessageParser<listAllowance>(() => new listAllowance());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<listAllowance> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[5]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public listAllowance() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public listAllowance(listAllowance other) : this() {
+    AllowanceType = other.AllowanceType;
+    Value = other.Value;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public listAllowance Clone() {
+    return new listAllowance(this);
+  }
+
   /// <summary>Field number for the "AllowanceType" field.</summary>
   public const int AllowanceTypeFieldNumber = 1;
-  private global::Google.Protobuf.WellKnownTypes.StringValue allowanceType_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue AllowanceType {
+  private static readonly pb::FieldCodec<string> _single_allowanceType_codec = pb::FieldCodec.ForClassWrapper<string>(10);
+
+  private string allowanceType_;
+  public string AllowanceType {
     get { return allowanceType_; }
     set {
       allowanceType_ = value;
@@ -822,18 +3265,236 @@ public sealed partial class listAllowance : pb::IMessage<listAllowance>
 
   /// <summary>Field number for the "Value" field.</summary>
   public const int ValueFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.FloatValue value_;
-  public global::Google.Protobuf.WellKnownTypes.FloatValue Value {
+  private static readonly pb::FieldCodec<float?> _single_value_codec = pb::FieldCodec.ForStructWrapper<float>(18);
+
+  private float? value_;
+  public float? Value {
     get { return value_; }
     set {
       value_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as listAllowance);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(listAllowance other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (AllowanceType != other.AllowanceType) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.Equals(Value, other.Value)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (allowanceType_ != null) hash ^= AllowanceType.GetHashCode();
+    if (value_ != null) hash ^= pbc::ProtobufEqualityComparers.BitwiseNullableSingleEqualityComparer.GetHashCode(Value);
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (allowanceType_ != null) {
+      _single_allowanceType_codec.WriteTagAndValue(output, AllowanceType);
+    }
+    if (value_ != null) {
+      _single_value_codec.WriteTagAndValue(output, Value);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (allowanceType_ != null) {
+      _single_allowanceType_codec.WriteTagAndValue(ref output, AllowanceType);
+    }
+    if (value_ != null) {
+      _single_value_codec.WriteTagAndValue(ref output, Value);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (allowanceType_ != null) {
+      size += _single_allowanceType_codec.CalculateSizeWithTag(AllowanceType);
+    }
+    if (value_ != null) {
+      size += _single_value_codec.CalculateSizeWithTag(Value);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(listAllowance other) {
+    if (other == null) {
+      return;
+    }
+    if (other.allowanceType_ != null) {
+      if (allowanceType_ == null || other.AllowanceType != "") {
+        AllowanceType = other.AllowanceType;
+      }
+    }
+    if (other.value_ != null) {
+      if (value_ == null || other.Value != 0F) {
+        Value = other.Value;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          string value = _single_allowanceType_codec.Read(input);
+          if (allowanceType_ == null || value != "") {
+            AllowanceType = value;
+          }
+          break;
+        }
+        case 18: {
+          float? value = _single_value_codec.Read(input);
+          if (value_ == null || value != 0F) {
+            Value = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          string value = _single_allowanceType_codec.Read(ref input);
+          if (allowanceType_ == null || value != "") {
+            AllowanceType = value;
+          }
+          break;
+        }
+        case 18: {
+          float? value = _single_value_codec.Read(ref input);
+          if (value_ == null || value != 0F) {
+            Value = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class ApplicationBasicInfo : pb::IMessage<ApplicationBasicInfo>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<ApplicationBasicInfo> _parser = new pb::MessageParser<ApplicationBasicInfo>(() => new ApplicationBasicInfo());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<ApplicationBasicInfo> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[6]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ApplicationBasicInfo() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ApplicationBasicInfo(ApplicationBasicInfo other) : this() {
+    id_ = other.id_;
+    fullName_ = other.fullName_;
+    applyFor_ = other.applyFor_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ApplicationBasicInfo Clone() {
+    return new ApplicationBasicInfo(this);
+  }
+
   /// <summary>Field number for the "Id" field.</summary>
   public const int IdFieldNumber = 1;
   private string id_ = "";
@@ -863,11 +3524,240 @@ public sealed partial class ApplicationBasicInfo : pb::IMessage<ApplicationBasic
       applyFor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as ApplicationBasicInfo);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(ApplicationBasicInfo other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (FullName != other.FullName) return false;
+    if (ApplyFor != other.ApplyFor) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (FullName.Length != 0) hash ^= FullName.GetHashCode();
+    if (ApplyFor.Length != 0) hash ^= ApplyFor.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (FullName.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(FullName);
+    }
+    if (ApplyFor.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(ApplyFor);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Id.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (FullName.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(FullName);
+    }
+    if (ApplyFor.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(ApplyFor);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Id.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (FullName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(FullName);
+    }
+    if (ApplyFor.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ApplyFor);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(ApplicationBasicInfo other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Id.Length != 0) {
+      Id = other.Id;
+    }
+    if (other.FullName.Length != 0) {
+      FullName = other.FullName;
+    }
+    if (other.ApplyFor.Length != 0) {
+      ApplyFor = other.ApplyFor;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          FullName = input.ReadString();
+          break;
+        }
+        case 26: {
+          ApplyFor = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          Id = input.ReadString();
+          break;
+        }
+        case 18: {
+          FullName = input.ReadString();
+          break;
+        }
+        case 26: {
+          ApplyFor = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class OfferManagementResDtoMessage : pb::IMessage<OfferManagementResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<OfferManagementResDtoMessage> _parser = new pb::MessageParser<OfferManagementResDtoMessage>(() => new OfferManagementResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<OfferManagementResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[7]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementResDtoMessage(OfferManagementResDtoMessage other) : this() {
+    status_ = other.status_;
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    errors_ = other.errors_.Clone();
+    Title = other.Title;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementResDtoMessage Clone() {
+    return new OfferManagementResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
   private int status_;
@@ -899,18 +3789,276 @@ public sealed partial class OfferManagementResDtoMessage : pb::IMessage<OfferMan
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 4;
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(34);
+
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as OfferManagementResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(OfferManagementResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (Title != other.Title) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (data_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Data);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (data_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(Data);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(OfferManagementResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementResponse();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementResponse();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementResponse();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class OfferManagementPageResDto : pb::IMessage<OfferManagementPageResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<OfferManagementPageResDto> _parser = new pb::MessageParser<OfferManagementPageResDto>(() => new OfferManagementPageResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<OfferManagementPageResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[8]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementPageResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementPageResDto(OfferManagementPageResDto other) : this() {
+    items_ = other.items_.Clone();
+    pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementPageResDto Clone() {
+    return new OfferManagementPageResDto(this);
+  }
+
   /// <summary>Field number for the "items" field.</summary>
   public const int ItemsFieldNumber = 1;
   private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementResponse> _repeated_items_codec
@@ -929,11 +4077,215 @@ public sealed partial class OfferManagementPageResDto : pb::IMessage<OfferManage
       pageInfo_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as OfferManagementPageResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(OfferManagementPageResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    if (!object.Equals(PageInfo, other.PageInfo)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (pageInfo_ != null) hash ^= PageInfo.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (pageInfo_ != null) {
+      output.WriteRawTag(18);
+      output.WriteMessage(PageInfo);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (pageInfo_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(PageInfo);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(OfferManagementPageResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    if (other.pageInfo_ != null) {
+      if (pageInfo_ == null) {
+        PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+      }
+      PageInfo.MergeFrom(other.PageInfo);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+        case 18: {
+          if (pageInfo_ == null) {
+            PageInfo = new global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto();
+          }
+          input.ReadMessage(PageInfo);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class OfferManagementPageResDtoMessage : pb::IMessage<OfferManagementPageResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<OfferManagementPageResDtoMessage> _parser = new pb::MessageParser<OfferManagementPageResDtoMessage>(() => new OfferManagementPageResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<OfferManagementPageResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[9]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementPageResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementPageResDtoMessage(OfferManagementPageResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementPageResDtoMessage Clone() {
+    return new OfferManagementPageResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
   private int status_;
@@ -946,8 +4298,10 @@ public sealed partial class OfferManagementPageResDtoMessage : pb::IMessage<Offe
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -972,11 +4326,266 @@ public sealed partial class OfferManagementPageResDtoMessage : pb::IMessage<Offe
       data_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as OfferManagementPageResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(OfferManagementPageResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(OfferManagementPageResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementPageResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementPageResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class OfferManagementListResDto : pb::IMessage<OfferManagementListResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<OfferManagementListResDto> _parser = new pb::MessageParser<OfferManagementListResDto>(() => new OfferManagementListResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<OfferManagementListResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[10]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementListResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementListResDto(OfferManagementListResDto other) : this() {
+    items_ = other.items_.Clone();
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementListResDto Clone() {
+    return new OfferManagementListResDto(this);
+  }
+
   /// <summary>Field number for the "items" field.</summary>
   public const int ItemsFieldNumber = 1;
   private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementResponse> _repeated_items_codec
@@ -985,11 +4594,182 @@ public sealed partial class OfferManagementListResDto : pb::IMessage<OfferManage
   public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementResponse> Items {
     get { return items_; }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as OfferManagementListResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(OfferManagementListResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if(!items_.Equals(other.items_)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    hash ^= items_.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    items_.WriteTo(output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    items_.WriteTo(ref output, _repeated_items_codec);
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    size += items_.CalculateSize(_repeated_items_codec);
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(OfferManagementListResDto other) {
+    if (other == null) {
+      return;
+    }
+    items_.Add(other.items_);
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          items_.AddEntriesFrom(ref input, _repeated_items_codec);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class OfferManagementListResDtoMessage : pb::IMessage<OfferManagementListResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<OfferManagementListResDtoMessage> _parser = new pb::MessageParser<OfferManagementListResDtoMessage>(() => new OfferManagementListResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<OfferManagementListResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[11]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementListResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementListResDtoMessage(OfferManagementListResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public OfferManagementListResDtoMessage Clone() {
+    return new OfferManagementListResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
   private int status_;
@@ -1002,8 +4782,10 @@ public sealed partial class OfferManagementListResDtoMessage : pb::IMessage<Offe
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1028,11 +4810,268 @@ public sealed partial class OfferManagementListResDtoMessage : pb::IMessage<Offe
       data_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as OfferManagementListResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(OfferManagementListResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(OfferManagementListResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementListResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementListResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OfferManagementListResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class ToggleApplicantResponseRequest : pb::IMessage<ToggleApplicantResponseRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<ToggleApplicantResponseRequest> _parser = new pb::MessageParser<ToggleApplicantResponseRequest>(() => new ToggleApplicantResponseRequest());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<ToggleApplicantResponseRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[12]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseRequest(ToggleApplicantResponseRequest other) : this() {
+    offerId_ = other.offerId_;
+    applicantResponseId_ = other.applicantResponseId_;
+    reason_ = other.reason_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseRequest Clone() {
+    return new ToggleApplicantResponseRequest(this);
+  }
+
   /// <summary>Field number for the "OfferId" field.</summary>
   public const int OfferIdFieldNumber = 1;
   private string offerId_ = "";
@@ -1062,11 +5101,239 @@ public sealed partial class ToggleApplicantResponseRequest : pb::IMessage<Toggle
       reason_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as ToggleApplicantResponseRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(ToggleApplicantResponseRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (OfferId != other.OfferId) return false;
+    if (ApplicantResponseId != other.ApplicantResponseId) return false;
+    if (Reason != other.Reason) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (OfferId.Length != 0) hash ^= OfferId.GetHashCode();
+    if (ApplicantResponseId.Length != 0) hash ^= ApplicantResponseId.GetHashCode();
+    if (Reason.Length != 0) hash ^= Reason.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (OfferId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(OfferId);
+    }
+    if (ApplicantResponseId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ApplicantResponseId);
+    }
+    if (Reason.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(Reason);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (OfferId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(OfferId);
+    }
+    if (ApplicantResponseId.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(ApplicantResponseId);
+    }
+    if (Reason.Length != 0) {
+      output.WriteRawTag(26);
+      output.WriteString(Reason);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (OfferId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(OfferId);
+    }
+    if (ApplicantResponseId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ApplicantResponseId);
+    }
+    if (Reason.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Reason);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(ToggleApplicantResponseRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.OfferId.Length != 0) {
+      OfferId = other.OfferId;
+    }
+    if (other.ApplicantResponseId.Length != 0) {
+      ApplicantResponseId = other.ApplicantResponseId;
+    }
+    if (other.Reason.Length != 0) {
+      Reason = other.Reason;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          OfferId = input.ReadString();
+          break;
+        }
+        case 18: {
+          ApplicantResponseId = input.ReadString();
+          break;
+        }
+        case 26: {
+          Reason = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          OfferId = input.ReadString();
+          break;
+        }
+        case 18: {
+          ApplicantResponseId = input.ReadString();
+          break;
+        }
+        case 26: {
+          Reason = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class ToggleApplicantResponseResDto : pb::IMessage<ToggleApplicantResponseResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<ToggleApplicantResponseResDto> _parser = new pb::MessageParser<ToggleApplicantResponseResDto>(() => new ToggleApplicantResponseResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<ToggleApplicantResponseResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[13]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseResDto(ToggleApplicantResponseResDto other) : this() {
+    offerId_ = other.offerId_;
+    Message = other.Message;
+    type_ = other.type_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseResDto Clone() {
+    return new ToggleApplicantResponseResDto(this);
+  }
+
   /// <summary>Field number for the "OfferId" field.</summary>
   public const int OfferIdFieldNumber = 1;
   private string offerId_ = "";
@@ -1079,8 +5346,10 @@ public sealed partial class ToggleApplicantResponseResDto : pb::IMessage<ToggleA
 
   /// <summary>Field number for the "Message" field.</summary>
   public const int MessageFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.StringValue message_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Message {
+  private static readonly pb::FieldCodec<string> _single_message_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+
+  private string message_;
+  public string Message {
     get { return message_; }
     set {
       message_ = value;
@@ -1096,11 +5365,246 @@ public sealed partial class ToggleApplicantResponseResDto : pb::IMessage<ToggleA
       type_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as ToggleApplicantResponseResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(ToggleApplicantResponseResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (OfferId != other.OfferId) return false;
+    if (Message != other.Message) return false;
+    if (Type != other.Type) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (OfferId.Length != 0) hash ^= OfferId.GetHashCode();
+    if (message_ != null) hash ^= Message.GetHashCode();
+    if (Type != 0) hash ^= Type.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (OfferId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(OfferId);
+    }
+    if (message_ != null) {
+      _single_message_codec.WriteTagAndValue(output, Message);
+    }
+    if (Type != 0) {
+      output.WriteRawTag(24);
+      output.WriteInt32(Type);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (OfferId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(OfferId);
+    }
+    if (message_ != null) {
+      _single_message_codec.WriteTagAndValue(ref output, Message);
+    }
+    if (Type != 0) {
+      output.WriteRawTag(24);
+      output.WriteInt32(Type);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (OfferId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(OfferId);
+    }
+    if (message_ != null) {
+      size += _single_message_codec.CalculateSizeWithTag(Message);
+    }
+    if (Type != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Type);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(ToggleApplicantResponseResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.OfferId.Length != 0) {
+      OfferId = other.OfferId;
+    }
+    if (other.message_ != null) {
+      if (message_ == null || other.Message != "") {
+        Message = other.Message;
+      }
+    }
+    if (other.Type != 0) {
+      Type = other.Type;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          OfferId = input.ReadString();
+          break;
+        }
+        case 18: {
+          string value = _single_message_codec.Read(input);
+          if (message_ == null || value != "") {
+            Message = value;
+          }
+          break;
+        }
+        case 24: {
+          Type = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          OfferId = input.ReadString();
+          break;
+        }
+        case 18: {
+          string value = _single_message_codec.Read(ref input);
+          if (message_ == null || value != "") {
+            Message = value;
+          }
+          break;
+        }
+        case 24: {
+          Type = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class ToggleApplicantResponseResDtoMessage : pb::IMessage<ToggleApplicantResponseResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<ToggleApplicantResponseResDtoMessage> _parser = new pb::MessageParser<ToggleApplicantResponseResDtoMessage>(() => new ToggleApplicantResponseResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<ToggleApplicantResponseResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[14]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseResDtoMessage(ToggleApplicantResponseResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public ToggleApplicantResponseResDtoMessage Clone() {
+    return new ToggleApplicantResponseResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
   private int status_;
@@ -1113,8 +5617,10 @@ public sealed partial class ToggleApplicantResponseResDtoMessage : pb::IMessage<
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1139,11 +5645,267 @@ public sealed partial class ToggleApplicantResponseResDtoMessage : pb::IMessage<
       data_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as ToggleApplicantResponseResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(ToggleApplicantResponseResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(ToggleApplicantResponseResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ToggleApplicantResponseResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ToggleApplicantResponseResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.ToggleApplicantResponseResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class SendToApprovalRequest : pb::IMessage<SendToApprovalRequest>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<SendToApprovalRequest> _parser = new pb::MessageParser<SendToApprovalRequest>(() => new SendToApprovalRequest());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<SendToApprovalRequest> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[15]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SendToApprovalRequest() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SendToApprovalRequest(SendToApprovalRequest other) : this() {
+    offerId_ = other.offerId_;
+    status_ = other.status_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public SendToApprovalRequest Clone() {
+    return new SendToApprovalRequest(this);
+  }
+
   /// <summary>Field number for the "OfferId" field.</summary>
   public const int OfferIdFieldNumber = 1;
   private string offerId_ = "";
@@ -1163,11 +5925,213 @@ public sealed partial class SendToApprovalRequest : pb::IMessage<SendToApprovalR
       status_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SendToApprovalRequest);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(SendToApprovalRequest other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (OfferId != other.OfferId) return false;
+    if (Status != other.Status) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (OfferId.Length != 0) hash ^= OfferId.GetHashCode();
+    if (Status.Length != 0) hash ^= Status.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (OfferId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(OfferId);
+    }
+    if (Status.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Status);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (OfferId.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(OfferId);
+    }
+    if (Status.Length != 0) {
+      output.WriteRawTag(18);
+      output.WriteString(Status);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (OfferId.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(OfferId);
+    }
+    if (Status.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Status);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(SendToApprovalRequest other) {
+    if (other == null) {
+      return;
+    }
+    if (other.OfferId.Length != 0) {
+      OfferId = other.OfferId;
+    }
+    if (other.Status.Length != 0) {
+      Status = other.Status;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          OfferId = input.ReadString();
+          break;
+        }
+        case 18: {
+          Status = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          OfferId = input.ReadString();
+          break;
+        }
+        case 18: {
+          Status = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class PdfOfferResDto : pb::IMessage<PdfOfferResDto>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<PdfOfferResDto> _parser = new pb::MessageParser<PdfOfferResDto>(() => new PdfOfferResDto());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<PdfOfferResDto> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[16]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PdfOfferResDto() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PdfOfferResDto(PdfOfferResDto other) : this() {
+    file_ = other.file_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PdfOfferResDto Clone() {
+    return new PdfOfferResDto(this);
+  }
+
   /// <summary>Field number for the "file" field.</summary>
   public const int FileFieldNumber = 1;
   private pb::ByteString file_ = pb::ByteString.Empty;
@@ -1177,11 +6141,192 @@ public sealed partial class PdfOfferResDto : pb::IMessage<PdfOfferResDto>
       file_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as PdfOfferResDto);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(PdfOfferResDto other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (File != other.File) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (File.Length != 0) hash ^= File.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (File.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteBytes(File);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (File.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteBytes(File);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (File.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeBytesSize(File);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(PdfOfferResDto other) {
+    if (other == null) {
+      return;
+    }
+    if (other.File.Length != 0) {
+      File = other.File;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          File = input.ReadBytes();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          File = input.ReadBytes();
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 public sealed partial class PdfOfferResDtoMessage : pb::IMessage<PdfOfferResDtoMessage>
     , pb::IBufferMessage
 {
+  private static readonly pb::MessageParser<PdfOfferResDtoMessage> _parser = new pb::MessageParser<PdfOfferResDtoMessage>(() => new PdfOfferResDtoMessage());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<PdfOfferResDtoMessage> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.OffermanagementV1DtoReflection.Descriptor.MessageTypes[17]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PdfOfferResDtoMessage() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PdfOfferResDtoMessage(PdfOfferResDtoMessage other) : this() {
+    status_ = other.status_;
+    Title = other.Title;
+    errors_ = other.errors_.Clone();
+    data_ = other.data_ != null ? other.data_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public PdfOfferResDtoMessage Clone() {
+    return new PdfOfferResDtoMessage(this);
+  }
+
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 1;
   private int status_;
@@ -1194,8 +6339,10 @@ public sealed partial class PdfOfferResDtoMessage : pb::IMessage<PdfOfferResDtoM
 
   /// <summary>Field number for the "title" field.</summary>
   public const int TitleFieldNumber = 2;
-  private global::Google.Protobuf.WellKnownTypes.StringValue title_;
-  public global::Google.Protobuf.WellKnownTypes.StringValue Title {
+  private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+
+  private string title_;
+  public string Title {
     get { return title_; }
     set {
       title_ = value;
@@ -1220,38 +6367,223 @@ public sealed partial class PdfOfferResDtoMessage : pb::IMessage<PdfOfferResDtoM
       data_ = value;
     }
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as PdfOfferResDtoMessage);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(PdfOfferResDtoMessage other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (Status != other.Status) return false;
+    if (Title != other.Title) return false;
+    if (!Errors.Equals(other.Errors)) return false;
+    if (!object.Equals(Data, other.Data)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (Status != 0) hash ^= Status.GetHashCode();
+    if (title_ != null) hash ^= Title.GetHashCode();
+    hash ^= Errors.GetHashCode();
+    if (data_ != null) hash ^= Data.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(output, Title);
+    }
+    errors_.WriteTo(output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (Status != 0) {
+      output.WriteRawTag(8);
+      output.WriteInt32(Status);
+    }
+    if (title_ != null) {
+      _single_title_codec.WriteTagAndValue(ref output, Title);
+    }
+    errors_.WriteTo(ref output, _map_errors_codec);
+    if (data_ != null) {
+      output.WriteRawTag(34);
+      output.WriteMessage(Data);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (Status != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(Status);
+    }
+    if (title_ != null) {
+      size += _single_title_codec.CalculateSizeWithTag(Title);
+    }
+    size += errors_.CalculateSize(_map_errors_codec);
+    if (data_ != null) {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Data);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(PdfOfferResDtoMessage other) {
+    if (other == null) {
+      return;
+    }
+    if (other.Status != 0) {
+      Status = other.Status;
+    }
+    if (other.title_ != null) {
+      if (title_ == null || other.Title != "") {
+        Title = other.Title;
+      }
+    }
+    errors_.MergeFrom(other.errors_);
+    if (other.data_ != null) {
+      if (data_ == null) {
+        Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PdfOfferResDto();
+      }
+      Data.MergeFrom(other.Data);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PdfOfferResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          Status = input.ReadInt32();
+          break;
+        }
+        case 18: {
+          string value = _single_title_codec.Read(ref input);
+          if (title_ == null || value != "") {
+            Title = value;
+          }
+          break;
+        }
+        case 26: {
+          errors_.AddEntriesFrom(ref input, _map_errors_codec);
+          break;
+        }
+        case 34: {
+          if (data_ == null) {
+            Data = new global::App.Grpc.Protobuf.sanedtalentacquisition.offermanagements.v1.DTO.PdfOfferResDto();
+          }
+          input.ReadMessage(Data);
+          break;
+        }
+      }
+    }
+  }
+  #endif
 }
 
 #endregion
-
-#region Enums
-/// <summary>
-/// 
-/// PeriodTicketEnum
-/// </summary>
-public enum PeriodTicketEnum {
-  [pbr::OriginalName("OneYear")] OneYear = 0,
-  [pbr::OriginalName("TwoYear")] TwoYear = 1,
-}
-
-/// <summary>
-/// 
-/// ContractStatusEnum
-/// </summary>
-public enum ContractStatusEnum {
-  [pbr::OriginalName("CONTRACT_STATUS_SINGLE")] ContractStatusSingle = 0,
-  [pbr::OriginalName("CONTRACT_STATUS_FAMILY")] ContractStatusFamily = 1,
-}
-
-/// <summary>
-/// 
-/// ContractDurationEnum
-/// </summary>
-public enum ContractDurationEnum {
-  [pbr::OriginalName("CONTRACT_DURATION_ONE_YEAR")] ContractDurationOneYear = 0,
-  [pbr::OriginalName("CONTRACT_DURATION_TWO_YEARS")] ContractDurationTwoYears = 1,
-}
-
-#endregion
-
 #endregion Designer generated code

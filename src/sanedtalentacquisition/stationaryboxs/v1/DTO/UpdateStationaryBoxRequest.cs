@@ -17,10 +17,16 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.stationaryboxs.v1.DTO {
     private static readonly pb::MessageParser<UpdateStationaryBoxRequest> _parser = new pb::MessageParser<UpdateStationaryBoxRequest>(() => new UpdateStationaryBoxRequest());
     private pb::UnknownFieldSet _unknownFields;
 
+    public static pb::MessageParser<UpdateStationaryBoxRequest> Parser { get { return _parser; } }
+
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position among the messages declared in the proto file.
       // Reordering the messages there changes which descriptor is returned.
       get { return global::App.Grpc.Protobuf.sanedtalentacquisition.stationaryboxs.v1.DTO.StationaryboxV1DtoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
     }
 
     public UpdateStationaryBoxRequest() {

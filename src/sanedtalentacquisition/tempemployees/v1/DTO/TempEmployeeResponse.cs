@@ -149,9 +149,20 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.tempemployees.v1.DTO
 
         [DebuggerNonUserCode]
         [GeneratedCode("protoc", null)]
+        public static MessageParser<TempEmployeeResponse> Parser { get { return _parser; } }
+
+        [DebuggerNonUserCode]
+        [GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
             get { return TempemployeeV1DtoReflection.Descriptor.MessageTypes[3]; }
+        }
+
+        [DebuggerNonUserCode]
+        [GeneratedCode("protoc", null)]
+        MessageDescriptor IMessage.Descriptor
+        {
+            get { return Descriptor; }
         }
 
         private string id_ = "";
