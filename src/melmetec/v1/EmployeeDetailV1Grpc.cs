@@ -95,6 +95,29 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// <summary>Client for MelmeTecEmployeeDetail</summary>
     public partial class MelmeTecEmployeeDetailClient : grpc::ClientBase<MelmeTecEmployeeDetailClient>
     {
+      /// <summary>Creates a new client for MelmeTecEmployeeDetail</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public MelmeTecEmployeeDetailClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for MelmeTecEmployeeDetail that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public MelmeTecEmployeeDetailClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected MelmeTecEmployeeDetailClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected MelmeTecEmployeeDetailClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
       [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Generated code.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public virtual global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeDetailResDtoMessage GetEmployeeDetailById(global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
@@ -118,6 +141,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
       public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeDetailResDtoMessage> GetEmployeeDetailByIdAsync(global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetEmployeeDetailById, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected override MelmeTecEmployeeDetailClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new MelmeTecEmployeeDetailClient(configuration);
       }
     }
 

@@ -178,6 +178,29 @@ namespace App.Grpc.Protobuf.measurementzone.questionlevels.v1 {
     /// </summary>
     public partial class measurementzonequestionlevelClient : grpc::ClientBase<measurementzonequestionlevelClient>
     {
+      /// <summary>Creates a new client for measurementzonequestionlevel</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public measurementzonequestionlevelClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for measurementzonequestionlevel that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public measurementzonequestionlevelClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected measurementzonequestionlevelClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected measurementzonequestionlevelClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
       public virtual global::App.Grpc.Protobuf.measurementzone.questionlevels.v1.DTO.QuestionLevelListResDtoMessage GetAll(global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
@@ -429,6 +452,12 @@ namespace App.Grpc.Protobuf.measurementzone.questionlevels.v1 {
       public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage> DeleteAsync(global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_Delete, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected override measurementzonequestionlevelClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new measurementzonequestionlevelClient(configuration);
       }
     }
 

@@ -344,6 +344,10 @@ namespace App.Grpc.Protobuf.nawrasadmin.frontendsetupquestion.v1 {
         return CallInvoker.AsyncUnaryCall(__Method_GetBySectionId, null, options, request);
       }
 
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      protected override nawrasadminfrontendsetupquestionClient NewInstance(ClientBaseConfiguration configuration) {
+        return new nawrasadminfrontendsetupquestionClient(configuration);
+      }
     }
 
   }

@@ -175,6 +175,12 @@ namespace App.Grpc.Protobuf.payroll.accrualreports.v1
       {
         return CallInvoker.AsyncUnaryCall(__Method_ExportToPdf, null, options, request);
       }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected override payrollAccrualReportClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new payrollAccrualReportClient(configuration);
+      }
     }
   }
 }

@@ -65,6 +65,29 @@ namespace App.Grpc.Protobuf.payroll.incrementreport.v1 {
     /// <summary>Client for payrollincrementreport</summary>
     public partial class payrollincrementreportClient : grpc::ClientBase<payrollincrementreportClient>
     {
+      /// <summary>Creates a new client for payrollincrementreport</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public payrollincrementreportClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for payrollincrementreport that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public payrollincrementreportClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected payrollincrementreportClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected payrollincrementreportClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public virtual global::App.Grpc.Protobuf.payroll.incrementreport.v1.DTO.IncrementReportPageResDtoMessage GetPage(global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
@@ -84,6 +107,12 @@ namespace App.Grpc.Protobuf.payroll.incrementreport.v1 {
       public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.payroll.incrementreport.v1.DTO.IncrementReportPageResDtoMessage> GetPageAsync(global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetPage, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected override payrollincrementreportClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new payrollincrementreportClient(configuration);
       }
     }
 

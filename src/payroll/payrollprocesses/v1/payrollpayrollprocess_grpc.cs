@@ -304,6 +304,12 @@ namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1
             {
                 return LookupGetPageAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
             }
+            /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            protected override payrollpayrollprocessClient NewInstance(grpc::ClientBase.ClientBaseConfiguration configuration)
+            {
+                return new payrollpayrollprocessClient(configuration);
+            }
         }
     }
 }

@@ -241,6 +241,29 @@ namespace App.Grpc.Protobuf.sanedselfservices.leavemanagement.v1 {
     /// <summary>Client for sanedselfservicesleavemanagement</summary>
     public partial class sanedselfservicesleavemanagementClient : grpc::ClientBase<sanedselfservicesleavemanagementClient>
     {
+      /// <summary>Creates a new client for sanedselfservicesleavemanagement</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public sanedselfservicesleavemanagementClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for sanedselfservicesleavemanagement that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      public sanedselfservicesleavemanagementClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected sanedselfservicesleavemanagementClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected sanedselfservicesleavemanagementClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
       public virtual global::App.Grpc.Protobuf.sanedselfservices.leavemanagement.v1.DTO.LeaveManagmentResDtoMessageV1 GetById(global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
@@ -470,6 +493,12 @@ namespace App.Grpc.Protobuf.sanedselfservices.leavemanagement.v1 {
       public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage> DeleteAsync(global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_Delete, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+      protected override sanedselfservicesleavemanagementClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new sanedselfservicesleavemanagementClient(configuration);
       }
     }
 

@@ -185,6 +185,29 @@ namespace App.Grpc.Protobuf.sanedselfservices.otherexpenseclaims.v1 {
     /// <summary>Client for sanedselfservicesotherexpenseclaim</summary>
     public partial class sanedselfservicesotherexpenseclaimClient : grpc::ClientBase<sanedselfservicesotherexpenseclaimClient>
     {
+      /// <summary>Creates a new client for sanedselfservicesotherexpenseclaim</summary>
+      /// <param name="channel">The channel to use to make remote calls.</param>
+      [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public sanedselfservicesotherexpenseclaimClient(grpc::ChannelBase channel) : base(channel)
+      {
+      }
+      /// <summary>Creates a new client for sanedselfservicesotherexpenseclaim that uses a custom <c>CallInvoker</c>.</summary>
+      /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
+      [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      public sanedselfservicesotherexpenseclaimClient(grpc::CallInvoker callInvoker) : base(callInvoker)
+      {
+      }
+      /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
+      [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected sanedselfservicesotherexpenseclaimClient() : base()
+      {
+      }
+      /// <summary>Protected constructor to allow creation of configured clients.</summary>
+      /// <param name="configuration">The client configuration.</param>
+      [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected sanedselfservicesotherexpenseclaimClient(ClientBaseConfiguration configuration) : base(configuration)
+      {
+      }
       [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public virtual global::App.Grpc.Protobuf.sanedselfservices.otherexpenseclaims.v1.DTO.OtherExpenseClaimResDtoMessage Add(global::App.Grpc.Protobuf.sanedselfservices.otherexpenseclaims.v1.DTO.CreateOtherExpenseClaimReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
@@ -375,6 +398,12 @@ namespace App.Grpc.Protobuf.sanedselfservices.otherexpenseclaims.v1 {
       public virtual grpc::AsyncUnaryCall<global::App.Grpc.Protobuf.sanedselfservices.otherexpenseclaims.v1.DTO.AddListOtherExpenseClaimResDtoMessage> AddListAsync(global::App.Grpc.Protobuf.sanedselfservices.otherexpenseclaims.v1.DTO.CreateListOtherExpenseClaimReqDto request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_AddList, null, options, request);
+      }
+      /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
+      [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      protected override sanedselfservicesotherexpenseclaimClient NewInstance(ClientBaseConfiguration configuration)
+      {
+        return new sanedselfservicesotherexpenseclaimClient(configuration);
       }
     }
 

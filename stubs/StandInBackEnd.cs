@@ -1,0 +1,160 @@
+// Stand-in back end: the servers behind the gRPC clients of this library can't be had here, so this
+// in-process CallInvoker plays them. Each unary call passes through the method's own marshallers
+// (request to bytes and back, response to bytes and back) to a handler registered through
+// ServiceBinderBase (`Svc.BindService(standIn, impl)`, for the service bases) or by full method name
+// (`/package.Service/Method`). Any other call is answered with StatusCode.Unimplemented, as a real
+// server would.
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using System.Threading.Tasks;
+using Google.Protobuf;
+using Grpc.Core;
+
+namespace App.Grpc.Protobuf.Stubs
+{
+    public sealed class StandInBackEnd : CallInvoker
+    {
+        private readonly ConcurrentDictionary<string, Func<byte[], ServerCallContext, Task<byte[]>>> handlers =
+            new ConcurrentDictionary<string, Func<byte[], ServerCallContext, Task<byte[]>>>();
+        private readonly Binder binder;
+
+        public StandInBackEnd()
+        {
+            binder = new Binder(this);
+        }
+
+        /// <summary>Lets a service base be bound with the plugin's <c>Svc.BindService(standIn, impl)</c>.</summary>
+        public static implicit operator ServiceBinderBase(StandInBackEnd standIn) => standIn.binder;
+
+        /// <summary>Registers a unary handler by full method name, e.g. "/api.x.v1.Svc/GetById".</summary>
+        public void Register<TRequest, TResponse>(string fullMethodName, UnaryServerMethod<TRequest, TResponse> handler)
+            where TRequest : class, IMessage<TRequest>, new()
+            where TResponse : class, IMessage<TResponse>, new()
+        {
+            var requestParser = new MessageParser<TRequest>(() => new TRequest());
+            handlers[fullMethodName] = async (bytes, context) =>
+                (await handler(requestParser.ParseFrom(bytes), context).ConfigureAwait(false)).ToByteArray();
+        }
+
+        private void Add<TRequest, TResponse>(Method<TRequest, TResponse> method, UnaryServerMethod<TRequest, TResponse> handler)
+            where TRequest : class
+            where TResponse : class
+        {
+            handlers[method.FullName] = async (bytes, context) =>
+            {
+                var request = method.RequestMarshaller.Deserializer(bytes);
+                var response = await handler(request, context).ConfigureAwait(false);
+                return method.ResponseMarshaller.Serializer(response);
+            };
+        }
+
+        public override TResponse BlockingUnaryCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options, TRequest request)
+        {
+            return AsyncUnaryCall(method, host, options, request).ResponseAsync.GetAwaiter().GetResult();
+        }
+
+        public override AsyncUnaryCall<TResponse> AsyncUnaryCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options, TRequest request)
+        {
+            var context = new Context(method.FullName, host, options);
+            var response = Call(method, context, request);
+            return new AsyncUnaryCall<TResponse>(response, Task.FromResult(new Metadata()),
+                () => response.IsCompletedSuccessfully ? Status.DefaultSuccess : context.Status,
+                () => context.ResponseTrailers, () => { });
+        }
+
+        private async Task<TResponse> Call<TRequest, TResponse>(Method<TRequest, TResponse> method, Context context, TRequest request)
+        {
+            if (!handlers.TryGetValue(method.FullName, out var handler))
+            {
+                throw Fail(context, new Status(StatusCode.Unimplemented, "Method " + method.FullName + " is unimplemented."));
+            }
+            byte[] responseBytes;
+            try
+            {
+                responseBytes = await handler(method.RequestMarshaller.Serializer(request), context).ConfigureAwait(false);
+            }
+            catch (RpcException e)
+            {
+                throw Fail(context, e.Status);
+            }
+            catch (Exception e)
+            {
+                throw Fail(context, new Status(StatusCode.Unknown, "Exception was thrown by handler.", e));
+            }
+            return method.ResponseMarshaller.Deserializer(responseBytes);
+        }
+
+        private static RpcException Fail(Context context, Status status)
+        {
+            context.Status = status;
+            return new RpcException(status, context.ResponseTrailers);
+        }
+
+        public override AsyncServerStreamingCall<TResponse> AsyncServerStreamingCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options, TRequest request)
+        {
+            throw new NotSupportedException("The stand-in back end serves unary calls only.");
+        }
+
+        public override AsyncClientStreamingCall<TRequest, TResponse> AsyncClientStreamingCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options)
+        {
+            throw new NotSupportedException("The stand-in back end serves unary calls only.");
+        }
+
+        public override AsyncDuplexStreamingCall<TRequest, TResponse> AsyncDuplexStreamingCall<TRequest, TResponse>(Method<TRequest, TResponse> method, string host, CallOptions options)
+        {
+            throw new NotSupportedException("The stand-in back end serves unary calls only.");
+        }
+
+        private sealed class Binder : ServiceBinderBase
+        {
+            private readonly StandInBackEnd owner;
+
+            public Binder(StandInBackEnd owner)
+            {
+                this.owner = owner;
+            }
+
+            public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, UnaryServerMethod<TRequest, TResponse> handler)
+            {
+                owner.Add(method, handler);
+            }
+        }
+
+        private sealed class Context : ServerCallContext
+        {
+            private readonly string method;
+            private readonly string host;
+            private readonly CallOptions options;
+            private readonly Metadata responseTrailers = new Metadata();
+
+            public Context(string method, string host, CallOptions options)
+            {
+                this.method = method;
+                this.host = host;
+                this.options = options;
+            }
+
+            protected override string MethodCore => method;
+            protected override string HostCore => host;
+            protected override string PeerCore => "in-process";
+            protected override DateTime DeadlineCore => options.Deadline ?? DateTime.MaxValue;
+            protected override Metadata RequestHeadersCore => options.Headers ?? new Metadata();
+            protected override CancellationToken CancellationTokenCore => options.CancellationToken;
+            protected override Metadata ResponseTrailersCore => responseTrailers;
+            protected override Status StatusCore { get; set; }
+            protected override WriteOptions WriteOptionsCore { get; set; }
+            protected override AuthContext AuthContextCore => new AuthContext(null, new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<AuthProperty>>());
+
+            protected override ContextPropagationToken CreatePropagationTokenCore(ContextPropagationOptions options)
+            {
+                throw new NotSupportedException("The stand-in back end does not propagate calls.");
+            }
+
+            protected override Task WriteResponseHeadersAsyncCore(Metadata responseHeaders)
+            {
+                return Task.CompletedTask;
+            }
+        }
+    }
+}
