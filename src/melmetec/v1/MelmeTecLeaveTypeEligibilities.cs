@@ -9,6 +9,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
       /// </summary>
       static readonly string __ServiceName = "api.melmetec.v1.MelmeTecLeaveTypeEligibilities";
 
+      [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+      static byte[] __Helper_SerializeMessage(global::Google.Protobuf.IMessage message)
+      {
+        return global::Google.Protobuf.MessageExtensions.ToByteArray(message);
+      }
+
       /// <summary>
       /// Each marshaller pairs the shared serializer with that message type's own parser, so a
       /// method bound to the wrong marshaller cannot read its payload.
