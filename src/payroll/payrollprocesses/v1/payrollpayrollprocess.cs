@@ -246,6 +246,12 @@ namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1
             {
                 return GetDetailBreakdown(request, new global::Grpc.Core.CallOptions(headers, deadline, cancellationToken));
             }
+
+            [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+            public virtual GetPayrollProcessDetailBreakdownListResDtoMessage GetDetailBreakdown(GetPayrollProcessDetailBreakdownReqDto request, global::Grpc.Core.CallOptions options)
+            {
+                return CallInvoker.BlockingUnaryCall(__Method_GetDetailBreakdown, null, options, request);
+            }
         }
     }
 }

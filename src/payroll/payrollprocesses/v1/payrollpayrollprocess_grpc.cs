@@ -14,6 +14,264 @@ namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1
             /// </summary>
             public static readonly bool IsBufferMessage = global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
         }
+
+        static readonly string __ServiceName = "api.payroll.payrollprocesses.v1.payrollpayrollprocess";
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
+        {
+            #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+            if (message is global::Google.Protobuf.IBufferMessage)
+            {
+                context.SetPayloadLength(message.CalculateSize());
+                global::Google.Protobuf.MessageExtensions.WriteTo(message, context.GetBufferWriter());
+                context.Complete();
+                return;
+            }
+            #endif
+            context.Complete(global::Google.Protobuf.MessageExtensions.ToByteArray(message));
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static T __Helper_DeserializeMessage<T>(grpc::DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
+        {
+            #if !GRPC_DISABLE_PROTOBUF_BUFFER_SERIALIZATION
+            if (__Helper_MessageCache<T>.IsBufferMessage)
+            {
+                return parser.ParseFrom(context.PayloadAsReadOnlySequence());
+            }
+            #endif
+            return parser.ParseFrom(context.PayloadAsNewBuffer());
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto> __Marshaller_api_common_v1_dto_CommonGetAllReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_GetAllPayrollProcessListResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto> __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessListResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto> __Marshaller_api_common_v1_dto_CommonActionByIdReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_CheckEmployeeHasPayrollDataResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_CheckIdExistsInPayrollDataResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto> __Marshaller_api_common_v1_dto_CommonGetPageReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessPageResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupPageResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreateBulkPayrollProcessReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_CreateBulkPayrollProcessReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreateBulkPayrollProcessReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreatePayrollProcessReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_CreatePayrollProcessReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreatePayrollProcessReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.UpdatePayrollProcessReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_UpdatePayrollProcessReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.UpdatePayrollProcessReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage> __Marshaller_api_common_v1_dto_CommondEmptyResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GeneratePayrollProcessReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_GeneratePayrollProcessReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GeneratePayrollProcessReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessGenerationResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessGenerationResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessGenerationResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.FinalizePayrollProcessReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_FinalizePayrollProcessReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.FinalizePayrollProcessReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PostPayrollProcessReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_PostPayrollProcessReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PostPayrollProcessReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsPayrollProcessResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_GetDetailsPayrollProcessResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsPayrollProcessResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsForReportPayrollProcessResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_GetDetailsForReportPayrollProcessResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsForReportPayrollProcessResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_ExportPayslipsPdfPayrollProcessReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_ExportPayslipsPdfPayrollProcessResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessResDtoMessage.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownReqDto> __Marshaller_api_payroll_payrollprocesses_v1_dto_GetPayrollProcessDetailBreakdownReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownReqDto.Parser));
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Marshaller<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownListResDtoMessage> __Marshaller_api_payroll_payrollprocesses_v1_dto_GetPayrollProcessDetailBreakdownListResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownListResDtoMessage.Parser));
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage> __Method_GetAll = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetAllPayrollProcessListResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "GetAll",
+                __Marshaller_api_common_v1_dto_CommonGetAllReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_GetAllPayrollProcessListResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAll = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "LookupGetAll",
+                __Marshaller_api_common_v1_dto_CommonGetAllReqDto,
+                __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage> __Method_GetAllByIds = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "GetAllByIds",
+                __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessListResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAllByIds = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "LookupGetAllByIds",
+                __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto,
+                __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage> __Method_GetById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "GetById",
+                __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Method_LookupGetById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "LookupGetById",
+                __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+                __Marshaller_api_common_v1_dto_CommonLookupResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage> __Method_CheckEmployeeHasPayrollData = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckEmployeeHasPayrollDataResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "CheckEmployeeHasPayrollData",
+                __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_CheckEmployeeHasPayrollDataResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage> __Method_CheckIdExistsInPayrollData = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CheckIdExistsInPayrollDataResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "CheckIdExistsInPayrollData",
+                __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_CheckIdExistsInPayrollDataResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage> __Method_GetPage = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessPageResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "GetPage",
+                __Marshaller_api_common_v1_dto_CommonGetPageReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessPageResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> __Method_LookupGetPage = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "LookupGetPage",
+                __Marshaller_api_common_v1_dto_CommonGetPageReqDto,
+                __Marshaller_api_common_v1_dto_CommonLookupPageResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreateBulkPayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage> __Method_AddBulk = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreateBulkPayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessListResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "AddBulk",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_CreateBulkPayrollProcessReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessListResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreatePayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage> __Method_Add = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.CreatePayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "Add",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_CreatePayrollProcessReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.UpdatePayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage> __Method_Update = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.UpdatePayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "Update",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_UpdatePayrollProcessReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage> __Method_Delete = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "Delete",
+                __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+                __Marshaller_api_common_v1_dto_CommondEmptyResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GeneratePayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessGenerationResDtoMessage> __Method_Generate = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GeneratePayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PayrollProcessGenerationResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "Generate",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_GeneratePayrollProcessReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PayrollProcessGenerationResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.FinalizePayrollProcessReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage> __Method_Finalize = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.FinalizePayrollProcessReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "Finalize",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_FinalizePayrollProcessReqDto,
+                __Marshaller_api_common_v1_dto_CommondEmptyResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PostPayrollProcessReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage> __Method_Post = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.PostPayrollProcessReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "Post",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_PostPayrollProcessReqDto,
+                __Marshaller_api_common_v1_dto_CommondEmptyResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsPayrollProcessResDtoMessage> __Method_GetDetails = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsPayrollProcessResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "GetDetails",
+                __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_GetDetailsPayrollProcessResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsForReportPayrollProcessResDtoMessage> __Method_GetDetailsForReport = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetDetailsForReportPayrollProcessResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "GetDetailsForReport",
+                __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_GetDetailsForReportPayrollProcessResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessResDtoMessage> __Method_ExportPayslipsPdf = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.ExportPayslipsPdfPayrollProcessResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "ExportPayslipsPdf",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_ExportPayslipsPdfPayrollProcessReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_ExportPayslipsPdfPayrollProcessResDtoMessage);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+        static readonly grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownListResDtoMessage> __Method_GetDetailBreakdown = new grpc::Method<global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownReqDto, global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.DTO.GetPayrollProcessDetailBreakdownListResDtoMessage>(
+                grpc::MethodType.Unary,
+                __ServiceName,
+                "GetDetailBreakdown",
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_GetPayrollProcessDetailBreakdownReqDto,
+                __Marshaller_api_payroll_payrollprocesses_v1_dto_GetPayrollProcessDetailBreakdownListResDtoMessage);
+
+        /// <summary>Service descriptor</summary>
+        public static global::Google.Protobuf.Reflection.ServiceDescriptor Descriptor
+        {
+            get { return global::App.Grpc.Protobuf.payroll.payrollprocesses.v1.PayrollprocessV1Reflection.Descriptor.Services[0]; }
+        }
         public partial class payrollpayrollprocessClient : grpc::ClientBase<payrollpayrollprocessClient>
         {
             /// <summary>
@@ -303,6 +561,11 @@ namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1
             public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> LookupGetPageAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
             {
                 return LookupGetPageAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
+            }
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
+            public virtual grpc::AsyncUnaryCall<App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> LookupGetPageAsync(App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto request, grpc::CallOptions options)
+            {
+                return CallInvoker.AsyncUnaryCall(__Method_LookupGetPage, null, options, request);
             }
             /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("grpc_csharp_plugin", null)]
