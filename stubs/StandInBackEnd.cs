@@ -5,6 +5,7 @@
 // (`/package.Service/Method`). Any other call is answered with StatusCode.Unimplemented, as a real
 // server would.
 using System;
+using System.Buffers;
 using System.Collections.Concurrent;
 using System.Threading;
 using System.Threading.Tasks;
@@ -43,9 +44,9 @@ namespace App.Grpc.Protobuf.Stubs
         {
             handlers[method.FullName] = async (bytes, context) =>
             {
-                var request = method.RequestMarshaller.Deserializer(bytes);
+                var request = Deserialize(method.RequestMarshaller, bytes);
                 var response = await handler(request, context).ConfigureAwait(false);
-                return method.ResponseMarshaller.Serializer(response);
+                return Serialize(method.ResponseMarshaller, response);
             };
         }
 
@@ -72,7 +73,7 @@ namespace App.Grpc.Protobuf.Stubs
             byte[] responseBytes;
             try
             {
-                responseBytes = await handler(method.RequestMarshaller.Serializer(request), context).ConfigureAwait(false);
+                responseBytes = await handler(Serialize(method.RequestMarshaller, request), context).ConfigureAwait(false);
             }
             catch (RpcException e)
             {
@@ -82,7 +83,19 @@ namespace App.Grpc.Protobuf.Stubs
             {
                 throw Fail(context, new Status(StatusCode.Unknown, "Exception was thrown by handler.", e));
             }
-            return method.ResponseMarshaller.Deserializer(responseBytes);
+            return Deserialize(method.ResponseMarshaller, responseBytes);
+        }
+
+        private static byte[] Serialize<T>(Marshaller<T> marshaller, T value)
+        {
+            var context = new Writer();
+            marshaller.ContextualSerializer(value, context);
+            return context.Payload;
+        }
+
+        private static T Deserialize<T>(Marshaller<T> marshaller, byte[] payload)
+        {
+            return marshaller.ContextualDeserializer(new Reader(payload));
         }
 
         private static RpcException Fail(Context context, Status status)
@@ -118,6 +131,54 @@ namespace App.Grpc.Protobuf.Stubs
             public override void AddMethod<TRequest, TResponse>(Method<TRequest, TResponse> method, UnaryServerMethod<TRequest, TResponse> handler)
             {
                 owner.Add(method, handler);
+            }
+        }
+
+        private sealed class Writer : SerializationContext
+        {
+            private ArrayBufferWriter<byte> buffer;
+
+            public byte[] Payload { get; private set; }
+
+            public override void Complete(byte[] payload)
+            {
+                Payload = payload;
+            }
+
+            public override void SetPayloadLength(int payloadLength)
+            {
+            }
+
+            public override IBufferWriter<byte> GetBufferWriter()
+            {
+                return buffer ??= new ArrayBufferWriter<byte>();
+            }
+
+            public override void Complete()
+            {
+                Payload = buffer == null ? Array.Empty<byte>() : buffer.WrittenSpan.ToArray();
+            }
+        }
+
+        private sealed class Reader : DeserializationContext
+        {
+            private readonly byte[] payload;
+
+            public Reader(byte[] payload)
+            {
+                this.payload = payload;
+            }
+
+            public override int PayloadLength => payload.Length;
+
+            public override byte[] PayloadAsNewBuffer()
+            {
+                return (byte[])payload.Clone();
+            }
+
+            public override ReadOnlySequence<byte> PayloadAsReadOnlySequence()
+            {
+                return new ReadOnlySequence<byte>(payload);
             }
         }
 
