@@ -8,6 +8,12 @@ namespace App.Grpc.Protobuf.payroll.payrollprocesses.v1
         public partial class payrollpayrollprocessClient : global::Grpc.Core.ClientBase<payrollpayrollprocessClient>
         {
             [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
+            public virtual PayrollProcessListResDtoMessage AddBulk(CreateBulkPayrollProcessReqDto request, global::Grpc.Core.Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+            {
+                return AddBulk(request, new global::Grpc.Core.CallOptions(headers, deadline, cancellationToken));
+            }
+
+            [System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
             public virtual PayrollProcessListResDtoMessage AddBulk(CreateBulkPayrollProcessReqDto request, global::Grpc.Core.CallOptions options)
             {
                 return CallInvoker.BlockingUnaryCall(__Method_AddBulk, null, options, request);
