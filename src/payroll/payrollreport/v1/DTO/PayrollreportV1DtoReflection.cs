@@ -11,14 +11,14 @@ namespace App.Grpc.Protobuf.payroll.payrollreport.v1.DTO {
     /// The parsed file descriptor shared by every message type listed below. It is built once, and
     /// reflection, JSON formatting and type registries read it from here.
     /// </summary>
-    public static pb::FileDescriptor Descriptor {
+    public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
     /// <summary>
     /// Assigned only in the static constructor. The runtime runs that constructor before first
     /// access, so callers never see it unset.
     /// </summary>
-    private static pb::FileDescriptor descriptor;
+    private static pbr::FileDescriptor descriptor;
 
     /// <summary>
     /// Builds the descriptor on the first touch of this class. If the data fails to decode or the
