@@ -15,15 +15,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// shared by all users of the class.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-
-    static EmployeeV1DtoReflection() {
-      // The descriptor data are compiled from protos/api/sanedhr/v1/employee-v1-dto.proto, whose class protoc
-      // writes to the namespace the sanedhr descriptors name (this holder's name is taken here).
-      descriptor = global::App.Grpc.Protobuf.SanedHR.v1.DTO.EmployeeV1DtoReflection.Descriptor;
-    }
     #endregion
   }
   #endregion
