@@ -18,20 +18,10 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<CreateLoanRequestV1> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 0 is this message's position among the top-level messages in its .proto file.
       // Reordering messages there changes which descriptor this returns.
       get { return LoanV1DtoReflection.Descriptor.MessageTypes[0]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -63,89 +53,29 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public CreateLoanRequestV1 Clone() {
-      return new CreateLoanRequestV1(this);
-    }
-
     /// <summary>Field number for the "maxNumberOfSalariesAllowed" field.</summary>
     public const int MaxNumberOfSalariesAllowedFieldNumber = 1;
     private int maxNumberOfSalariesAllowed_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int MaxNumberOfSalariesAllowed {
-      get { return maxNumberOfSalariesAllowed_; }
-      set {
-        maxNumberOfSalariesAllowed_ = value;
-      }
-    }
 
     /// <summary>Field number for the "yearsOfService" field.</summary>
     public const int YearsOfServiceFieldNumber = 2;
     private int yearsOfService_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int YearsOfService {
-      get { return yearsOfService_; }
-      set {
-        yearsOfService_ = value;
-      }
-    }
-
     /// <summary>Field number for the "installmentPercentage" field.</summary>
     public const int InstallmentPercentageFieldNumber = 3;
     private int installmentPercentage_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int InstallmentPercentage {
-      get { return installmentPercentage_; }
-      set {
-        installmentPercentage_ = value;
-      }
-    }
 
     /// <summary>Field number for the "repaymentTermsInMonths" field.</summary>
     public const int RepaymentTermsInMonthsFieldNumber = 4;
     private int repaymentTermsInMonths_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int RepaymentTermsInMonths {
-      get { return repaymentTermsInMonths_; }
-      set {
-        repaymentTermsInMonths_ = value;
-      }
-    }
-
     /// <summary>Field number for the "remainingInstallmentForNewLoan" field.</summary>
     public const int RemainingInstallmentForNewLoanFieldNumber = 5;
     private int remainingInstallmentForNewLoan_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int RemainingInstallmentForNewLoan {
-      get { return remainingInstallmentForNewLoan_; }
-      set {
-        remainingInstallmentForNewLoan_ = value;
-      }
-    }
-
     /// <summary>Field number for the "effectiveDate" field.</summary>
     public const int EffectiveDateFieldNumber = 6;
     private global::Google.Protobuf.WellKnownTypes.Timestamp effectiveDate_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp EffectiveDate {
-      get { return effectiveDate_; }
-      set {
-        effectiveDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 7;
@@ -155,95 +85,32 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string employeeId_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = value;
-      }
-    }
-
     /// <summary>Field number for the "jobTitleId" field.</summary>
     public const int JobTitleIdFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_jobTitleId_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string jobTitleId_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string JobTitleId {
-      get { return jobTitleId_; }
-      set {
-        jobTitleId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "gradeTo" field.</summary>
     public const int GradeToFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_gradeTo_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string gradeTo_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string GradeTo {
-      get { return gradeTo_; }
-      set {
-        gradeTo_ = value;
-      }
-    }
-
     /// <summary>Field number for the "gradeFrom" field.</summary>
     public const int GradeFromFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_gradeFrom_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string gradeFrom_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string GradeFrom {
-      get { return gradeFrom_; }
-      set {
-        gradeFrom_ = value;
-      }
-    }
-
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 11;
     private TypeEnum type_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public TypeEnum Type {
-      get { return type_; }
-      set {
-        type_ = value;
-      }
-    }
 
     /// <summary>Field number for the "isMaxLoanAmountAccordingEOSAmount" field.</summary>
     public const int IsMaxLoanAmountAccordingEOSAmountFieldNumber = 12;
     private bool isMaxLoanAmountAccordingEOSAmount_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool IsMaxLoanAmountAccordingEOSAmount {
-      get { return isMaxLoanAmountAccordingEOSAmount_; }
-      set {
-        isMaxLoanAmountAccordingEOSAmount_ = value;
-      }
-    }
-
     /// <summary>Field number for the "rePaymentPolicy" field.</summary>
     public const int RePaymentPolicyFieldNumber = 13;
     private RePaymentPolicyEnum rePaymentPolicy_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public RePaymentPolicyEnum RePaymentPolicy {
-      get { return rePaymentPolicy_; }
-      set {
-        rePaymentPolicy_ = value;
-      }
-    }
 
     /// <summary>Field number for the "customFields" field.</summary>
     public const int CustomFieldsFieldNumber = 14;
@@ -255,12 +122,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pbc::MapField<string, string>.Codec _map_customFields_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 114);
     private readonly pbc::MapField<string, string> customFields_ = new pbc::MapField<string, string>();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::MapField<string, string> CustomFields {
-      get { return customFields_; }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -324,18 +185,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -520,12 +369,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       // Keys present in other overwrite local ones, and keys only present locally are kept.
       customFields_.MergeFrom(other.customFields_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

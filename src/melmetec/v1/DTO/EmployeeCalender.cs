@@ -26,59 +26,19 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = value;
-      }
-    }
-
     public const int SubjectFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_subject_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string subject_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Subject {
-      get { return subject_; }
-      set {
-        subject_ = value;
-      }
-    }
-
     public const int StartFieldNumber = 3;
     private global::Google.Protobuf.WellKnownTypes.Timestamp start_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp Start {
-      get { return start_; }
-      set {
-        start_ = value;
-      }
-    }
 
     public const int EndFieldNumber = 4;
     private global::Google.Protobuf.WellKnownTypes.Timestamp end_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp End {
-      get { return end_; }
-      set {
-        end_ = value;
-      }
-    }
-
     public const int LocationDisplayNameFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_locationDisplayName_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string locationDisplayName_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string LocationDisplayName {
-      get { return locationDisplayName_; }
-      set {
-        locationDisplayName_ = value;
-      }
-    }
 
     public const int IsAllDayFieldNumber = 6;
     /// <summary>
@@ -88,96 +48,32 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
     private static readonly pb::FieldCodec<bool?> _single_isAllDay_codec = pb::FieldCodec.ForStructWrapper<bool>(50);
     private bool? isAllDay_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool? IsAllDay {
-      get { return isAllDay_; }
-      set {
-        isAllDay_ = value;
-      }
-    }
-
     public const int ShowAsFieldNumber = 7;
     private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarShowAs showAs_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarShowAs ShowAs {
-      get { return showAs_; }
-      set {
-        showAs_ = value;
-      }
-    }
 
     public const int BodyPreviewFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_bodyPreview_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string bodyPreview_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string BodyPreview {
-      get { return bodyPreview_; }
-      set {
-        bodyPreview_ = value;
-      }
-    }
-
     public const int OrganizerEmailFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_organizerEmail_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string organizerEmail_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string OrganizerEmail {
-      get { return organizerEmail_; }
-      set {
-        organizerEmail_ = value;
-      }
-    }
 
     public const int OrganizerNameFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_organizerName_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string organizerName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string OrganizerName {
-      get { return organizerName_; }
-      set {
-        organizerName_ = value;
-      }
-    }
-
     public const int OnlineMeetingJoinUrlFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_onlineMeetingJoinUrl_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string onlineMeetingJoinUrl_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string OnlineMeetingJoinUrl {
-      get { return onlineMeetingJoinUrl_; }
-      set {
-        onlineMeetingJoinUrl_ = value;
-      }
-    }
 
     public const int WebLinkFieldNumber = 12;
     private static readonly pb::FieldCodec<string> _single_webLink_codec = pb::FieldCodec.ForClassWrapper<string>(98);
     private string webLink_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string WebLink {
-      get { return webLink_; }
-      set {
-        webLink_ = value;
-      }
-    }
-
     public const int IsCancelledFieldNumber = 13;
     private static readonly pb::FieldCodec<bool?> _single_isCancelled_codec = pb::FieldCodec.ForStructWrapper<bool>(106);
     private bool? isCancelled_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool? IsCancelled {
-      get { return isCancelled_; }
-      set {
-        isCancelled_ = value;
-      }
-    }
 
     public const int CategoriesFieldNumber = 14;
     private static readonly pb::FieldCodec<string> _repeated_categories_codec = pb::FieldCodec.ForString(114);
@@ -187,32 +83,11 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
     /// </summary>
     private readonly pbc::RepeatedField<string> categories_ = new pbc::RepeatedField<string>();
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<string> Categories {
-      get { return categories_; }
-    }
-
     public const int ImportanceFieldNumber = 15;
     private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarImportance importance_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarImportance Importance {
-      get { return importance_; }
-      set {
-        importance_ = value;
-      }
-    }
-
     public const int SensitivityFieldNumber = 16;
     private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarSensitivity sensitivity_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarSensitivity Sensitivity {
-      get { return sensitivity_; }
-      set {
-        sensitivity_ = value;
-      }
-    }
 
     public const int AttendeeCountFieldNumber = 17;
     /// <summary>
@@ -221,96 +96,32 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
     private static readonly pb::FieldCodec<int?> _single_attendeeCount_codec = pb::FieldCodec.ForStructWrapper<int>(138);
     private int? attendeeCount_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? AttendeeCount {
-      get { return attendeeCount_; }
-      set {
-        attendeeCount_ = value;
-      }
-    }
-
     public const int AttendeesPreviewFieldNumber = 18;
     private static readonly pb::FieldCodec<string> _single_attendeesPreview_codec = pb::FieldCodec.ForClassWrapper<string>(146);
     private string attendeesPreview_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string AttendeesPreview {
-      get { return attendeesPreview_; }
-      set {
-        attendeesPreview_ = value;
-      }
-    }
 
     public const int RecurrenceJsonFieldNumber = 19;
     private static readonly pb::FieldCodec<string> _single_recurrenceJson_codec = pb::FieldCodec.ForClassWrapper<string>(154);
     private string recurrenceJson_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string RecurrenceJson {
-      get { return recurrenceJson_; }
-      set {
-        recurrenceJson_ = value;
-      }
-    }
-
     public const int SeriesMasterIdFieldNumber = 20;
     private static readonly pb::FieldCodec<string> _single_seriesMasterId_codec = pb::FieldCodec.ForClassWrapper<string>(162);
     private string seriesMasterId_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SeriesMasterId {
-      get { return seriesMasterId_; }
-      set {
-        seriesMasterId_ = value;
-      }
-    }
 
     public const int IsOnlineMeetingFieldNumber = 21;
     private static readonly pb::FieldCodec<bool?> _single_isOnlineMeeting_codec = pb::FieldCodec.ForStructWrapper<bool>(170);
     private bool? isOnlineMeeting_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool? IsOnlineMeeting {
-      get { return isOnlineMeeting_; }
-      set {
-        isOnlineMeeting_ = value;
-      }
-    }
-
     public const int OnlineMeetingProviderFieldNumber = 22;
     private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarOnlineMeetingProvider onlineMeetingProvider_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarOnlineMeetingProvider OnlineMeetingProvider {
-      get { return onlineMeetingProvider_; }
-      set {
-        onlineMeetingProvider_ = value;
-      }
-    }
 
     public const int BodyContentFieldNumber = 23;
     private static readonly pb::FieldCodec<string> _single_bodyContent_codec = pb::FieldCodec.ForClassWrapper<string>(186);
     private string bodyContent_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string BodyContent {
-      get { return bodyContent_; }
-      set {
-        bodyContent_ = value;
-      }
-    }
-
     public const int BodyIsHtmlFieldNumber = 24;
     private static readonly pb::FieldCodec<bool?> _single_bodyIsHtml_codec = pb::FieldCodec.ForStructWrapper<bool>(194);
     private bool? bodyIsHtml_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool? BodyIsHtml {
-      get { return bodyIsHtml_; }
-      set {
-        bodyIsHtml_ = value;
-      }
-    }
 
     public const int AttendeesFieldNumber = 25;
     /// <summary>
@@ -322,23 +133,10 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarAttendeeInput> attendees_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarAttendeeInput>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalendarAttendeeInput> Attendees {
-      get { return attendees_; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<EmployeeCalender> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 is this message's position in the file descriptor. It changes if messages in the
       // schema are reordered.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.CalenderV1DtoReflection.Descriptor.MessageTypes[2]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -378,11 +176,6 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
       attendees_ = other.attendees_.Clone();
       // A null set stays null in the copy.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public EmployeeCalender Clone() {
-      return new EmployeeCalender(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -468,16 +261,6 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -787,11 +570,6 @@ public sealed partial class EmployeeCalender : pb::IMessage<EmployeeCalender>
       // Unknown fields from both messages are combined. This merge does not lose unknown fields
       // from either side.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -18,20 +18,10 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<EmployeeMinResponse> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The descriptor is looked up by position in the file's message list. Reordering or
       // inserting message types in the schema changes which index belongs to this type.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeV1DtoReflection.Descriptor.MessageTypes[89]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -73,12 +63,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public EmployeeMinResponse Clone() {
-      return new EmployeeMinResponse(this);
-    }
-
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     /// <summary>
@@ -87,30 +71,12 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// </summary>
     private string id_ = "";
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
-
     /// <summary>Field number for the "employeeNumber" field.</summary>
     public const int EmployeeNumberFieldNumber = 2;
     /// <summary>
     /// Defaults to 0, which is indistinguishable on the wire from "not sent".
     /// </summary>
     private int employeeNumber_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int EmployeeNumber {
-      get { return employeeNumber_; }
-      set {
-        employeeNumber_ = value;
-      }
-    }
 
     /// <summary>Field number for the "englishName" field.</summary>
     public const int EnglishNameFieldNumber = 3;
@@ -122,56 +88,20 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_englishName_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string englishName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EnglishName {
-      get { return englishName_; }
-      set {
-        englishName_ = value;
-      }
-    }
-
     /// <summary>Field number for the "departmentCode" field.</summary>
     public const int DepartmentCodeFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_departmentCode_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string departmentCode_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DepartmentCode {
-      get { return departmentCode_; }
-      set {
-        departmentCode_ = value;
-      }
-    }
 
     /// <summary>Field number for the "departmentName" field.</summary>
     public const int DepartmentNameFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_departmentName_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string departmentName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DepartmentName {
-      get { return departmentName_; }
-      set {
-        departmentName_ = value;
-      }
-    }
-
     /// <summary>Field number for the "jobTitleName" field.</summary>
     public const int JobTitleNameFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_jobTitleName_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string jobTitleName_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string JobTitleName {
-      get { return jobTitleName_; }
-      set {
-        jobTitleName_ = value;
-      }
-    }
 
     /// <summary>Field number for the "joiningDate" field.</summary>
     public const int JoiningDateFieldNumber = 7;
@@ -181,15 +111,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// </summary>
     private global::Google.Protobuf.WellKnownTypes.Timestamp joiningDate_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp JoiningDate {
-      get { return joiningDate_; }
-      set {
-        joiningDate_ = value;
-      }
-    }
-
     /// <summary>Field number for the "costInfo" field.</summary>
     public const int CostInfoFieldNumber = 8;
     /// <summary>
@@ -198,112 +119,40 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// </summary>
     private global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeCostInfoDto costInfo_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeCostInfoDto CostInfo {
-      get { return costInfo_; }
-      set {
-        costInfo_ = value;
-      }
-    }
-
     /// <summary>Field number for the "nationalityId" field.</summary>
     public const int NationalityIdFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_nationalityId_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string nationalityId_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string NationalityId {
-      get { return nationalityId_; }
-      set {
-        nationalityId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "companyName" field.</summary>
     public const int CompanyNameFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_companyName_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string companyName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string CompanyName {
-      get { return companyName_; }
-      set {
-        companyName_ = value;
-      }
-    }
-
     /// <summary>Field number for the "sponsorName" field.</summary>
     public const int SponsorNameFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_sponsorName_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string sponsorName_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SponsorName {
-      get { return sponsorName_; }
-      set {
-        sponsorName_ = value;
-      }
-    }
 
     /// <summary>Field number for the "subDepartmentName" field.</summary>
     public const int SubDepartmentNameFieldNumber = 12;
     private static readonly pb::FieldCodec<string> _single_subDepartmentName_codec = pb::FieldCodec.ForClassWrapper<string>(98);
     private string subDepartmentName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SubDepartmentName {
-      get { return subDepartmentName_; }
-      set {
-        subDepartmentName_ = value;
-      }
-    }
-
     /// <summary>Field number for the "divisionName" field.</summary>
     public const int DivisionNameFieldNumber = 13;
     private static readonly pb::FieldCodec<string> _single_divisionName_codec = pb::FieldCodec.ForClassWrapper<string>(106);
     private string divisionName_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DivisionName {
-      get { return divisionName_; }
-      set {
-        divisionName_ = value;
-      }
-    }
 
     /// <summary>Field number for the "workLocationId" field.</summary>
     public const int WorkLocationIdFieldNumber = 14;
     private static readonly pb::FieldCodec<string> _single_workLocationId_codec = pb::FieldCodec.ForClassWrapper<string>(114);
     private string workLocationId_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string WorkLocationId {
-      get { return workLocationId_; }
-      set {
-        workLocationId_ = value;
-      }
-    }
-
     /// <summary>Field number for the "lineManagerNoWithName" field.</summary>
     public const int LineManagerNoWithNameFieldNumber = 15;
     private static readonly pb::FieldCodec<string> _single_lineManagerNoWithName_codec = pb::FieldCodec.ForClassWrapper<string>(122);
     private string lineManagerNoWithName_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string LineManagerNoWithName {
-      get { return lineManagerNoWithName_; }
-      set {
-        lineManagerNoWithName_ = value;
-      }
-    }
 
     /// <summary>Field number for the "gradeCode" field.</summary>
     public const int GradeCodeFieldNumber = 16;
@@ -315,98 +164,35 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_gradeCode_codec = pb::FieldCodec.ForClassWrapper<string>(130);
     private string gradeCode_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string GradeCode {
-      get { return gradeCode_; }
-      set {
-        gradeCode_ = value;
-      }
-    }
-
     /// <summary>Field number for the "divisionCode" field.</summary>
     public const int DivisionCodeFieldNumber = 17;
     private static readonly pb::FieldCodec<string> _single_divisionCode_codec = pb::FieldCodec.ForClassWrapper<string>(138);
     private string divisionCode_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DivisionCode {
-      get { return divisionCode_; }
-      set {
-        divisionCode_ = value;
-      }
-    }
 
     /// <summary>Field number for the "subDepartmentCode" field.</summary>
     public const int SubDepartmentCodeFieldNumber = 18;
     private static readonly pb::FieldCodec<string> _single_subDepartmentCode_codec = pb::FieldCodec.ForClassWrapper<string>(146);
     private string subDepartmentCode_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SubDepartmentCode {
-      get { return subDepartmentCode_; }
-      set {
-        subDepartmentCode_ = value;
-      }
-    }
-
     /// <summary>Field number for the "companyCode" field.</summary>
     public const int CompanyCodeFieldNumber = 19;
     private static readonly pb::FieldCodec<string> _single_companyCode_codec = pb::FieldCodec.ForClassWrapper<string>(154);
     private string companyCode_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string CompanyCode {
-      get { return companyCode_; }
-      set {
-        companyCode_ = value;
-      }
-    }
 
     /// <summary>Field number for the "sponsorCode" field.</summary>
     public const int SponsorCodeFieldNumber = 20;
     private static readonly pb::FieldCodec<string> _single_sponsorCode_codec = pb::FieldCodec.ForClassWrapper<string>(162);
     private string sponsorCode_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SponsorCode {
-      get { return sponsorCode_; }
-      set {
-        sponsorCode_ = value;
-      }
-    }
-
     /// <summary>Field number for the "businessUnitCode" field.</summary>
     public const int BusinessUnitCodeFieldNumber = 21;
     private static readonly pb::FieldCodec<string> _single_businessUnitCode_codec = pb::FieldCodec.ForClassWrapper<string>(170);
     private string businessUnitCode_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string BusinessUnitCode {
-      get { return businessUnitCode_; }
-      set {
-        businessUnitCode_ = value;
-      }
-    }
-
     /// <summary>Field number for the "businessUnitName" field.</summary>
     public const int BusinessUnitNameFieldNumber = 22;
     private static readonly pb::FieldCodec<string> _single_businessUnitName_codec = pb::FieldCodec.ForClassWrapper<string>(178);
     private string businessUnitName_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string BusinessUnitName {
-      get { return businessUnitName_; }
-      set {
-        businessUnitName_ = value;
-      }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -491,18 +277,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -800,12 +574,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       }
       // Unknown fields from other are appended to any already held.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -27,15 +27,6 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = value;
-      }
-    }
-
     /// <summary>Field number for the "TotalEarnings" field.</summary>
     public const int TotalEarningsFieldNumber = 2;
     /// <summary>
@@ -45,70 +36,25 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
     private static readonly pb::FieldCodec<float?> _single_totalEarnings_codec = pb::FieldCodec.ForStructWrapper<float>(18);
     private float? totalEarnings_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float? TotalEarnings {
-      get { return totalEarnings_; }
-      set {
-        totalEarnings_ = value;
-      }
-    }
-
     /// <summary>Field number for the "TotalDeductions" field.</summary>
     public const int TotalDeductionsFieldNumber = 3;
     private static readonly pb::FieldCodec<float?> _single_totalDeductions_codec = pb::FieldCodec.ForStructWrapper<float>(26);
     private float? totalDeductions_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float? TotalDeductions {
-      get { return totalDeductions_; }
-      set {
-        totalDeductions_ = value;
-      }
-    }
 
     /// <summary>Field number for the "NetPay" field.</summary>
     public const int NetPayFieldNumber = 4;
     private static readonly pb::FieldCodec<float?> _single_netPay_codec = pb::FieldCodec.ForStructWrapper<float>(34);
     private float? netPay_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float? NetPay {
-      get { return netPay_; }
-      set {
-        netPay_ = value;
-      }
-    }
-
     /// <summary>Field number for the "Period" field.</summary>
     public const int PeriodFieldNumber = 5;
     private static readonly pb::FieldCodec<int?> _single_period_codec = pb::FieldCodec.ForStructWrapper<int>(42);
     private int? period_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? Period {
-      get { return period_; }
-      set {
-        period_ = value;
-      }
-    }
-
     /// <summary>Field number for the "Year" field.</summary>
     public const int YearFieldNumber = 6;
     private static readonly pb::FieldCodec<int?> _single_year_codec = pb::FieldCodec.ForStructWrapper<int>(50);
     private int? year_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? Year {
-      get { return year_; }
-      set {
-        year_ = value;
-      }
-    }
 
     /// <summary>Field number for the "Earnings" field.</summary>
     public const int EarningsFieldNumber = 7;
@@ -120,121 +66,46 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
         = pb::FieldCodec.ForMessage(58, global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit> earnings_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit>();
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit> Earnings {
-      get { return earnings_; }
-    }
-
     /// <summary>Field number for the "Deductions" field.</summary>
     public const int DeductionsFieldNumber = 8;
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit> _repeated_deductions_codec
         = pb::FieldCodec.ForMessage(66, global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit> deductions_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit>();
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.MelmeTec.v1.DTO.GetDetailsBenefit> Deductions {
-      get { return deductions_; }
-    }
-
     /// <summary>Field number for the "EmployeeName" field.</summary>
     public const int EmployeeNameFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_employeeName_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string employeeName_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeName {
-      get { return employeeName_; }
-      set {
-        employeeName_ = value;
-      }
-    }
 
     /// <summary>Field number for the "EmployeeNumber" field.</summary>
     public const int EmployeeNumberFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_employeeNumber_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string employeeNumber_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeNumber {
-      get { return employeeNumber_; }
-      set {
-        employeeNumber_ = value;
-      }
-    }
-
     /// <summary>Field number for the "EmployeeDesignation" field.</summary>
     public const int EmployeeDesignationFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_employeeDesignation_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string employeeDesignation_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeDesignation {
-      get { return employeeDesignation_; }
-      set {
-        employeeDesignation_ = value;
-      }
-    }
 
     /// <summary>Field number for the "Grade" field.</summary>
     public const int GradeFieldNumber = 12;
     private static readonly pb::FieldCodec<string> _single_grade_codec = pb::FieldCodec.ForClassWrapper<string>(98);
     private string grade_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Grade {
-      get { return grade_; }
-      set {
-        grade_ = value;
-      }
-    }
-
     /// <summary>Field number for the "Department" field.</summary>
     public const int DepartmentFieldNumber = 13;
     private static readonly pb::FieldCodec<string> _single_department_codec = pb::FieldCodec.ForClassWrapper<string>(106);
     private string department_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Department {
-      get { return department_; }
-      set {
-        department_ = value;
-      }
-    }
 
     /// <summary>Field number for the "AnnualLeaveBalance" field.</summary>
     public const int AnnualLeaveBalanceFieldNumber = 14;
     private static readonly pb::FieldCodec<string> _single_annualLeaveBalance_codec = pb::FieldCodec.ForClassWrapper<string>(114);
     private string annualLeaveBalance_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string AnnualLeaveBalance {
-      get { return annualLeaveBalance_; }
-      set {
-        annualLeaveBalance_ = value;
-      }
-    }
-
     /// <summary>Field number for the "SalaryMonth" field.</summary>
     public const int SalaryMonthFieldNumber = 15;
     private static readonly pb::FieldCodec<string> _single_salaryMonth_codec = pb::FieldCodec.ForClassWrapper<string>(122);
     private string salaryMonth_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SalaryMonth {
-      get { return salaryMonth_; }
-      set {
-        salaryMonth_ = value;
-      }
-    }
 
     /// <summary>Field number for the "BankName" field.</summary>
     public const int BankNameFieldNumber = 16;
@@ -245,42 +116,15 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
     private static readonly pb::FieldCodec<string> _single_bankName_codec = pb::FieldCodec.ForClassWrapper<string>(130);
     private string bankName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string BankName {
-      get { return bankName_; }
-      set {
-        bankName_ = value;
-      }
-    }
-
     /// <summary>Field number for the "IBAN" field.</summary>
     public const int IBANFieldNumber = 17;
     private static readonly pb::FieldCodec<string> _single_iBAN_codec = pb::FieldCodec.ForClassWrapper<string>(138);
     private string iBAN_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string IBAN {
-      get { return iBAN_; }
-      set {
-        iBAN_ = value;
-      }
-    }
-
     /// <summary>Field number for the "SponserLogoPath" field.</summary>
     public const int SponserLogoPathFieldNumber = 18;
     private static readonly pb::FieldCodec<string> _single_sponserLogoPath_codec = pb::FieldCodec.ForClassWrapper<string>(146);
     private string sponserLogoPath_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SponserLogoPath {
-      get { return sponserLogoPath_; }
-      set {
-        sponserLogoPath_ = value;
-      }
-    }
 
     /// <summary>Field number for the "Basic" field.</summary>
     public const int BasicFieldNumber = 19;
@@ -293,30 +137,11 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double? Basic {
-      get { return basic_; }
-      set {
-        basic_ = value;
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<CurrentEmployeePayslipDetailsResponse> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 12 is this message's position among the top-level messages in the generated file
       // descriptor. It must match the declaration order in the .proto, so reordering or inserting
       // messages there requires regenerating this file.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeV1DtoReflection.Descriptor.MessageTypes[12]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -350,12 +175,6 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
       Basic = other.Basic;
       // Unknown data is copied as well, so the copy writes the same bytes as the source.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public CurrentEmployeePayslipDetailsResponse Clone() {
-      return new CurrentEmployeePayslipDetailsResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -431,18 +250,6 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -680,12 +487,6 @@ public sealed partial class CurrentEmployeePayslipDetailsResponse : pb::IMessage
       }
       // The unknown fields of other are added to ours, in line with how the lists are merged.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -18,17 +18,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
         public const int EarningBenefitIdFieldNumber = 1;
         private string earningBenefitId_ = "";
 
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string EarningBenefitId
-        {
-            get { return earningBenefitId_; }
-            set
-            {
-                earningBenefitId_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
-            }
-        }
-
         public const int DeductionBenefitIdFieldNumber = 2;
         /// <summary>
         /// Left null on purpose, unlike the other strings: null means "not sent", and every write,
@@ -37,76 +26,17 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
         /// </summary>
         private string deductionBenefitId_;
 
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string DeductionBenefitId
-        {
-            get { return deductionBenefitId_; }
-            set
-            {
-                deductionBenefitId_ = value;
-            }
-        }
-
         public const int IncludedBenefitIdsCSVFieldNumber = 3;
         private string includedBenefitIdsCSV_ = "";
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string IncludedBenefitIdsCSV
-        {
-            get { return includedBenefitIdsCSV_; }
-            set
-            {
-                includedBenefitIdsCSV_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
-            }
-        }
 
         public const int ShouldAdvancePayForLeaveDaysFieldNumber = 4;
         private bool shouldAdvancePayForLeaveDays_;
 
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public bool ShouldAdvancePayForLeaveDays
-        {
-            get { return shouldAdvancePayForLeaveDays_; }
-            set
-            {
-                shouldAdvancePayForLeaveDays_ = value;
-            }
-        }
-
         public const int ShouldPayFullVacationBalanceFieldNumber = 5;
         private bool shouldPayFullVacationBalance_;
 
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public bool ShouldPayFullVacationBalance
-        {
-            get { return shouldPayFullVacationBalance_; }
-            set
-            {
-                shouldPayFullVacationBalance_ = value;
-            }
-        }
-
         public const int ShouldPayBasedOnMonthDaysFieldNumber = 6;
         private bool shouldPayBasedOnMonthDays_;
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public bool ShouldPayBasedOnMonthDays
-        {
-            get { return shouldPayBasedOnMonthDays_; }
-            set
-            {
-                shouldPayBasedOnMonthDays_ = value;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public static global::Google.Protobuf.MessageParser<PaymentLeaveTypeSetting> Parser { get { return _parser; } }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -115,13 +45,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
             // Index 1 is this message's place in the file descriptor. Reordering the messages in
             // the .proto file shifts this index along with MessageTypes[2] below.
             get { return LeaveTypeSettingV1DtoReflection.Descriptor.MessageTypes[1]; }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor
-        {
-            get { return Descriptor; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -146,13 +69,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
             // Clone copies the unknown fields so the two messages do not share one set; a null set
             // stays null.
             _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public PaymentLeaveTypeSetting Clone()
-        {
-            return new PaymentLeaveTypeSetting(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -204,20 +120,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
                 hash ^= _unknownFields.GetHashCode();
             }
             return hash;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public override string ToString()
-        {
-            return global::Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void WriteTo(global::Google.Protobuf.CodedOutputStream output)
-        {
-            output.WriteRawMessage(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -352,13 +254,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
-        {
-            input.ReadRawMessage(this);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input)
         {
             uint tag;
@@ -422,17 +317,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
         public const int EarningBenefitIdFieldNumber = 1;
         private string earningBenefitId_ = "";
 
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string EarningBenefitId
-        {
-            get { return earningBenefitId_; }
-            set
-            {
-                earningBenefitId_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
-            }
-        }
-
         public const int DeductionBenefitIdFieldNumber = 2;
         /// <summary>
         /// Unlike PaymentLeaveTypeSetting, here field 2 is a plain proto3 string: empty means
@@ -442,33 +326,11 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string DeductionBenefitId
-        {
-            get { return deductionBenefitId_; }
-            set
-            {
-                deductionBenefitId_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public static global::Google.Protobuf.MessageParser<AdvancePaymentLeaveTypeSetting> Parser { get { return _parser; } }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor
         {
             // Position 2 in the same descriptor list that PaymentLeaveTypeSetting reads at index
             // 1.
             get { return LeaveTypeSettingV1DtoReflection.Descriptor.MessageTypes[2]; }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor
-        {
-            get { return Descriptor; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -484,13 +346,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
             earningBenefitId_ = other.earningBenefitId_;
             deductionBenefitId_ = other.deductionBenefitId_;
             _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public AdvancePaymentLeaveTypeSetting Clone()
-        {
-            return new AdvancePaymentLeaveTypeSetting(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -531,20 +386,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
                 hash ^= _unknownFields.GetHashCode();
             }
             return hash;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public override string ToString()
-        {
-            return global::Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void WriteTo(global::Google.Protobuf.CodedOutputStream output)
-        {
-            output.WriteRawMessage(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -608,13 +449,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO
                 DeductionBenefitId = other.DeductionBenefitId;
             }
             _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
-        {
-            input.ReadRawMessage(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

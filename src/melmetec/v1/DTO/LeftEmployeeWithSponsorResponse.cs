@@ -14,21 +14,11 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<LeftEmployeeWithSponsorResponse> Parser { get { return _parser; } }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index 48 must match this message's position in the descriptor's MessageTypes. If
       // messages are reordered in the schema without regenerating, this returns the wrong
       // descriptor.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.EmployeeV1DtoReflection.Descriptor.MessageTypes[48]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -55,12 +45,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public LeftEmployeeWithSponsorResponse Clone() {
-      return new LeftEmployeeWithSponsorResponse(this);
-    }
-
     /// <summary>Field number for the "employee_id" field.</summary>
     public const int EmployeeIdFieldNumber = 1;
     /// <summary>
@@ -68,15 +52,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// written and never overwrites on merge.
     /// </summary>
     private string employeeId_ = "";
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "employee_number" field.</summary>
     public const int EmployeeNumberFieldNumber = 2;
@@ -88,15 +63,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<int?> _single_employeeNumber_codec = pb::FieldCodec.ForStructWrapper<int>(18);
     private int? employeeNumber_;
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? EmployeeNumber {
-      get { return employeeNumber_; }
-      set {
-        employeeNumber_ = value;
-      }
-    }
-
     /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 3;
     /// <summary>
@@ -106,96 +72,33 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string name_;
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Name {
-      get { return name_; }
-      set {
-        name_ = value;
-      }
-    }
-
     /// <summary>Field number for the "department_name" field.</summary>
     public const int DepartmentNameFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_departmentName_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string departmentName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DepartmentName {
-      get { return departmentName_; }
-      set {
-        departmentName_ = value;
-      }
-    }
-
     /// <summary>Field number for the "leaving_date" field.</summary>
     public const int LeavingDateFieldNumber = 5;
     private global::Google.Protobuf.WellKnownTypes.Timestamp leavingDate_;
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp LeavingDate {
-      get { return leavingDate_; }
-      set {
-        leavingDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "sponsor_name" field.</summary>
     public const int SponsorNameFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_sponsorName_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string sponsorName_;
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SponsorName {
-      get { return sponsorName_; }
-      set {
-        sponsorName_ = value;
-      }
-    }
-
     /// <summary>Field number for the "sponsor_change_date" field.</summary>
     public const int SponsorChangeDateFieldNumber = 7;
     private global::Google.Protobuf.WellKnownTypes.Timestamp sponsorChangeDate_;
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp SponsorChangeDate {
-      get { return sponsorChangeDate_; }
-      set {
-        sponsorChangeDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "note" field.</summary>
     public const int NoteFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_note_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string note_;
 
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Note {
-      get { return note_; }
-      set {
-        note_ = value;
-      }
-    }
-
     /// <summary>Field number for the "civil_identity_number" field.</summary>
     public const int CivilIdentityNumberFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _single_civilIdentityNumber_codec = pb::FieldCodec.ForClassWrapper<string>(74);
     private string civilIdentityNumber_;
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string CivilIdentityNumber {
-      get { return civilIdentityNumber_; }
-      set {
-        civilIdentityNumber_ = value;
-      }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -246,18 +149,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -407,12 +298,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       }
       // Unknown fields from both messages are combined, not replaced.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

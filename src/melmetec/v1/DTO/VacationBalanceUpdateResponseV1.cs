@@ -26,26 +26,10 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = value;
-      }
-    }
-
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string employeeId_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "currentVacationBalance" field.</summary>
     public const int CurrentVacationBalanceFieldNumber = 3;
@@ -55,64 +39,24 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// </summary>
     private double currentVacationBalance_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double CurrentVacationBalance {
-      get { return currentVacationBalance_; }
-      set {
-        currentVacationBalance_ = value;
-      }
-    }
-
     /// <summary>Field number for the "newVacationBalance" field.</summary>
     public const int NewVacationBalanceFieldNumber = 4;
     private double newVacationBalance_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double NewVacationBalance {
-      get { return newVacationBalance_; }
-      set {
-        newVacationBalance_ = value;
-      }
-    }
 
     /// <summary>Field number for the "justification" field.</summary>
     public const int JustificationFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_justification_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string justification_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Justification {
-      get { return justification_; }
-      set {
-        justification_ = value;
-      }
-    }
-
     /// <summary>Field number for the "approvalInstanceId" field.</summary>
     public const int ApprovalInstanceIdFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_approvalInstanceId_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string approvalInstanceId_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ApprovalInstanceId {
-      get { return approvalInstanceId_; }
-      set {
-        approvalInstanceId_ = value;
-      }
-    }
-
     /// <summary>Field number for the "approvalStatus" field.</summary>
     public const int ApprovalStatusFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _single_approvalStatus_codec = pb::FieldCodec.ForClassWrapper<string>(58);
     private string approvalStatus_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ApprovalStatus {
-      get { return approvalStatus_; }
-      set {
-        approvalStatus_ = value;
-      }
-    }
 
     /// <summary>Field number for the "employee" field.</summary>
     public const int EmployeeFieldNumber = 8;
@@ -121,53 +65,18 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
     /// </summary>
     private EmployeeResult employee_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public EmployeeResult Employee {
-      get { return employee_; }
-      set {
-        employee_ = value;
-      }
-    }
-
     /// <summary>Field number for the "requesterId" field.</summary>
     public const int RequesterIdFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _single_requesterId_codec = pb::FieldCodec.ForClassWrapper<string>(82);
     private string requesterId_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string RequesterId {
-      get { return requesterId_; }
-      set {
-        requesterId_ = value;
-      }
-    }
-
     /// <summary>Field number for the "approvalRequestDate" field.</summary>
     public const int ApprovalRequestDateFieldNumber = 11;
     private global::Google.Protobuf.WellKnownTypes.Timestamp approvalRequestDate_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp ApprovalRequestDate {
-      get { return approvalRequestDate_; }
-      set {
-        approvalRequestDate_ = value;
-      }
-    }
-
     /// <summary>Field number for the "lastModified" field.</summary>
     public const int LastModifiedFieldNumber = 12;
     private global::Google.Protobuf.WellKnownTypes.Timestamp lastModified_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp LastModified {
-      get { return lastModified_; }
-      set {
-        lastModified_ = value;
-      }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<VacationBalanceUpdateResponseV1> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
@@ -175,18 +84,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       // in the schema changes the index.
       get { return global::App.Grpc.Protobuf.MelmeTec.v1.DTO.VacationBalanceUpdateV1DtoReflection.Descriptor.MessageTypes[3]; }
     }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public VacationBalanceUpdateResponseV1() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public VacationBalanceUpdateResponseV1(VacationBalanceUpdateResponseV1 other) : this() {
@@ -204,11 +101,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       approvalRequestDate_ = other.approvalRequestDate_ != null ? other.approvalRequestDate_.Clone() : null;
       lastModified_ = other.lastModified_ != null ? other.lastModified_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public VacationBalanceUpdateResponseV1 Clone() {
-      return new VacationBalanceUpdateResponseV1(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -263,16 +155,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -442,11 +324,6 @@ namespace App.Grpc.Protobuf.MelmeTec.v1.DTO {
       }
       // Unknown fields from both sides are combined rather than replaced.
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

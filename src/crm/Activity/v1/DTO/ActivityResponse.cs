@@ -23,26 +23,11 @@ namespace App.Grpc.Protobuf.CRM.Activity.v1.DTO {
         private pb::UnknownFieldSet _unknownFields;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public static pb::MessageParser<ActivityResponse> Parser { get { return _parser; } }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
             // The index is this message's position among the types declared in its proto file.
             // Reordering the messages there changes which descriptor this returns.
             get { return global::App.Grpc.Protobuf.CRM.Activity.v1.DTO.ActivityV1DtoReflection.Descriptor.MessageTypes[6]; }
         }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        pbr::MessageDescriptor pb::IMessage.Descriptor {
-            get { return Descriptor; }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public ActivityResponse() {
-            OnConstruction();
-        }
-
-        partial void OnConstruction();
 
         /// <summary>
         /// Copy constructor. Strings are immutable, so they are shared between the two instances.
@@ -83,11 +68,6 @@ namespace App.Grpc.Protobuf.CRM.Activity.v1.DTO {
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public ActivityResponse Clone() {
-            return new ActivityResponse(this);
-        }
-
         /// <summary>Field number for the "id" field.</summary>
         public const int IdFieldNumber = 21;
         /// <summary>
@@ -96,301 +76,101 @@ namespace App.Grpc.Protobuf.CRM.Activity.v1.DTO {
         /// </summary>
         private string id_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Id {
-            get { return id_; }
-            set {
-                id_ = value;
-            }
-        }
-
         /// <summary>Field number for the "code" field.</summary>
         public const int CodeFieldNumber = 1;
         private string code_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Code {
-            get { return code_; }
-            set {
-                code_ = value;
-            }
-        }
 
         /// <summary>Field number for the "description" field.</summary>
         public const int DescriptionFieldNumber = 2;
         private string description_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Description {
-            get { return description_; }
-            set {
-                description_ = value;
-            }
-        }
-
         /// <summary>Field number for the "arabic_description" field.</summary>
         public const int ArabicDescriptionFieldNumber = 3;
         private string arabicDescription_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ArabicDescription {
-            get { return arabicDescription_; }
-            set {
-                arabicDescription_ = value;
-            }
-        }
 
         /// <summary>Field number for the "activity_type_id" field.</summary>
         public const int ActivityTypeIdFieldNumber = 4;
         private string activityTypeId_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ActivityTypeId {
-            get { return activityTypeId_; }
-            set {
-                activityTypeId_ = value;
-            }
-        }
-
         /// <summary>Field number for the "activity_state_id" field.</summary>
         public const int ActivityStateIdFieldNumber = 5;
         private string activityStateId_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ActivityStateId {
-            get { return activityStateId_; }
-            set {
-                activityStateId_ = value;
-            }
-        }
 
         /// <summary>Field number for the "activity_priority_id" field.</summary>
         public const int ActivityPriorityIdFieldNumber = 6;
         private string activityPriorityId_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ActivityPriorityId {
-            get { return activityPriorityId_; }
-            set {
-                activityPriorityId_ = value;
-            }
-        }
-
         /// <summary>Field number for the "account_id" field.</summary>
         public const int AccountIdFieldNumber = 7;
         private string accountId_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string AccountId {
-            get { return accountId_; }
-            set {
-                accountId_ = value;
-            }
-        }
 
         /// <summary>Field number for the "start_date_time" field.</summary>
         public const int StartDateTimeFieldNumber = 8;
         private global::Google.Protobuf.WellKnownTypes.Timestamp startDateTime_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.WellKnownTypes.Timestamp StartDateTime {
-            get { return startDateTime_; }
-            set {
-                startDateTime_ = value;
-            }
-        }
-
         /// <summary>Field number for the "end_date_time" field.</summary>
         public const int EndDateTimeFieldNumber = 9;
         private global::Google.Protobuf.WellKnownTypes.Timestamp endDateTime_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.WellKnownTypes.Timestamp EndDateTime {
-            get { return endDateTime_; }
-            set {
-                endDateTime_ = value;
-            }
-        }
 
         /// <summary>Field number for the "all_day" field.</summary>
         public const int AllDayFieldNumber = 10;
         private bool allDay_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public bool AllDay {
-            get { return allDay_; }
-            set {
-                allDay_ = value;
-            }
-        }
-
         /// <summary>Field number for the "subject" field.</summary>
         public const int SubjectFieldNumber = 11;
         private string subject_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Subject {
-            get { return subject_; }
-            set {
-                subject_ = value;
-            }
-        }
 
         /// <summary>Field number for the "agenda" field.</summary>
         public const int AgendaFieldNumber = 12;
         private string agenda_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Agenda {
-            get { return agenda_; }
-            set {
-                agenda_ = value;
-            }
-        }
-
         /// <summary>Field number for the "summary" field.</summary>
         public const int SummaryFieldNumber = 13;
         private string summary_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Summary {
-            get { return summary_; }
-            set {
-                summary_ = value;
-            }
-        }
 
         /// <summary>Field number for the "result" field.</summary>
         public const int ResultFieldNumber = 14;
         private string result_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Result {
-            get { return result_; }
-            set {
-                result_ = value;
-            }
-        }
-
         /// <summary>Field number for the "interest" field.</summary>
         public const int InterestFieldNumber = 15;
         private string interest_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Interest {
-            get { return interest_; }
-            set {
-                interest_ = value;
-            }
-        }
 
         /// <summary>Field number for the "next_steps" field.</summary>
         public const int NextStepsFieldNumber = 16;
         private string nextSteps_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string NextSteps {
-            get { return nextSteps_; }
-            set {
-                nextSteps_ = value;
-            }
-        }
-
         /// <summary>Field number for the "next_intermediate_date" field.</summary>
         public const int NextIntermediateDateFieldNumber = 17;
         private global::Google.Protobuf.WellKnownTypes.Timestamp nextIntermediateDate_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.WellKnownTypes.Timestamp NextIntermediateDate {
-            get { return nextIntermediateDate_; }
-            set {
-                nextIntermediateDate_ = value;
-            }
-        }
 
         /// <summary>Field number for the "action_points" field.</summary>
         public const int ActionPointsFieldNumber = 18;
         private string actionPoints_ ;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ActionPoints {
-            get { return actionPoints_; }
-            set {
-                actionPoints_ = value;
-            }
-        }
-
         /// <summary>Field number for the "attached_file" field.</summary>
         public const int AttachedFileFieldNumber = 19;
         private string attachedFile_ ;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string AttachedFile {
-            get { return attachedFile_; }
-            set {
-                attachedFile_ = value;
-            }
-        }
 
         /// <summary>Field number for the "attached_file_name" field.</summary>
         public const int AttachedFileNameFieldNumber = 20;
         private string attachedFileName_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string AttachedFileName {
-            get { return attachedFileName_; }
-            set {
-                attachedFileName_ = value;
-            }
-        }
-
         /// <summary>Field number for the "account" field.</summary>
         public const int AccountFieldNumber = 22;
         private string account_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Account {
-            get { return account_; }
-            set {
-                account_ = value;
-            }
-        }
 
         /// <summary>Field number for the "activity_priority" field.</summary>
         public const int ActivityPriorityFieldNumber = 23;
         private string activityPriority_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ActivityPriority {
-            get { return activityPriority_; }
-            set {
-                activityPriority_ = value;
-            }
-        }
-
         /// <summary>Field number for the "activity_state" field.</summary>
         public const int ActivityStateFieldNumber = 24;
         private string activityState_;
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ActivityState {
-            get { return activityState_; }
-            set {
-                activityState_ = value;
-            }
-        }
-
         /// <summary>Field number for the "activity_type" field.</summary>
         public const int ActivityTypeFieldNumber = 25;
         private string activityType_;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string ActivityType {
-            get { return activityType_; }
-            set {
-                activityType_ = value;
-            }
-        }
 
         /// <summary>
         /// Each codec tag is the field number times 8, plus wire type 2 for length-delimited data.
@@ -610,16 +390,6 @@ namespace App.Grpc.Protobuf.CRM.Activity.v1.DTO {
                 hash ^= _unknownFields.GetHashCode();
             }
             return hash;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public override string ToString() {
-            return pb::JsonFormatter.ToDiagnosticString(this);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void WriteTo(pb::CodedOutputStream output) {
-            output.WriteRawMessage(this);
         }
 
         /// <summary>
@@ -959,11 +729,6 @@ namespace App.Grpc.Protobuf.CRM.Activity.v1.DTO {
             }
             // Unknown fields from both messages are combined, not replaced.
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void MergeFrom(pb::CodedInputStream input) {
-            input.ReadRawMessage(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -23,28 +23,10 @@ namespace App.Grpc.Protobuf.CRM.Contact.v1.DTO {
 
     private int status_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int Status {
-      get { return status_; }
-      set {
-        status_ = value;
-      }
-    }
-
     /// <summary>Field number for the ".Title" field.</summary>
     public const int TitleFieldNumber = 2;
 
     private string title_;
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Title {
-      get { return title_; }
-      set {
-        title_ = value;
-      }
-    }
 
     /// <summary>Field number for the ".Errors" field.</summary>
     public const int ErrorsFieldNumber = 3;
@@ -54,29 +36,10 @@ namespace App.Grpc.Protobuf.CRM.Contact.v1.DTO {
 
     private global::App.Grpc.Protobuf.CRM.Contact.v1.DTO.ContactListResDto data_;
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.CRM.Contact.v1.DTO.ContactListResDto Data {
-      get { return data_; }
-      set {
-        data_ = value;
-      }
-    }
-
     private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.Collections.MapField<string, string> Errors {
-      get { return errors_; }
-    }
     #endregion
 
     #region Public Properties
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static global::Google.Protobuf.MessageParser<ContactListResDtoMessage> Parser { get { return _parser; } }
 
     /// <summary>Gets the descriptor for this message.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -85,12 +48,6 @@ namespace App.Grpc.Protobuf.CRM.Contact.v1.DTO {
       get {
         return ContactV1DtoReflection.Descriptor.MessageTypes[8];
       }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor global::Google.Protobuf.IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     #endregion
@@ -110,12 +67,6 @@ namespace App.Grpc.Protobuf.CRM.Contact.v1.DTO {
       errors_ = other.errors_.Clone();
       data_ = other.data_ != null ? other.data_.Clone() : null;
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ContactListResDtoMessage Clone() {
-      return new ContactListResDtoMessage(this);
     }
     #endregion
 
@@ -151,18 +102,6 @@ namespace App.Grpc.Protobuf.CRM.Contact.v1.DTO {
       if (data_ != null) x ^= Data.GetHashCode();
       if(_unknownFields != null) x ^= _unknownFields.GetHashCode();
       return x;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return global::Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(global::Google.Protobuf.CodedOutputStream output) {
-      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -223,12 +162,6 @@ namespace App.Grpc.Protobuf.CRM.Contact.v1.DTO {
         Data.MergeFrom(other.Data);
       }
       _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(global::Google.Protobuf.CodedInputStream input) {
-      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

@@ -13,20 +13,9 @@ namespace App.Grpc.Protobuf.CRM.Sector.v1.DTO
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public static MessageParser<SectorListResDtoMessage> Parser { get { return _parser; } }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
             get { return SectorV1DtoReflection.Descriptor.MessageTypes[7]; }
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        MessageDescriptor IMessage.Descriptor
-        {
-            get { return Descriptor; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -46,67 +35,20 @@ namespace App.Grpc.Protobuf.CRM.Sector.v1.DTO
             _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public SectorListResDtoMessage Clone()
-        {
-            return new SectorListResDtoMessage(this);
-        }
-
         public const int StatusFieldNumber = 1;
         private int status_;
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public int Status
-        {
-            get { return status_; }
-            set
-            {
-                status_ = value;
-            }
-        }
 
         public const int TitleFieldNumber = 2;
         private static readonly FieldCodec<string> _single_title_codec = FieldCodec.ForClassWrapper<string>(18);
         private string title_;
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string Title
-        {
-            get { return title_; }
-            set
-            {
-                title_ = value;
-            }
-        }
 
         public const int ErrorsFieldNumber = 3;
         private static readonly MapField<string, string>.Codec _map_errors_codec
             = new MapField<string, string>.Codec(FieldCodec.ForString(10, ""), FieldCodec.ForString(18, ""), 26);
         private readonly MapField<string, string> errors_ = new MapField<string, string>();
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public MapField<string, string> Errors
-        {
-            get { return errors_; }
-        }
-
         public const int DataFieldNumber = 4;
         private SectorListResDto data_;
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public SectorListResDto Data
-        {
-            get { return data_; }
-            set
-            {
-                data_ = value;
-            }
-        }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -148,20 +90,6 @@ namespace App.Grpc.Protobuf.CRM.Sector.v1.DTO
                 hash ^= _unknownFields.GetHashCode();
             }
             return hash;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public override string ToString()
-        {
-            return JsonFormatter.ToDiagnosticString(this);
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void WriteTo(CodedOutputStream output)
-        {
-            output.WriteRawMessage(this);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -243,13 +171,6 @@ namespace App.Grpc.Protobuf.CRM.Sector.v1.DTO
                 Data.MergeFrom(other.Data);
             }
             _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void MergeFrom(CodedInputStream input)
-        {
-            input.ReadRawMessage(this);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

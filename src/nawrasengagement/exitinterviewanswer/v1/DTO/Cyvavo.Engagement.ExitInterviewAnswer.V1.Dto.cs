@@ -30,18 +30,10 @@ namespace App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO {
     private pb::UnknownFieldSet _unknownFields;
 
     [gde::DebuggerNonUserCode, gcc::GeneratedCode("protoc", null)]
-    public static pb::MessageParser<ExitInterviewAnswerResponse> Parser { get { return _parser; } }
-
-    [gde::DebuggerNonUserCode, gcc::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index 1 depends on this message's position in the generated file descriptor. It must
       // stay in step with the order of message declarations in that file.
       get { return global::App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO.ExitinterviewanswerV1DtoReflection.Descriptor.MessageTypes[1]; }
-    }
-
-    [gde::DebuggerNonUserCode, gcc::GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     /// <summary>Field number for the "Id" field.</summary>
@@ -127,10 +119,10 @@ namespace App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO {
     /// <summary>Field number for the "SurveyType" field.</summary>
     public const int SurveyTypeFieldNumber = 17;
     /// <summary>
-    /// Text is the default. A field at this value is treated as unset when writing, sizing,
+    /// Empty is the default. A field at this value is treated as unset when writing, sizing,
     /// hashing and merging.
     /// </summary>
-    private global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto surveyType_ = global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Text;
+    private global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto surveyType_ = global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Empty;
 
     [gde::DebuggerNonUserCode, gcc::GeneratedCode("protoc", null)]
     public ExitInterviewAnswerResponse() {
@@ -367,7 +359,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO {
       if (lastModified_ != null) hash ^= LastModified.GetHashCode();
       if (lastModifiedBy_ != null) hash ^= LastModifiedBy.GetHashCode();
       if (userId_ != null) hash ^= UserId.GetHashCode();
-      if (SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Text) hash ^= SurveyType.GetHashCode();
+      if (SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Empty) hash ^= SurveyType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -389,7 +381,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO {
     }
     /// <summary>
     /// Fields are written in ascending field-number order, and unknown fields come last. A field is
-    /// skipped when it is null, false, or SurveyType Text, so a default message writes zero bytes.
+    /// skipped when it is null, false, or SurveyType Empty, so a default message writes zero bytes.
     /// </summary>
     [gde::DebuggerNonUserCode, gcc::GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -450,7 +442,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO {
       if (userId_ != null) {
         _single_userId_codec.WriteTagAndValue(ref output, UserId);
       }
-      if (SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Text) {
+      if (SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Empty) {
         // Field 17 with wire type 0 gives 17 << 3 = 136. That does not fit in one varint byte, so
         // the tag is written as 0x88 0x01. For this reason CalculateSize adds 2 bytes for the tag
         // rather than 1.
@@ -518,7 +510,7 @@ namespace App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO {
       if (userId_ != null) {
         size += _single_userId_codec.CalculateSizeWithTag(UserId);
       }
-      if (SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Text) {
+      if (SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Empty) {
         // The 2 is the two-byte varint tag for field 17. A negative enum value is sign-extended by
         // ComputeEnumSize to ten bytes.
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SurveyType);
@@ -621,9 +613,9 @@ namespace App.Grpc.Protobuf.nawrasengagement.exitinterviewanswer.v1.DTO {
           UserId = other.UserId;
         }
       }
-      // Text is the default and counts as unset, so it never overwrites a SurveyType that is
+      // Empty is the default and counts as unset, so it never overwrites a SurveyType that is
       // already set.
-      if (other.SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Text) {
+      if (other.SurveyType != global::App.Grpc.Protobuf.nawrasengagement.exitinterview.v1.DTO.QuestionTypeProto.Empty) {
         SurveyType = other.SurveyType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

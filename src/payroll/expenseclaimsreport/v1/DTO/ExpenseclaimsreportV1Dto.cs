@@ -13,106 +13,29 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
       , pb::IBufferMessage
        {
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<ExpenseClaimsReportResDto> Parser { get { return _parser; } }
     public const int IdFieldNumber = 1;
     private string id_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = value;
-      }
-    }
     public const int ExpenseTypeFieldNumber = 2;
     private string expenseType_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ExpenseType {
-      get { return expenseType_; }
-      set {
-        expenseType_ = value;
-      }
-    }
     public const int ExpenseAmountFieldNumber = 3;
     private int? expenseAmount_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? ExpenseAmount {
-      get { return expenseAmount_; }
-      set {
-        expenseAmount_ = value;
-      }
-    }
     public const int EmployeeNameFieldNumber = 4;
     private string employeeName_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeName {
-      get { return employeeName_; }
-      set {
-        employeeName_ = value;
-      }
-    }
     public const int EmployeeNumberFieldNumber = 5;
     private int? employeeNumber_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? EmployeeNumber {
-      get { return employeeNumber_; }
-      set {
-        employeeNumber_ = value;
-      }
-    }
     public const int DepartmentFieldNumber = 6;
     private string department_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Department {
-      get { return department_; }
-      set {
-        department_ = value;
-      }
-    }
     public const int ApprovalInstanceIdFieldNumber = 7;
     private string approvalInstanceId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ApprovalInstanceId {
-      get { return approvalInstanceId_; }
-      set {
-        approvalInstanceId_ = value;
-      }
-    }
     public const int ApprovalRequestDateFieldNumber = 8;
     private global::Google.Protobuf.WellKnownTypes.Timestamp approvalRequestDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp ApprovalRequestDate {
-      get { return approvalRequestDate_; }
-      set {
-        approvalRequestDate_ = value;
-      }
-    }
     public const int EmployeeIdFieldNumber = 9;
     private string employeeId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = value;
-      }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO.ExpenseclaimsreportV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ExpenseClaimsReportResDto() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public ExpenseClaimsReportResDto(ExpenseClaimsReportResDto other) : this() {
@@ -128,11 +51,6 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
       approvalRequestDate_ = other.approvalRequestDate_ != null ? other.approvalRequestDate_.Clone() : null;
       EmployeeId = other.EmployeeId;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ExpenseClaimsReportResDto Clone() {
-      return new ExpenseClaimsReportResDto(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -181,50 +99,6 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      if (id_ != null) {
-        _single_id_codec.WriteTagAndValue(output, Id);
-      }
-      if (expenseType_ != null) {
-        _single_expenseType_codec.WriteTagAndValue(output, ExpenseType);
-      }
-      if (expenseAmount_ != null) {
-        _single_expenseAmount_codec.WriteTagAndValue(output, ExpenseAmount);
-      }
-      if (employeeName_ != null) {
-        _single_employeeName_codec.WriteTagAndValue(output, EmployeeName);
-      }
-      if (employeeNumber_ != null) {
-        _single_employeeNumber_codec.WriteTagAndValue(output, EmployeeNumber);
-      }
-      if (department_ != null) {
-        _single_department_codec.WriteTagAndValue(output, Department);
-      }
-      if (approvalInstanceId_ != null) {
-        _single_approvalInstanceId_codec.WriteTagAndValue(output, ApprovalInstanceId);
-      }
-      if (approvalRequestDate_ != null) {
-        output.WriteRawTag(66);
-        output.WriteMessage(ApprovalRequestDate);
-      }
-      if (employeeId_ != null) {
-        _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
-      }
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -364,89 +238,6 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            string value = _single_id_codec.Read(input);
-            if (id_ == null || value != "") {
-              Id = value;
-            }
-            break;
-          }
-          case 18: {
-            string value = _single_expenseType_codec.Read(input);
-            if (expenseType_ == null || value != "") {
-              ExpenseType = value;
-            }
-            break;
-          }
-          case 26: {
-            int? value = _single_expenseAmount_codec.Read(input);
-            if (expenseAmount_ == null || value != 0) {
-              ExpenseAmount = value;
-            }
-            break;
-          }
-          case 34: {
-            string value = _single_employeeName_codec.Read(input);
-            if (employeeName_ == null || value != "") {
-              EmployeeName = value;
-            }
-            break;
-          }
-          case 42: {
-            int? value = _single_employeeNumber_codec.Read(input);
-            if (employeeNumber_ == null || value != 0) {
-              EmployeeNumber = value;
-            }
-            break;
-          }
-          case 50: {
-            string value = _single_department_codec.Read(input);
-            if (department_ == null || value != "") {
-              Department = value;
-            }
-            break;
-          }
-          case 58: {
-            string value = _single_approvalInstanceId_codec.Read(input);
-            if (approvalInstanceId_ == null || value != "") {
-              ApprovalInstanceId = value;
-            }
-            break;
-          }
-          case 66: {
-            if (approvalRequestDate_ == null) {
-              ApprovalRequestDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(ApprovalRequestDate);
-            break;
-          }
-          case 74: {
-            string value = _single_employeeId_codec.Read(input);
-            if (employeeId_ == null || value != "") {
-              EmployeeId = value;
-            }
-            break;
-          }
-        }
-      }
-    #endif
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -559,17 +350,10 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
       , pb::IBufferMessage
        {
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<ExpenseClaimsReportListResDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO.ExpenseclaimsreportV1DtoReflection.Descriptor.MessageTypes[1]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -581,11 +365,6 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
       // The list is deep-cloned, so changing an item in the copy does not affect the source list.
       items_ = other.items_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ExpenseClaimsReportListResDto Clone() {
-      return new ExpenseClaimsReportListResDto(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -618,23 +397,6 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      items_.WriteTo(output, _repeated_items_codec);
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       items_.WriteTo(ref output, _repeated_items_codec);
       if (_unknownFields != null) {
@@ -661,30 +423,6 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
       // removes items, so merging the same source twice duplicates its rows.
       items_.Add(other.items_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            items_.AddEntriesFrom(input, _repeated_items_codec);
-            break;
-          }
-        }
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -715,10 +453,6 @@ namespace App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO {
     /// constructor clones the list into a new one.
     /// </summary>
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO.ExpenseClaimsReportResDto> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO.ExpenseClaimsReportResDto>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.expenseclaimsreport.v1.DTO.ExpenseClaimsReportResDto> Items {
-      get { return items_; }
-    }
     /// <summary>
     /// Each item is written as its own length-delimited record under tag 10, which is field 1 with
     /// wire type 2. An empty list writes nothing at all.

@@ -12,16 +12,13 @@ namespace App.Grpc.Protobuf.payroll.housingadvancereport.v1.DTO {
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class HousingAdvanceReportResDto : pb::IMessage<HousingAdvanceReportResDto>
-      , global::System.IEquatable<HousingAdvanceReportResDto>
+      , pb::IEquatable<HousingAdvanceReportResDto>
       , pb::IDeepCloneable<HousingAdvanceReportResDto>
 #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILILTY_MODE
       , pb::IBufferMessage
 #endif
   {
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<HousingAdvanceReportResDto> Parser { get { return _parser; } }
 
     private static readonly pb::MessageParser<HousingAdvanceReportResDto> _parser = new pb::MessageParser<HousingAdvanceReportResDto>(() => new HousingAdvanceReportResDto());
 
@@ -30,20 +27,6 @@ namespace App.Grpc.Protobuf.payroll.housingadvancereport.v1.DTO {
     public static pbr::MessageDescriptor Descriptor {
       get { return HousingadvancereportV1DtoReflection.Descriptor.MessageTypes[0]; }
     }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public HousingAdvanceReportResDto() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
 
     #region Constructors
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -71,12 +54,6 @@ namespace App.Grpc.Protobuf.payroll.housingadvancereport.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
     #endregion
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public HousingAdvanceReportResDto Clone() {
-      return new HousingAdvanceReportResDto(this);
-    }
 
     #region Equality
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -145,85 +122,6 @@ namespace App.Grpc.Protobuf.payroll.housingadvancereport.v1.DTO {
       return hash;
     }
     #endregion
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      if (id_ != null) {
-        _single_id_codec.WriteTagAndValue(output, Id);
-      }
-      if (employeeNumber_ != null) {
-        _single_employeeNumber_codec.WriteTagAndValue(output, EmployeeNumber);
-      }
-      if (employeeName_ != null) {
-        _single_employeeName_codec.WriteTagAndValue(output, EmployeeName);
-      }
-      if (dateOfJoining_ != null) {
-        output.WriteRawTag(34);
-        output.WriteMessage(DateOfJoining);
-      }
-      if (department_ != null) {
-        _single_department_codec.WriteTagAndValue(output, Department);
-      }
-      if (locationId_ != null) {
-        _single_locationId_codec.WriteTagAndValue(output, LocationId);
-      }
-      if (gradeCode_ != null) {
-        _single_gradeCode_codec.WriteTagAndValue(output, GradeCode);
-      }
-      if (amount_ != null) {
-        _single_amount_codec.WriteTagAndValue(output, Amount);
-      }
-      if (startDate_ != null) {
-        output.WriteRawTag(74);
-        output.WriteMessage(StartDate);
-      }
-      if (endDate_ != null) {
-        output.WriteRawTag(82);
-        output.WriteMessage(EndDate);
-      }
-      if (deductionStartDate_ != null) {
-        output.WriteRawTag(90);
-        output.WriteMessage(DeductionStartDate);
-      }
-      if (installment_ != null) {
-        _single_installment_codec.WriteTagAndValue(output, Installment);
-      }
-      if (totalInstallment_ != null) {
-        _single_totalInstallment_codec.WriteTagAndValue(output, TotalInstallment);
-      }
-      if (recovered_ != null) {
-        _single_recovered_codec.WriteTagAndValue(output, Recovered);
-      }
-      if (balanceToBeRecovered_ != null) {
-        _single_balanceToBeRecovered_codec.WriteTagAndValue(output, BalanceToBeRecovered);
-      }
-      if (position_ != null) {
-        _single_position_codec.WriteTagAndValue(output, Position);
-      }
-      if (approvalInstanceId_ != null) {
-        _single_approvalInstanceId_codec.WriteTagAndValue(output, ApprovalInstanceId);
-      }
-      if (employeeId_ != null) {
-        _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
-      }
-      if (remainingInstallment_ != null) {
-        _single_remainingInstallment_codec.WriteTagAndValue(output, RemainingInstallment);
-      }
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
-    }
 
     #region Serialization
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILILTY_MODE
@@ -472,160 +370,6 @@ namespace App.Grpc.Protobuf.payroll.housingadvancereport.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            string value = _single_id_codec.Read(input);
-            if (id_ == null || value != "") {
-              Id = value;
-            }
-            break;
-          }
-          case 18: {
-            int? value = _single_employeeNumber_codec.Read(input);
-            if (employeeNumber_ == null || value != 0) {
-              EmployeeNumber = value;
-            }
-            break;
-          }
-          case 26: {
-            string value = _single_employeeName_codec.Read(input);
-            if (employeeName_ == null || value != "") {
-              EmployeeName = value;
-            }
-            break;
-          }
-          case 34: {
-            if (dateOfJoining_ == null) {
-              DateOfJoining = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(DateOfJoining);
-            break;
-          }
-          case 42: {
-            string value = _single_department_codec.Read(input);
-            if (department_ == null || value != "") {
-              Department = value;
-            }
-            break;
-          }
-          case 50: {
-            string value = _single_locationId_codec.Read(input);
-            if (locationId_ == null || value != "") {
-              LocationId = value;
-            }
-            break;
-          }
-          case 58: {
-            string value = _single_gradeCode_codec.Read(input);
-            if (gradeCode_ == null || value != "") {
-              GradeCode = value;
-            }
-            break;
-          }
-          case 66: {
-            double? value = _single_amount_codec.Read(input);
-            if (amount_ == null || value != 0D) {
-              Amount = value;
-            }
-            break;
-          }
-          case 74: {
-            if (startDate_ == null) {
-              StartDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(StartDate);
-            break;
-          }
-          case 82: {
-            if (endDate_ == null) {
-              EndDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(EndDate);
-            break;
-          }
-          case 90: {
-            if (deductionStartDate_ == null) {
-              DeductionStartDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(DeductionStartDate);
-            break;
-          }
-          case 98: {
-            double? value = _single_installment_codec.Read(input);
-            if (installment_ == null || value != 0D) {
-              Installment = value;
-            }
-            break;
-          }
-          case 106: {
-            int? value = _single_totalInstallment_codec.Read(input);
-            if (totalInstallment_ == null || value != 0) {
-              TotalInstallment = value;
-            }
-            break;
-          }
-          case 114: {
-            double? value = _single_recovered_codec.Read(input);
-            if (recovered_ == null || value != 0D) {
-              Recovered = value;
-            }
-            break;
-          }
-          case 122: {
-            double? value = _single_balanceToBeRecovered_codec.Read(input);
-            if (balanceToBeRecovered_ == null || value != 0D) {
-              BalanceToBeRecovered = value;
-            }
-            break;
-          }
-          case 130: {
-            string value = _single_position_codec.Read(input);
-            if (position_ == null || value != "") {
-              Position = value;
-            }
-            break;
-          }
-          case 138: {
-            string value = _single_approvalInstanceId_codec.Read(input);
-            if (approvalInstanceId_ == null || value != "") {
-              ApprovalInstanceId = value;
-            }
-            break;
-          }
-          case 146: {
-            string value = _single_employeeId_codec.Read(input);
-            if (employeeId_ == null || value != "") {
-              EmployeeId = value;
-            }
-            break;
-          }
-          case 154: {
-            int? value = _single_remainingInstallment_codec.Read(input);
-            if (remainingInstallment_ == null || value != 0) {
-              RemainingInstallment = value;
-            }
-            break;
-          }
-        }
-      }
-    #endif
-    }
-
     #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILILTY_MODE
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -799,230 +543,78 @@ namespace App.Grpc.Protobuf.payroll.housingadvancereport.v1.DTO {
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private string id_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = value;
-      }
-    }
 
     /// <summary>Field number for the "employeeNumber" field.</summary>
     public const int EmployeeNumberFieldNumber = 2;
     private int? employeeNumber_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? EmployeeNumber {
-      get { return employeeNumber_; }
-      set {
-        employeeNumber_ = value;
-      }
-    }
 
     /// <summary>Field number for the "EmployeeName" field.</summary>
     public const int EmployeeNameFieldNumber = 3;
     private string employeeName_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeName {
-      get { return employeeName_; }
-      set {
-        employeeName_ = value;
-      }
-    }
 
     /// <summary>Field number for the "dateOfJoining" field.</summary>
     public const int DateOfJoiningFieldNumber = 4;
     private global::Google.Protobuf.WellKnownTypes.Timestamp dateOfJoining_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp DateOfJoining {
-      get { return dateOfJoining_; }
-      set {
-        dateOfJoining_ = value;
-      }
-    }
 
     /// <summary>Field number for the "department" field.</summary>
     public const int DepartmentFieldNumber = 5;
     private string department_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Department {
-      get { return department_; }
-      set {
-        department_ = value;
-      }
-    }
 
     /// <summary>Field number for the "locationId" field.</summary>
     public const int LocationIdFieldNumber = 6;
     private string locationId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string LocationId {
-      get { return locationId_; }
-      set {
-        locationId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "gradeCode" field.</summary>
     public const int GradeCodeFieldNumber = 7;
     private string gradeCode_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string GradeCode {
-      get { return gradeCode_; }
-      set {
-        gradeCode_ = value;
-      }
-    }
 
     /// <summary>Field number for the "amount" field.</summary>
     public const int AmountFieldNumber = 8;
     private double? amount_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double? Amount {
-      get { return amount_; }
-      set {
-        amount_ = value;
-      }
-    }
 
     /// <summary>Field number for the "startDate" field.</summary>
     public const int StartDateFieldNumber = 9;
     private global::Google.Protobuf.WellKnownTypes.Timestamp startDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp StartDate {
-      get { return startDate_; }
-      set {
-        startDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "endDate" field.</summary>
     public const int EndDateFieldNumber = 10;
     private global::Google.Protobuf.WellKnownTypes.Timestamp endDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp EndDate {
-      get { return endDate_; }
-      set {
-        endDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "deductionStartDate" field.</summary>
     public const int DeductionStartDateFieldNumber = 11;
     private global::Google.Protobuf.WellKnownTypes.Timestamp deductionStartDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp DeductionStartDate {
-      get { return deductionStartDate_; }
-      set {
-        deductionStartDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "installment" field.</summary>
     public const int InstallmentFieldNumber = 12;
     private double? installment_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double? Installment {
-      get { return installment_; }
-      set {
-        installment_ = value;
-      }
-    }
 
     /// <summary>Field number for the "totalInstallment" field.</summary>
     public const int TotalInstallmentFieldNumber = 13;
     private int? totalInstallment_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? TotalInstallment {
-      get { return totalInstallment_; }
-      set {
-        totalInstallment_ = value;
-      }
-    }
 
     /// <summary>Field number for the "recovered" field.</summary>
     public const int RecoveredFieldNumber = 14;
     private double? recovered_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double? Recovered {
-      get { return recovered_; }
-      set {
-        recovered_ = value;
-      }
-    }
 
     /// <summary>Field number for the "balanceToBeRecovered" field.</summary>
     public const int BalanceToBeRecoveredFieldNumber = 15;
     private double? balanceToBeRecovered_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double? BalanceToBeRecovered {
-      get { return balanceToBeRecovered_; }
-      set {
-        balanceToBeRecovered_ = value;
-      }
-    }
 
     /// <summary>Field number for the "position" field.</summary>
     public const int PositionFieldNumber = 16;
     private string position_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Position {
-      get { return position_; }
-      set {
-        position_ = value;
-      }
-    }
 
     /// <summary>Field number for the "approvalInstanceId" field.</summary>
     public const int ApprovalInstanceIdFieldNumber = 17;
     private string approvalInstanceId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ApprovalInstanceId {
-      get { return approvalInstanceId_; }
-      set {
-        approvalInstanceId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "EmployeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 18;
     private string employeeId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "RemainingInstallment" field.</summary>
     public const int RemainingInstallmentFieldNumber = 19;
     private int? remainingInstallment_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? RemainingInstallment {
-      get { return remainingInstallment_; }
-      set {
-        remainingInstallment_ = value;
-      }
-    }
   }
 
   #endregion

@@ -13,8 +13,6 @@ namespace App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO {
     /// </summary>
     private static readonly pb::MessageParser<ReportHrToGlIntegrationForFinanceResDto> _parser = new pb::MessageParser<ReportHrToGlIntegrationForFinanceResDto>(() => new ReportHrToGlIntegrationForFinanceResDto());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<ReportHrToGlIntegrationForFinanceResDto> Parser { get { return _parser; } }
 
     #region Properties
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -24,165 +22,30 @@ namespace App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO {
       get { return global::App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO.HrToGlIntegrationV1DtoReflection.Descriptor.MessageTypes[12]; }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 1;
 
     /// <summary>Field number for the "employeeNumber" field.</summary>
     public const int EmployeeNumberFieldNumber = 2;
     private string employeeId_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string employeeName_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeName {
-      get { return employeeName_; }
-      set {
-        employeeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string countryCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string CountryCode {
-      get { return countryCode_; }
-      set {
-        countryCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string countryName_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string CountryName {
-      get { return countryName_; }
-      set {
-        countryName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string companyName_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string CompanyName {
-      get { return companyName_; }
-      set {
-        companyName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string companyCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string CompanyCode {
-      get { return companyCode_; }
-      set {
-        companyCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string division_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Division {
-      get { return division_; }
-      set {
-        division_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string divisionCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DivisionCode {
-      get { return divisionCode_; }
-      set {
-        divisionCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string department_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Department {
-      get { return department_; }
-      set {
-        department_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string departmentCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DepartmentCode {
-      get { return departmentCode_; }
-      set {
-        departmentCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string subdepartment_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Subdepartment {
-      get { return subdepartment_; }
-      set {
-        subdepartment_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string subDepartmentCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SubDepartmentCode {
-      get { return subDepartmentCode_; }
-      set {
-        subDepartmentCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string workLocation_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string WorkLocation {
-      get { return workLocation_; }
-      set {
-        workLocation_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string workLocationCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string WorkLocationCode {
-      get { return workLocationCode_; }
-      set {
-        workLocationCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string sponsor_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Sponsor {
-      get { return sponsor_; }
-      set {
-        sponsor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string sponsorCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string SponsorCode {
-      get { return sponsorCode_; }
-      set {
-        sponsorCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string businessUnitCode_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string BusinessUnitCode {
-      get { return businessUnitCode_; }
-      set {
-        businessUnitCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private string businessUnitName_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string BusinessUnitName {
-      get { return businessUnitName_; }
-      set {
-        businessUnitName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO.DetailReportHrToGlIntegrationForFinanceResDto> details_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO.DetailReportHrToGlIntegrationForFinanceResDto>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO.DetailReportHrToGlIntegrationForFinanceResDto> Details {
-      get { return details_; }
-    }
     /// <summary>
     /// Tag 170 is field 21 &lt;&lt; 3 | 2, a length-delimited message. The same codec writes, sizes
     /// and reads the details, so these three steps stay in agreement.
@@ -203,24 +66,10 @@ namespace App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO {
     /// appears on the wire.
     /// </summary>
     private int employeeNumber_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int EmployeeNumber {
-      get { return employeeNumber_; }
-      set {
-        employeeNumber_ = value;
-      }
-    }
 
     /// <summary>Field number for the "netPay" field.</summary>
     public const int NetPayFieldNumber = 6;
     private double netPay_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double NetPay {
-      get { return netPay_; }
-      set {
-        netPay_ = value;
-      }
-    }
 
     /// <summary>Field number for the "companyName" field.</summary>
     public const int CompanyNameFieldNumber = 7;
@@ -303,11 +152,6 @@ namespace App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public ReportHrToGlIntegrationForFinanceResDto Clone() {
-      return new ReportHrToGlIntegrationForFinanceResDto(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as ReportHrToGlIntegrationForFinanceResDto);
     }
@@ -382,103 +226,6 @@ namespace App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      if (EmployeeId.Length != 0) {
-        output.WriteRawTag(10);
-        output.WriteString(EmployeeId);
-      }
-      if (EmployeeNumber != 0) {
-        output.WriteRawTag(16);
-        output.WriteInt32(EmployeeNumber);
-      }
-      if (EmployeeName.Length != 0) {
-        output.WriteRawTag(26);
-        output.WriteString(EmployeeName);
-      }
-      if (CountryCode.Length != 0) {
-        output.WriteRawTag(34);
-        output.WriteString(CountryCode);
-      }
-      if (CountryName.Length != 0) {
-        output.WriteRawTag(42);
-        output.WriteString(CountryName);
-      }
-      if (NetPay != 0D) {
-        output.WriteRawTag(49);
-        output.WriteDouble(NetPay);
-      }
-      if (CompanyName.Length != 0) {
-        output.WriteRawTag(58);
-        output.WriteString(CompanyName);
-      }
-      if (CompanyCode.Length != 0) {
-        output.WriteRawTag(66);
-        output.WriteString(CompanyCode);
-      }
-      if (Division.Length != 0) {
-        output.WriteRawTag(74);
-        output.WriteString(Division);
-      }
-      if (DivisionCode.Length != 0) {
-        output.WriteRawTag(82);
-        output.WriteString(DivisionCode);
-      }
-      if (Department.Length != 0) {
-        output.WriteRawTag(90);
-        output.WriteString(Department);
-      }
-      if (DepartmentCode.Length != 0) {
-        output.WriteRawTag(98);
-        output.WriteString(DepartmentCode);
-      }
-      if (Subdepartment.Length != 0) {
-        output.WriteRawTag(106);
-        output.WriteString(Subdepartment);
-      }
-      if (SubDepartmentCode.Length != 0) {
-        output.WriteRawTag(114);
-        output.WriteString(SubDepartmentCode);
-      }
-      if (WorkLocation.Length != 0) {
-        output.WriteRawTag(122);
-        output.WriteString(WorkLocation);
-      }
-      if (WorkLocationCode.Length != 0) {
-        output.WriteRawTag(130, 1);
-        output.WriteString(WorkLocationCode);
-      }
-      if (Sponsor.Length != 0) {
-        output.WriteRawTag(138, 1);
-        output.WriteString(Sponsor);
-      }
-      if (SponsorCode.Length != 0) {
-        output.WriteRawTag(146, 1);
-        output.WriteString(SponsorCode);
-      }
-      if (BusinessUnitCode.Length != 0) {
-        output.WriteRawTag(154, 1);
-        output.WriteString(BusinessUnitCode);
-      }
-      if (BusinessUnitName.Length != 0) {
-        output.WriteRawTag(162, 1);
-        output.WriteString(BusinessUnitName);
-      }
-      details_.WriteTo(output, _repeated_details_codec);
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -730,110 +477,6 @@ namespace App.Grpc.Protobuf.payroll.hrtoglintegrations.v1.DTO {
       // detail lines.
       details_.Add(other.details_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            EmployeeId = input.ReadString();
-            break;
-          }
-          case 16: {
-            EmployeeNumber = input.ReadInt32();
-            break;
-          }
-          case 26: {
-            EmployeeName = input.ReadString();
-            break;
-          }
-          case 34: {
-            CountryCode = input.ReadString();
-            break;
-          }
-          case 42: {
-            CountryName = input.ReadString();
-            break;
-          }
-          case 49: {
-            NetPay = input.ReadDouble();
-            break;
-          }
-          case 58: {
-            CompanyName = input.ReadString();
-            break;
-          }
-          case 66: {
-            CompanyCode = input.ReadString();
-            break;
-          }
-          case 74: {
-            Division = input.ReadString();
-            break;
-          }
-          case 82: {
-            DivisionCode = input.ReadString();
-            break;
-          }
-          case 90: {
-            Department = input.ReadString();
-            break;
-          }
-          case 98: {
-            DepartmentCode = input.ReadString();
-            break;
-          }
-          case 106: {
-            Subdepartment = input.ReadString();
-            break;
-          }
-          case 114: {
-            SubDepartmentCode = input.ReadString();
-            break;
-          }
-          case 122: {
-            WorkLocation = input.ReadString();
-            break;
-          }
-          case 130: {
-            WorkLocationCode = input.ReadString();
-            break;
-          }
-          case 138: {
-            Sponsor = input.ReadString();
-            break;
-          }
-          case 146: {
-            SponsorCode = input.ReadString();
-            break;
-          }
-          case 154: {
-            BusinessUnitCode = input.ReadString();
-            break;
-          }
-          case 162: {
-            BusinessUnitName = input.ReadString();
-            break;
-          }
-          case 170: {
-            details_.AddEntriesFrom(input, _repeated_details_codec);
-            break;
-          }
-        }
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

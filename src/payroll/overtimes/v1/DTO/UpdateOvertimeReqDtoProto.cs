@@ -16,19 +16,12 @@ namespace App.Grpc.Protobuf.payroll.overtimes.v1.DTO {
     /// checks for null before using it.
     /// </summary>
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<UpdateOvertimeReqDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 2 is this message's position in its proto file's declaration order. Reordering
       // messages in the .proto changes it, and the file is then regenerated.
       get { return global::App.Grpc.Protobuf.payroll.overtimes.v1.DTO.OvertimeV1DtoReflection.Descriptor.MessageTypes[2]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -60,11 +53,6 @@ namespace App.Grpc.Protobuf.payroll.overtimes.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public UpdateOvertimeReqDto Clone() {
-      return new UpdateOvertimeReqDto(this);
-    }
-
     /// <summary>
     /// The factory gives the parser a fresh empty instance for each parse, so parsed messages never
     /// share state.
@@ -74,178 +62,66 @@ namespace App.Grpc.Protobuf.payroll.overtimes.v1.DTO {
     /// <summary>Field number for the "Id" field.</summary>
     public const int IdFieldNumber = 1;
     private string id_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "EntryType" field.</summary>
     public const int EntryTypeFieldNumber = 2;
     private string entryType_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EntryType {
-      get { return entryType_; }
-      set {
-        entryType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "JobTitleId" field.</summary>
     public const int JobTitleIdFieldNumber = 3;
     private string jobTitleId_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string JobTitleId {
-      get { return jobTitleId_; }
-      set {
-        jobTitleId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "FromGradeId" field.</summary>
     public const int FromGradeIdFieldNumber = 4;
     private string fromGradeId_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string FromGradeId {
-      get { return fromGradeId_; }
-      set {
-        fromGradeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "ToGradeId" field.</summary>
     public const int ToGradeIdFieldNumber = 5;
     private string toGradeId_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ToGradeId {
-      get { return toGradeId_; }
-      set {
-        toGradeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "EmployeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 6;
     private string employeeId_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "WeekDay" field.</summary>
     public const int WeekDayFieldNumber = 7;
     private float weekDay_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float WeekDay {
-      get { return weekDay_; }
-      set {
-        weekDay_ = value;
-      }
-    }
 
     /// <summary>Field number for the "WeekDayMaxHour" field.</summary>
     public const int WeekDayMaxHourFieldNumber = 8;
     private float weekDayMaxHour_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float WeekDayMaxHour {
-      get { return weekDayMaxHour_; }
-      set {
-        weekDayMaxHour_ = value;
-      }
-    }
 
     /// <summary>Field number for the "WeekEnd" field.</summary>
     public const int WeekEndFieldNumber = 9;
     private float weekEnd_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float WeekEnd {
-      get { return weekEnd_; }
-      set {
-        weekEnd_ = value;
-      }
-    }
 
     /// <summary>Field number for the "WeekEndMaxHour" field.</summary>
     public const int WeekEndMaxHourFieldNumber = 10;
     private float weekEndMaxHour_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float WeekEndMaxHour {
-      get { return weekEndMaxHour_; }
-      set {
-        weekEndMaxHour_ = value;
-      }
-    }
 
     /// <summary>Field number for the "HoliDay" field.</summary>
     public const int HoliDayFieldNumber = 11;
     private float holiDay_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float HoliDay {
-      get { return holiDay_; }
-      set {
-        holiDay_ = value;
-      }
-    }
 
     /// <summary>Field number for the "HoliDayMaxHour" field.</summary>
     public const int HoliDayMaxHourFieldNumber = 12;
     private float holiDayMaxHour_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public float HoliDayMaxHour {
-      get { return holiDayMaxHour_; }
-      set {
-        holiDayMaxHour_ = value;
-      }
-    }
 
     /// <summary>Field number for the "EffectiveDate" field.</summary>
     public const int EffectiveDateFieldNumber = 13;
     private global::Google.Protobuf.WellKnownTypes.Timestamp effectiveDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp EffectiveDate {
-      get { return effectiveDate_; }
-      set {
-        effectiveDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "IsBasic" field.</summary>
     public const int IsBasicFieldNumber = 14;
     private bool isBasic_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool IsBasic {
-      get { return isBasic_; }
-      set {
-        isBasic_ = value;
-      }
-    }
 
     /// <summary>Field number for the "IsHousing" field.</summary>
     public const int IsHousingFieldNumber = 15;
     private bool isHousing_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool IsHousing {
-      get { return isHousing_; }
-      set {
-        isHousing_ = value;
-      }
-    }
 
     /// <summary>Field number for the "IsTransporting" field.</summary>
     public const int IsTransportingFieldNumber = 16;
     private bool isTransporting_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool IsTransporting {
-      get { return isTransporting_; }
-      set {
-        isTransporting_ = value;
-      }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
@@ -310,86 +186,6 @@ namespace App.Grpc.Protobuf.payroll.overtimes.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      if (Id.Length != 0) {
-        output.WriteRawTag(10);
-        output.WriteString(Id);
-      }
-      if (EntryType.Length != 0) {
-        output.WriteRawTag(18);
-        output.WriteString(EntryType);
-      }
-      if (JobTitleId.Length != 0) {
-        output.WriteRawTag(26);
-        output.WriteString(JobTitleId);
-      }
-      if (FromGradeId.Length != 0) {
-        output.WriteRawTag(34);
-        output.WriteString(FromGradeId);
-      }
-      if (ToGradeId.Length != 0) {
-        output.WriteRawTag(42);
-        output.WriteString(ToGradeId);
-      }
-      if (EmployeeId.Length != 0) {
-        output.WriteRawTag(50);
-        output.WriteString(EmployeeId);
-      }
-      if (WeekDay != 0F) {
-        output.WriteRawTag(61);
-        output.WriteFloat(WeekDay);
-      }
-      if (WeekDayMaxHour != 0F) {
-        output.WriteRawTag(69);
-        output.WriteFloat(WeekDayMaxHour);
-      }
-      if (WeekEnd != 0F) {
-        output.WriteRawTag(77);
-        output.WriteFloat(WeekEnd);
-      }
-      if (WeekEndMaxHour != 0F) {
-        output.WriteRawTag(85);
-        output.WriteFloat(WeekEndMaxHour);
-      }
-      if (HoliDay != 0F) {
-        output.WriteRawTag(93);
-        output.WriteFloat(HoliDay);
-      }
-      if (HoliDayMaxHour != 0F) {
-        output.WriteRawTag(101);
-        output.WriteFloat(HoliDayMaxHour);
-      }
-      if (effectiveDate_ != null) {
-        output.WriteRawTag(106);
-        output.WriteMessage(EffectiveDate);
-      }
-      if (IsBasic != false) {
-        output.WriteRawTag(112);
-        output.WriteBool(IsBasic);
-      }
-      if (IsHousing != false) {
-        output.WriteRawTag(120);
-        output.WriteBool(IsHousing);
-      }
-      if (IsTransporting != false) {
-        output.WriteRawTag(128, 1);
-        output.WriteBool(IsTransporting);
-      }
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -594,93 +390,6 @@ namespace App.Grpc.Protobuf.payroll.overtimes.v1.DTO {
         IsTransporting = other.IsTransporting;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            Id = input.ReadString();
-            break;
-          }
-          case 18: {
-            EntryType = input.ReadString();
-            break;
-          }
-          case 26: {
-            JobTitleId = input.ReadString();
-            break;
-          }
-          case 34: {
-            FromGradeId = input.ReadString();
-            break;
-          }
-          case 42: {
-            ToGradeId = input.ReadString();
-            break;
-          }
-          case 50: {
-            EmployeeId = input.ReadString();
-            break;
-          }
-          case 61: {
-            WeekDay = input.ReadFloat();
-            break;
-          }
-          case 69: {
-            WeekDayMaxHour = input.ReadFloat();
-            break;
-          }
-          case 77: {
-            WeekEnd = input.ReadFloat();
-            break;
-          }
-          case 85: {
-            WeekEndMaxHour = input.ReadFloat();
-            break;
-          }
-          case 93: {
-            HoliDay = input.ReadFloat();
-            break;
-          }
-          case 101: {
-            HoliDayMaxHour = input.ReadFloat();
-            break;
-          }
-          case 106: {
-            if (effectiveDate_ == null) {
-              EffectiveDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(EffectiveDate);
-            break;
-          }
-          case 112: {
-            IsBasic = input.ReadBool();
-            break;
-          }
-          case 120: {
-            IsHousing = input.ReadBool();
-            break;
-          }
-          case 128: {
-            IsTransporting = input.ReadBool();
-            break;
-          }
-        }
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

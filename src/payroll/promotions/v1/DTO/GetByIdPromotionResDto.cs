@@ -16,9 +16,6 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
     /// </summary>
     private static readonly pb::MessageParser<GetByIdPromotionResDto> _parser = new pb::MessageParser<GetByIdPromotionResDto>(() => new GetByIdPromotionResDto());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<GetByIdPromotionResDto> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -26,12 +23,6 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
       // Index 6 is this message's position in the proto file's message list; reordering messages
       // in the file changes it.
       get { return global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.PromotionV1DtoReflection.Descriptor.MessageTypes[6]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -63,12 +54,6 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public GetByIdPromotionResDto Clone() {
-      return new GetByIdPromotionResDto(this);
-    }
-
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     /// <summary>
@@ -77,102 +62,38 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_id_codec = pb::FieldCodec.ForClassWrapper<string>(10);
     private string id_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = value;
-      }
-    }
 
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string employeeId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "effectiveDate" field.</summary>
     public const int EffectiveDateFieldNumber = 3;
     private pbwkt::Timestamp effectiveDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp EffectiveDate {
-      get { return effectiveDate_; }
-      set {
-        effectiveDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "issueDate" field.</summary>
     public const int IssueDateFieldNumber = 4;
     private pbwkt::Timestamp issueDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp IssueDate {
-      get { return issueDate_; }
-      set {
-        issueDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "approvalInstanceId" field.</summary>
     public const int ApprovalInstanceIdFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _single_approvalInstanceId_codec = pb::FieldCodec.ForClassWrapper<string>(42);
     private string approvalInstanceId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ApprovalInstanceId {
-      get { return approvalInstanceId_; }
-      set {
-        approvalInstanceId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "approvalStatus" field.</summary>
     public const int ApprovalStatusFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_approvalStatus_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string approvalStatus_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string ApprovalStatus {
-      get { return approvalStatus_; }
-      set {
-        approvalStatus_ = value;
-      }
-    }
 
     /// <summary>Field number for the "approvalRequestDate" field.</summary>
     public const int ApprovalRequestDateFieldNumber = 7;
     private pbwkt::Timestamp approvalRequestDate_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::Google.Protobuf.WellKnownTypes.Timestamp ApprovalRequestDate {
-      get { return approvalRequestDate_; }
-      set {
-        approvalRequestDate_ = value;
-      }
-    }
 
     /// <summary>Field number for the "requesterId" field.</summary>
     public const int RequesterIdFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _single_requesterId_codec = pb::FieldCodec.ForClassWrapper<string>(66);
     private string requesterId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string RequesterId {
-      get { return requesterId_; }
-      set {
-        requesterId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "grade" field.</summary>
     public const int GradeFieldNumber = 9;
@@ -183,33 +104,18 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto> _repeated_grade_codec
         = pb::FieldCodec.ForMessage(74, global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto> grade_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto> Grade {
-      get { return grade_; }
-    }
 
     /// <summary>Field number for the "jobTitle" field.</summary>
     public const int JobTitleFieldNumber = 10;
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto> _repeated_jobTitle_codec
         = pb::FieldCodec.ForMessage(82, global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto> jobTitle_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionEmployeeDataResDto> JobTitle {
-      get { return jobTitle_; }
-    }
 
     /// <summary>Field number for the "benefits" field.</summary>
     public const int BenefitsFieldNumber = 11;
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionBenefitResDto> _repeated_benefits_codec
         = pb::FieldCodec.ForMessage(90, global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionBenefitResDto.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionBenefitResDto> benefits_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionBenefitResDto>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.payroll.promotions.v1.DTO.GetByIdPromotionBenefitResDto> Benefits {
-      get { return benefits_; }
-    }
 
     /// <summary>Field number for the "attachments" field.</summary>
     public const int AttachmentsFieldNumber = 12;
@@ -220,11 +126,6 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
     private static readonly pb::FieldCodec<string> _repeated_attachments_codec
         = pb::FieldCodec.ForClassWrapper<string>(98);
     private readonly pbc::RepeatedField<string> attachments_ = new pbc::RepeatedField<string>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<string> Attachments {
-      get { return attachments_; }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -283,55 +184,6 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      if (id_ != null) {
-        _single_id_codec.WriteTagAndValue(output, Id);
-      }
-      if (employeeId_ != null) {
-        _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
-      }
-      if (effectiveDate_ != null) {
-        output.WriteRawTag(26);
-        output.WriteMessage(EffectiveDate);
-      }
-      if (issueDate_ != null) {
-        output.WriteRawTag(34);
-        output.WriteMessage(IssueDate);
-      }
-      if (approvalInstanceId_ != null) {
-        _single_approvalInstanceId_codec.WriteTagAndValue(output, ApprovalInstanceId);
-      }
-      if (approvalStatus_ != null) {
-        _single_approvalStatus_codec.WriteTagAndValue(output, ApprovalStatus);
-      }
-      if (approvalRequestDate_ != null) {
-        output.WriteRawTag(58);
-        output.WriteMessage(ApprovalRequestDate);
-      }
-      if (requesterId_ != null) {
-        _single_requesterId_codec.WriteTagAndValue(output, RequesterId);
-      }
-      grade_.WriteTo(output, _repeated_grade_codec);
-      jobTitle_.WriteTo(output, _repeated_jobTitle_codec);
-      benefits_.WriteTo(output, _repeated_benefits_codec);
-      attachments_.WriteTo(output, _repeated_attachments_codec);
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -482,99 +334,6 @@ namespace App.Grpc.Protobuf.payroll.promotions.v1.DTO {
       benefits_.Add(other.benefits_);
       attachments_.Add(other.attachments_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            string value = _single_id_codec.Read(input);
-            if (id_ == null || value != "") {
-              Id = value;
-            }
-            break;
-          }
-          case 18: {
-            string value = _single_employeeId_codec.Read(input);
-            if (employeeId_ == null || value != "") {
-              EmployeeId = value;
-            }
-            break;
-          }
-          case 26: {
-            if (effectiveDate_ == null) {
-              EffectiveDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(EffectiveDate);
-            break;
-          }
-          case 34: {
-            if (issueDate_ == null) {
-              IssueDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(IssueDate);
-            break;
-          }
-          case 42: {
-            string value = _single_approvalInstanceId_codec.Read(input);
-            if (approvalInstanceId_ == null || value != "") {
-              ApprovalInstanceId = value;
-            }
-            break;
-          }
-          case 50: {
-            string value = _single_approvalStatus_codec.Read(input);
-            if (approvalStatus_ == null || value != "") {
-              ApprovalStatus = value;
-            }
-            break;
-          }
-          case 58: {
-            if (approvalRequestDate_ == null) {
-              ApprovalRequestDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-            }
-            input.ReadMessage(ApprovalRequestDate);
-            break;
-          }
-          case 66: {
-            string value = _single_requesterId_codec.Read(input);
-            if (requesterId_ == null || value != "") {
-              RequesterId = value;
-            }
-            break;
-          }
-          case 74: {
-            grade_.AddEntriesFrom(input, _repeated_grade_codec);
-            break;
-          }
-          case 82: {
-            jobTitle_.AddEntriesFrom(input, _repeated_jobTitle_codec);
-            break;
-          }
-          case 90: {
-            benefits_.AddEntriesFrom(input, _repeated_benefits_codec);
-            break;
-          }
-          case 98: {
-            attachments_.AddEntriesFrom(input, _repeated_attachments_codec);
-            break;
-          }
-        }
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -10,87 +10,24 @@ namespace App.Grpc.Protobuf.payroll.salarystops.v1.DTO
         private static readonly global::Google.Protobuf.MessageParser<SalaryStopPageReportItemResDto> _parser = new global::Google.Protobuf.MessageParser<SalaryStopPageReportItemResDto>(() => new SalaryStopPageReportItemResDto());
 
         private global::Google.Protobuf.UnknownFieldSet _unknownFields;
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public static global::Google.Protobuf.MessageParser<SalaryStopPageReportItemResDto> Parser { get { return _parser; } }
 
         public const int EmployeeNumberFieldNumber = 1;
         private int employeeNumber_;
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public int EmployeeNumber
-        {
-            get { return employeeNumber_; }
-            set
-            {
-                employeeNumber_ = value;
-            }
-        }
 
         public const int EmployeeNameFieldNumber = 2;
         private string employeeName_ = "";
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string EmployeeName
-        {
-            get { return employeeName_; }
-            set
-            {
-                employeeName_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
-            }
-        }
 
         public const int StopDateFieldNumber = 3;
         private global::Google.Protobuf.WellKnownTypes.Timestamp stopDate_;
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.WellKnownTypes.Timestamp StopDate
-        {
-            get { return stopDate_; }
-            set
-            {
-                stopDate_ = value;
-            }
-        }
 
         public const int StopJustificationFieldNumber = 4;
         private string stopJustification_ = "";
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string StopJustification
-        {
-            get { return stopJustification_; }
-            set
-            {
-                stopJustification_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
-            }
-        }
 
         public const int RestartDateFieldNumber = 5;
         private global::Google.Protobuf.WellKnownTypes.Timestamp restartDate_;
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public global::Google.Protobuf.WellKnownTypes.Timestamp RestartDate
-        {
-            get { return restartDate_; }
-            set
-            {
-                restartDate_ = value;
-            }
-        }
 
         public const int RestartJustificationFieldNumber = 6;
         private string restartJustification_ = "";
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public string RestartJustification
-        {
-            get { return restartJustification_; }
-            set
-            {
-                restartJustification_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
-            }
-        }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -99,13 +36,6 @@ namespace App.Grpc.Protobuf.payroll.salarystops.v1.DTO
             // Index 12 is this message's position among the message types in the file descriptor;
             // it must follow the declaration order in the source schema.
             get { return SalarystopV1DtoReflection.Descriptor.MessageTypes[12]; }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor
-        {
-            get { return Descriptor; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -127,13 +57,6 @@ namespace App.Grpc.Protobuf.payroll.salarystops.v1.DTO
             restartDate_ = other.restartDate_ != null ? other.restartDate_.Clone() : null;
             restartJustification_ = other.restartJustification_;
             _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public SalaryStopPageReportItemResDto Clone()
-        {
-            return new SalaryStopPageReportItemResDto(this);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -184,57 +107,6 @@ namespace App.Grpc.Protobuf.payroll.salarystops.v1.DTO
                 hash ^= _unknownFields.GetHashCode();
             }
             return hash;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public override string ToString()
-        {
-            return global::Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void WriteTo(global::Google.Protobuf.CodedOutputStream output)
-        {
-        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-            output.WriteRawMessage(this);
-        #else
-            if (EmployeeNumber != 0)
-            {
-                output.WriteRawTag(8);
-                output.WriteInt32(EmployeeNumber);
-            }
-            if (EmployeeName.Length != 0)
-            {
-                output.WriteRawTag(18);
-                output.WriteString(EmployeeName);
-            }
-            if (stopDate_ != null)
-            {
-                output.WriteRawTag(26);
-                output.WriteMessage(StopDate);
-            }
-            if (StopJustification.Length != 0)
-            {
-                output.WriteRawTag(34);
-                output.WriteString(StopJustification);
-            }
-            if (restartDate_ != null)
-            {
-                output.WriteRawTag(42);
-                output.WriteMessage(RestartDate);
-            }
-            if (RestartJustification.Length != 0)
-            {
-                output.WriteRawTag(50);
-                output.WriteString(RestartJustification);
-            }
-            if (_unknownFields != null)
-            {
-                _unknownFields.WriteTo(output);
-            }
-        #endif
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -370,69 +242,6 @@ namespace App.Grpc.Protobuf.payroll.salarystops.v1.DTO
             // Unknown fields from both sides are combined, so nothing read by either message is
             // lost.
             _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCode]
-        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-        public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
-        {
-        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-            input.ReadRawMessage(this);
-        #else
-            uint tag;
-            while ((tag = input.ReadTag()) != 0)
-            {
-            if ((tag & 7) == 4)
-            {
-                // Abort on any end group tag.
-                return;
-            }
-            switch(tag)
-            {
-                    default:
-                        _unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-                        break;
-                    case 8:
-                    {
-                        EmployeeNumber = input.ReadInt32();
-                        break;
-                    }
-                    case 18:
-                    {
-                        EmployeeName = input.ReadString();
-                        break;
-                    }
-                    case 26:
-                    {
-                        if (stopDate_ == null)
-                        {
-                            StopDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-                        }
-                        input.ReadMessage(StopDate);
-                        break;
-                    }
-                    case 34:
-                    {
-                        StopJustification = input.ReadString();
-                        break;
-                    }
-                    case 42:
-                    {
-                        if (restartDate_ == null)
-                        {
-                            RestartDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
-                        }
-                        input.ReadMessage(RestartDate);
-                        break;
-                    }
-                    case 50:
-                    {
-                        RestartJustification = input.ReadString();
-                        break;
-                    }
-                }
-            }
-        #endif
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

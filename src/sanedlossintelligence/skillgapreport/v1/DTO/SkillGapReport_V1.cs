@@ -19,96 +19,31 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public static pb::MessageParser<SkillGapReportResponse> Parser { get { return _parser; } }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index selects this message's position in the file descriptor. It must match the order
       // of the messages in the .proto file.
       get { return global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillgapreportV1DtoReflection.Descriptor.MessageTypes[1]; }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public SkillGapReportResponse() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-
     /// <summary>Field number for the "skillName" field.</summary>
     public const int SkillNameFieldNumber = 1;
     private string skillName_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public string SkillName {
-      get { return skillName_; }
-      set {
-        skillName_ = value;
-      }
-    }
 
     /// <summary>Field number for the "skill" field.</summary>
     public const int SkillFieldNumber = 2;
     private int skill_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public int Skill {
-      get { return skill_; }
-      set {
-        skill_ = value;
-      }
-    }
 
     /// <summary>Field number for the "gap" field.</summary>
     public const int GapFieldNumber = 3;
     private int gap_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public int Gap {
-      get { return gap_; }
-      set {
-        gap_ = value;
-      }
-    }
 
     /// <summary>Field number for the "percentage" field.</summary>
     public const int PercentageFieldNumber = 4;
     private double percentage_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public double Percentage {
-      get { return percentage_; }
-      set {
-        percentage_ = value;
-      }
-    }
 
     /// <summary>Field number for the "skillId" field.</summary>
     public const int SkillIdFieldNumber = 5;
     private string skillId_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public string SkillId {
-      get { return skillId_; }
-      set {
-        skillId_ = value;
-      }
-    }
 
     private static readonly pb::MessageParser<SkillGapReportResponse> _parser = new pb::MessageParser<SkillGapReportResponse>(() => new SkillGapReportResponse());
     /// <summary>
@@ -134,13 +69,6 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
       // The unknown fields are cloned rather than shared, so later merges into the copy do not
       // change the source.
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public SkillGapReportResponse Clone() {
-      return new SkillGapReportResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -188,13 +116,6 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -360,73 +281,29 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public static pb::MessageParser<SkillGapReportResDtoMessage> Parser { get { return _parser; } }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index 2 must follow the declaration order in the .proto file, just like the other
       // Descriptor getters.
       get { return global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillgapreportV1DtoReflection.Descriptor.MessageTypes[2]; }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
     private int status_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public int Status {
-      get { return status_; }
-      set {
-        status_ = value;
-      }
-    }
 
     /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 2;
     private global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillGapReportResponse data_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillGapReportResponse Data {
-      get { return data_; }
-      set {
-        data_ = value;
-      }
-    }
 
     /// <summary>Field number for the "errors" field.</summary>
     public const int ErrorsFieldNumber = 3;
     private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 26);
     private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public pbc::MapField<string, string> Errors {
-      get { return errors_; }
-    }
 
     /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 4;
     private string title_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public string Title {
-      get { return title_; }
-      set {
-        title_ = value;
-      }
-    }
 
     private static readonly pb::MessageParser<SkillGapReportResDtoMessage> _parser = new pb::MessageParser<SkillGapReportResDtoMessage>(() => new SkillGapReportResDtoMessage());
     /// <summary>
@@ -453,13 +330,6 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
       errors_ = other.errors_.Clone();
       Title = other.Title;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public SkillGapReportResDtoMessage Clone() {
-      return new SkillGapReportResDtoMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -501,13 +371,6 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -649,20 +512,9 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public static pb::MessageParser<SkillGapReportPageResDto> Parser { get { return _parser; } }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // The index 3 must follow the declaration order in the .proto file.
       get { return global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillgapreportV1DtoReflection.Descriptor.MessageTypes[3]; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
     }
 
     /// <summary>Field number for the "items" field.</summary>
@@ -670,25 +522,10 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillGapReportResponse> _repeated_items_codec
         = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillGapReportResponse.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillGapReportResponse> items_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillGapReportResponse>();
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO.SkillGapReportResponse> Items {
-      get { return items_; }
-    }
 
     /// <summary>Field number for the "pageInfo" field.</summary>
     public const int PageInfoFieldNumber = 2;
     private global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto pageInfo_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto PageInfo {
-      get { return pageInfo_; }
-      set {
-        pageInfo_ = value;
-      }
-    }
 
     private static readonly pb::MessageParser<SkillGapReportPageResDto> _parser = new pb::MessageParser<SkillGapReportPageResDto>(() => new SkillGapReportPageResDto());
 
@@ -707,13 +544,6 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
       items_ = other.items_.Clone();
       pageInfo_ = other.pageInfo_ != null ? other.pageInfo_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public SkillGapReportPageResDto Clone() {
-      return new SkillGapReportPageResDto(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -751,13 +581,6 @@ namespace App.Grpc.Protobuf.sanedlossintelligence.skillgapreport.v1.DTO {
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -17,9 +17,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
   {
     private static readonly pb::MessageParser<UpdateListEmployeeIncrementRecordRequest> _parser = new pb::MessageParser<UpdateListEmployeeIncrementRecordRequest>(() => new UpdateListEmployeeIncrementRecordRequest());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<UpdateListEmployeeIncrementRecordRequest> Parser { get { return _parser; } }
 
     /// <summary>Field number for the "employeeIncrementRecord" field.</summary>
     public const int EmployeeIncrementRecordFieldNumber = 1;
@@ -30,11 +27,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.CreateEmployeeIncrementRecordRequest> _repeated_employeeIncrementRecord_codec
         = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.CreateEmployeeIncrementRecordRequest.Parser);
     private readonly pbc::RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.CreateEmployeeIncrementRecordRequest> employeeIncrementRecord_ = new pbc::RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.CreateEmployeeIncrementRecordRequest>();
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::RepeatedField<global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.CreateEmployeeIncrementRecordRequest> EmployeeIncrementRecord {
-      get { return employeeIncrementRecord_; }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -46,17 +38,9 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UpdateListEmployeeIncrementRecordRequest() {
       OnConstruction();
     }
-
-    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -65,12 +49,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
       // message.
       employeeIncrementRecord_ = other.employeeIncrementRecord_.Clone();
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public UpdateListEmployeeIncrementRecordRequest Clone() {
-      return new UpdateListEmployeeIncrementRecordRequest(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -105,25 +83,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      employeeIncrementRecord_.WriteTo(output, _repeated_employeeIncrementRecord_codec);
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       employeeIncrementRecord_.WriteTo(ref output, _repeated_employeeIncrementRecord_codec);
       if (_unknownFields != null) {
@@ -152,31 +111,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
       // merging the same request twice doubles the list.
       employeeIncrementRecord_.Add(other.employeeIncrementRecord_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            employeeIncrementRecord_.AddEntriesFrom(input, _repeated_employeeIncrementRecord_codec);
-            break;
-          }
-        }
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -216,21 +150,10 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
   {
     private static readonly pb::MessageParser<EmployeeIncrementRecordResponse> _parser = new pb::MessageParser<EmployeeIncrementRecordResponse>(() => new EmployeeIncrementRecordResponse());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<EmployeeIncrementRecordResponse> Parser { get { return _parser; } }
 
     /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private string id_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Id {
-      get { return id_; }
-      set {
-        id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
 
     /// <summary>Field number for the "employeeId" field.</summary>
     public const int EmployeeIdFieldNumber = 2;
@@ -240,40 +163,16 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
     /// </summary>
     private static readonly pb::FieldCodec<string> _single_employeeId_codec = pb::FieldCodec.ForClassWrapper<string>(18);
     private string employeeId_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string EmployeeId {
-      get { return employeeId_; }
-      set {
-        employeeId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "departmentId" field.</summary>
     public const int DepartmentIdFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _single_departmentId_codec = pb::FieldCodec.ForClassWrapper<string>(26);
     private string departmentId_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string DepartmentId {
-      get { return departmentId_; }
-      set {
-        departmentId_ = value;
-      }
-    }
 
     /// <summary>Field number for the "incrementMonth" field.</summary>
     public const int IncrementMonthFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_incrementMonth_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string incrementMonth_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string IncrementMonth {
-      get { return incrementMonth_; }
-      set {
-        incrementMonth_ = value;
-      }
-    }
 
     /// <summary>Field number for the "incrementPercent" field.</summary>
     public const int IncrementPercentFieldNumber = 5;
@@ -284,53 +183,21 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
     /// </summary>
     private static readonly pb::FieldCodec<double?> _single_incrementPercent_codec = pb::FieldCodec.ForStructWrapper<double>(42);
     private double? incrementPercent_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public double? IncrementPercent {
-      get { return incrementPercent_; }
-      set {
-        incrementPercent_ = value;
-      }
-    }
 
     /// <summary>Field number for the "bonusYN" field.</summary>
     public const int BonusYNFieldNumber = 6;
     private static readonly pb::FieldCodec<int?> _single_bonusYN_codec = pb::FieldCodec.ForStructWrapper<int>(50);
     private int? bonusYN_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? BonusYN {
-      get { return bonusYN_; }
-      set {
-        bonusYN_ = value;
-      }
-    }
 
     /// <summary>Field number for the "year" field.</summary>
     public const int YearFieldNumber = 7;
     private static readonly pb::FieldCodec<int?> _single_year_codec = pb::FieldCodec.ForStructWrapper<int>(58);
     private int? year_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? Year {
-      get { return year_; }
-      set {
-        year_ = value;
-      }
-    }
 
     /// <summary>Field number for the "isIncrementApplied" field.</summary>
     public const int IsIncrementAppliedFieldNumber = 8;
     private static readonly pb::FieldCodec<int?> _single_isIncrementApplied_codec = pb::FieldCodec.ForStructWrapper<int>(66);
     private int? isIncrementApplied_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int? IsIncrementApplied {
-      get { return isIncrementApplied_; }
-      set {
-        isIncrementApplied_ = value;
-      }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -340,17 +207,9 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public EmployeeIncrementRecordResponse() {
       OnConstruction();
     }
-
-    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -364,12 +223,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
       Year = other.Year;
       IsIncrementApplied = other.IsIncrementApplied;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public EmployeeIncrementRecordResponse Clone() {
-      return new EmployeeIncrementRecordResponse(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -418,49 +271,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      if (Id.Length != 0) {
-        output.WriteRawTag(10);
-        output.WriteString(Id);
-      }
-      if (employeeId_ != null) {
-        _single_employeeId_codec.WriteTagAndValue(output, EmployeeId);
-      }
-      if (departmentId_ != null) {
-        _single_departmentId_codec.WriteTagAndValue(output, DepartmentId);
-      }
-      if (incrementMonth_ != null) {
-        _single_incrementMonth_codec.WriteTagAndValue(output, IncrementMonth);
-      }
-      if (incrementPercent_ != null) {
-        _single_incrementPercent_codec.WriteTagAndValue(output, IncrementPercent);
-      }
-      if (bonusYN_ != null) {
-        _single_bonusYN_codec.WriteTagAndValue(output, BonusYN);
-      }
-      if (year_ != null) {
-        _single_year_codec.WriteTagAndValue(output, Year);
-      }
-      if (isIncrementApplied_ != null) {
-        _single_isIncrementApplied_codec.WriteTagAndValue(output, IsIncrementApplied);
-      }
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -587,80 +397,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 10: {
-            Id = input.ReadString();
-            break;
-          }
-          case 18: {
-            string value = _single_employeeId_codec.Read(input);
-            if (employeeId_ == null || value != "") {
-              EmployeeId = value;
-            }
-            break;
-          }
-          case 26: {
-            string value = _single_departmentId_codec.Read(input);
-            if (departmentId_ == null || value != "") {
-              DepartmentId = value;
-            }
-            break;
-          }
-          case 34: {
-            string value = _single_incrementMonth_codec.Read(input);
-            if (incrementMonth_ == null || value != "") {
-              IncrementMonth = value;
-            }
-            break;
-          }
-          case 42: {
-            double? value = _single_incrementPercent_codec.Read(input);
-            if (incrementPercent_ == null || value != 0D) {
-              IncrementPercent = value;
-            }
-            break;
-          }
-          case 50: {
-            int? value = _single_bonusYN_codec.Read(input);
-            if (bonusYN_ == null || value != 0) {
-              BonusYN = value;
-            }
-            break;
-          }
-          case 58: {
-            int? value = _single_year_codec.Read(input);
-            if (year_ == null || value != 0) {
-              Year = value;
-            }
-            break;
-          }
-          case 66: {
-            int? value = _single_isIncrementApplied_codec.Read(input);
-            if (isIncrementApplied_ == null || value != 0) {
-              IsIncrementApplied = value;
-            }
-            break;
-          }
-        }
-      }
-    #endif
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
@@ -745,33 +481,14 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
   {
     private static readonly pb::MessageParser<EmployeeIncrementRecordResDtoMessage> _parser = new pb::MessageParser<EmployeeIncrementRecordResDtoMessage>(() => new EmployeeIncrementRecordResDtoMessage());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<EmployeeIncrementRecordResDtoMessage> Parser { get { return _parser; } }
 
     /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
     private int status_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public int Status {
-      get { return status_; }
-      set {
-        status_ = value;
-      }
-    }
 
     /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 2;
     private global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.EmployeeIncrementRecordResponse data_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.EmployeeIncrementRecordResponse Data {
-      get { return data_; }
-      set {
-        data_ = value;
-      }
-    }
 
     /// <summary>Field number for the "errors" field.</summary>
     public const int ErrorsFieldNumber = 3;
@@ -782,24 +499,11 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
     private static readonly pbc::MapField<string, string>.Codec _map_errors_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
     private readonly pbc::MapField<string, string> errors_ = new pbc::MapField<string, string>();
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public pbc::MapField<string, string> Errors {
-      get { return errors_; }
-    }
 
     /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_title_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string title_;
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Title {
-      get { return title_; }
-      set {
-        title_ = value;
-      }
-    }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -809,17 +513,9 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public EmployeeIncrementRecordResDtoMessage() {
       OnConstruction();
     }
-
-    partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -831,12 +527,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
       errors_ = other.errors_.Clone();
       Title = other.Title;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public EmployeeIncrementRecordResDtoMessage Clone() {
-      return new EmployeeIncrementRecordResDtoMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -873,36 +563,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
         hash ^= _unknownFields.GetHashCode();
       }
       return hash;
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void WriteTo(pb::CodedOutputStream output) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      output.WriteRawMessage(this);
-    #else
-      if (Status != 0) {
-        output.WriteRawTag(8);
-        output.WriteInt32(Status);
-      }
-      if (data_ != null) {
-        output.WriteRawTag(18);
-        output.WriteMessage(Data);
-      }
-      errors_.WriteTo(output, _map_errors_codec);
-      if (title_ != null) {
-        _single_title_codec.WriteTagAndValue(output, Title);
-      }
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -975,49 +635,6 @@ namespace App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1
         }
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public void MergeFrom(pb::CodedInputStream input) {
-    #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
-      input.ReadRawMessage(this);
-    #else
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-          case 8: {
-            Status = input.ReadInt32();
-            break;
-          }
-          case 18: {
-            if (data_ == null) {
-              Data = new global::App.Grpc.Protobuf.sanedrewardandrecognition.employeeincrementrecord.v1.DTO.EmployeeIncrementRecordResponse();
-            }
-            input.ReadMessage(Data);
-            break;
-          }
-          case 26: {
-            errors_.AddEntriesFrom(input, _map_errors_codec);
-            break;
-          }
-          case 34: {
-            string value = _single_title_codec.Read(input);
-            if (title_ == null || value != "") {
-              Title = value;
-            }
-            break;
-          }
-        }
-      }
-    #endif
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

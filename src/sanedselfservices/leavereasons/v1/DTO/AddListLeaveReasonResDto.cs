@@ -19,18 +19,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.LeaveReasons.v1.DTO {
     private pb::UnknownFieldSet _unknownFields;
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<AddListLeaveReasonResDto> Parser { get { return _parser; } }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       get { return global::App.Grpc.Protobuf.sanedselfservices.LeaveReasons.v1.DTO.LeavereasonV1DtoReflection.Descriptor.MessageTypes[11]; }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      get { return Descriptor; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -204,18 +195,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.LeaveReasons.v1.DTO {
     private pb::UnknownFieldSet _unknownFields;
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<AddListLeaveReasonResDtoMessage> Parser { get { return _parser; } }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       get { return global::App.Grpc.Protobuf.sanedselfservices.LeaveReasons.v1.DTO.LeavereasonV1DtoReflection.Descriptor.MessageTypes[12]; }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      get { return Descriptor; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

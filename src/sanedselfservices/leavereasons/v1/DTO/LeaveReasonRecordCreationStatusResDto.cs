@@ -23,18 +23,9 @@ namespace App.Grpc.Protobuf.sanedselfservices.LeaveReasons.v1.DTO {
     private static readonly pb::FieldCodec<string> _single_keyField_codec = pb::FieldCodec.ForClassWrapper<string>(10);
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<LeaveReasonRecordCreationStatusResDto> Parser { get { return _parser; } }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       get { return global::App.Grpc.Protobuf.sanedselfservices.LeaveReasons.v1.DTO.LeavereasonV1DtoReflection.Descriptor.MessageTypes[10]; }
-    }
-
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      get { return Descriptor; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

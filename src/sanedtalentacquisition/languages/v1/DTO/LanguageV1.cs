@@ -39,20 +39,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.languages.v1.DTO
 
         [DebuggerNonUserCode]
         [GeneratedCode("protoc", null)]
-        public static MessageParser<UpdateLanguageRequest> Parser { get { return _parser; } }
-
-        [DebuggerNonUserCode]
-        [GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
             get { return LanguageV1DtoReflection.Descriptor.MessageTypes[1]; }
-        }
-
-        [DebuggerNonUserCode]
-        [GeneratedCode("protoc", null)]
-        MessageDescriptor IMessage.Descriptor
-        {
-            get { return Descriptor; }
         }
 
         [DebuggerNonUserCode]
@@ -337,20 +326,9 @@ namespace App.Grpc.Protobuf.sanedtalentacquisition.languages.v1.DTO
 
         [DebuggerNonUserCode]
         [GeneratedCode("protoc", null)]
-        public static MessageParser<LanguageResponse> Parser { get { return _parser; } }
-
-        [DebuggerNonUserCode]
-        [GeneratedCode("protoc", null)]
         public static MessageDescriptor Descriptor
         {
             get { return LanguageV1DtoReflection.Descriptor.MessageTypes[2]; }
-        }
-
-        [DebuggerNonUserCode]
-        [GeneratedCode("protoc", null)]
-        MessageDescriptor IMessage.Descriptor
-        {
-            get { return Descriptor; }
         }
 
         [DebuggerNonUserCode]
