@@ -15,6 +15,8 @@ namespace App.Grpc.Protobuf.LordezoSubscription.v1 {
     /// Set only by the static constructor and never reassigned afterwards.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+
+    /// <summary>File descriptor for api/sanedsubscription/v1/product-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
