@@ -14,10 +14,11 @@ namespace App.Grpc.Protobuf.knowledgemanagement.contributions.v1.DTO {
   public static class ContributionV1DtoReflection {
 
     #region Descriptor
-    private static pbr::FileDescriptor descriptor;
+    /// <summary>File descriptor for api/knowledgemanagement/contributions/v1/contribution-v1-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
+    private static pbr::FileDescriptor descriptor;
 
     static ContributionV1DtoReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
