@@ -16,6 +16,8 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
     /// the same instance is shared by every caller.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+
+    /// <summary>File descriptor for api/melmetec/v1/certification-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
