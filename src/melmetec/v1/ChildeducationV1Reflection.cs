@@ -9,17 +9,17 @@ namespace App.Grpc.Protobuf.MelmeTec.v1 {
   using pbr = global::Google.Protobuf.Reflection;
 
   /// <summary>
-  /// Holds the compiled schema for the child-education service; the only entry point is the static
-  /// constructor, which runs once before the descriptor is first used.
+  /// Holds the compiled schema for the child-education service; the descriptor is read through the
+  /// Descriptor property and built by the static constructor, which runs once before first use.
   /// </summary>
   public static class ChildeducationV1Reflection {
 
     #region Descriptor
     /// <summary>File descriptor for api/melmetec/v1/childeducation-v1.proto</summary>
-    private static pbr::FileDescriptor descriptor;
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
+    private static pbr::FileDescriptor descriptor;
 
     /// <summary>
     /// Runs once per process, so a bad descriptor throws a type initialization error on first
