@@ -16,6 +16,8 @@ namespace App.Grpc.Protobuf.nawrasengagement.socialresponsibilitys.v1 {
     /// nothing else assigns it.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+
+    /// <summary>File descriptor for api/nawrasengagement/socialresponsibilitys/v1/socialresponsibility-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
