@@ -16,10 +16,11 @@ namespace App.Grpc.Protobuf.payroll.increments.v1 {
   /// <summary>Holder for reflection information generated from api/payroll/increments/v1/increment-v1.proto</summary>
   public static class IncrementV1Reflection {
     #region Descriptor
-    private static pbr::FileDescriptor descriptor;
+    /// <summary>File descriptor for api/payroll/increments/v1/increment-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
+    private static pbr::FileDescriptor descriptor;
 
     static IncrementV1Reflection() {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(
