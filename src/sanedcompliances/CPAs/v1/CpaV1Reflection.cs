@@ -15,6 +15,8 @@ namespace App.Grpc.Protobuf.sanedcompliances.CPAs.v1 {
     /// field sees the same descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+
+    /// <summary>File descriptor for api/sanedcompliance/cpa/v1/cpa-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
