@@ -16,6 +16,8 @@ namespace App.Grpc.Protobuf.sanedcompliances.capcategorys.v1 {
     /// the same built descriptor.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
+
+    /// <summary>File descriptor for api/sanedcompliance/capcategorys/v1/capacategory-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
