@@ -22,6 +22,7 @@ public static class EligibilityV1Reflection {
   /// this class.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+  /// <summary>File descriptor for the eligibility service definition.</summary>
   public static pbr::FileDescriptor Descriptor {
     get { return descriptor; }
   }
