@@ -16,6 +16,8 @@ public static class LetterdetailV1Reflection {
   /// the same descriptor instance.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
+
+  /// <summary>File descriptor for api/shareddata/letterdetails/v1/letterdetail-v1.proto</summary>
   public static pbr::FileDescriptor Descriptor {
     get { return descriptor; }
   }
